@@ -1,0 +1,55 @@
+/*
+ * Supplies TW腾讯分分彩 draws. History comes from the platform when the account may upload data, and
+ * otherwise from 骑士平台. The last entry is then checked as the current issue.
+ */
+using System;
+using System.Collections.Generic;
+using Belvato.Common;
+using static Belvato.Common.骑士平台;
+using Belvato.Core;
+
+namespace Belvato.Lottery
+{
+	public class 彩种_00062 : 彩种_通用分分彩
+	{
+		public 彩种_00062(彩种属性 彩种属性) : base(彩种属性)
+		{
+		}
+
+		public override (bool 结果, List<一期开奖> 开奖列表) 获取历史开奖(一期开奖 最新一期, Action<string> 更新进度)
+		{
+			List<一期开奖> 开奖列表;
+			if (帐号权限.上传数据)
+			{
+				开奖列表 = PT.平台数据源_平台_开奖.最新历史开奖(彩种类型.TW腾讯分分彩);
+				if (开奖列表.Count == 0)
+					return (false, null);
+			}
+			else
+			{
+				开奖列表 = 骑士平台.历史开奖数据(彩种类型.TW腾讯分分彩, 最新一期);
+				if (开奖列表 == null)
+					return (false, null);
+			}
+			// The last entry is treated as the newest issue, so the list must be ordered oldest
+			// first.
+			校验最新一期(开奖列表[开奖列表.Count - 1]);
+			return (true, 开奖列表);
+		}
+
+		public override 开奖数据 获取最新开奖()
+		{
+			if (最新开奖来源 == null)
+			{
+				// The source list is built only on the first call. Three site readers come first
+				// and are followed by the platform sources.
+				最新开奖来源 = new List<开奖接口_最新一期>
+				{
+					new TW腾讯分分彩_备一(), new TW腾讯分分彩_备二(), new TW腾讯分分彩_KC()
+				};
+				最新开奖来源.AddRange(new 最新数据源_平台(彩种类型.TW腾讯分分彩).最新开奖);
+			}
+			return base.获取最新开奖(2);
+		}
+	}
+}

@@ -1,0 +1,48 @@
+/*
+ * Binds the shared one-minute schedule to 凤凰腾讯分分彩 data. The upload permission picks the history
+ * source. The latest-result sources come from a 最新数据源_平台 that is created once and then reused.
+ */
+using Belvato.Common;
+using Belvato.Core;
+using Belvato.Lottery.PT;
+using System;
+using System.Collections.Generic;
+
+namespace Belvato.Lottery
+{
+    public class 彩种_00028 : 彩种_通用分分彩
+    {
+        public 彩种_00028(彩种属性 彩种属性) : base(彩种属性)
+        {
+        }
+
+        public override (bool, List<一期开奖>) 获取历史开奖(一期开奖 最新一期, Action<string> 更新进度)
+        {
+            List<一期开奖> result;
+            // Empty upload data or a null history gives (false, null); otherwise the newest entry
+            // is checked before the list is returned.
+            if (骑士平台.帐号权限.上传数据)
+            {
+                result = 平台数据源_平台_开奖.最新历史开奖(彩种类型.凤凰腾讯分分彩);
+                if (result.Count == 0) return (false, null);
+            }
+            else
+            {
+                result = 骑士平台.历史开奖数据(彩种类型.凤凰腾讯分分彩, 最新一期);
+                if (result == null) return (false, null);
+            }
+
+            校验最新一期(result[result.Count - 1]);
+            return (true, result);
+        }
+
+        public override 开奖数据 获取最新开奖()
+        {
+            if (最新开奖来源 == null)
+            {
+                最新开奖来源 = new 最新数据源_平台(彩种类型.凤凰腾讯分分彩).最新开奖;
+            }
+            return 获取最新开奖(2);
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Belvato.Core;
+namespace Belvato.Plugins.TELDEVIK.DIY1.P10014
+{
+    [ToolboxItem(false)]
+    public class 组件_附加设置 : UserControl
+    {
+        public 组件_附加设置()
+        {
+            InitializeComponent();
+        }
+
+        public String 胆码文本
+        {
+            set => 编辑框_提示.Text = value;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        private IContainer components;
+        private void InitializeComponent()
+        {
+            this.编辑框_提示 = new System.Windows.Forms.TextBox();
+            this.SuspendLayout();
+            // 
+            // 编辑框_提示
+            // 
+            this.编辑框_提示.BackColor = System.Drawing.Color.White;
+            this.编辑框_提示.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.编辑框_提示.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.编辑框_提示.ForeColor = System.Drawing.Color.Black;
+            this.编辑框_提示.Location = new System.Drawing.Point(0, 6);
+            this.编辑框_提示.Name = "编辑框_提示";
+            this.编辑框_提示.ReadOnly = true;
+            this.编辑框_提示.Size = new System.Drawing.Size(77, 23);
+            this.编辑框_提示.TabIndex = 4;
+            this.编辑框_提示.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // 组件_附加设置
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.编辑框_提示);
+            this.Name = "组件_附加设置";
+            this.Size = new System.Drawing.Size(77, 38);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        private TextBox 编辑框_提示;
+    }
+}
