@@ -38,6 +38,7 @@ namespace Belvato.Alone
         private Label 标签_提示行二;
         private Label 标签_提示行一;
         private LinkLabel 链接框_退出帐号;
+        private LinkLabel 链接框_更新日志;
         private ContextMenuStrip 右键菜单_托盘;
         private ToolStripMenuItem 右键菜单_托盘_彩种;
         private ToolStripSeparator 右键菜单_托盘_分隔;
@@ -1214,6 +1215,7 @@ namespace Belvato.Alone
             ComponentResourceManager resources = new ComponentResourceManager(typeof(窗口_启动页));
             this.面板_顶部 = new Panel();
             this.链接框_退出帐号 = new LinkLabel();
+            this.链接框_更新日志 = new LinkLabel();
             this.标签_提示行二 = new Label();
             this.标签_提示行一 = new Label();
             this.图片框_Logo = new PictureBox();
@@ -1328,6 +1330,7 @@ namespace Belvato.Alone
             // 面板_顶部
             // 
             this.面板_顶部.Controls.Add(this.链接框_退出帐号);
+            this.面板_顶部.Controls.Add(this.链接框_更新日志);
             this.面板_顶部.Controls.Add(this.标签_提示行二);
             this.面板_顶部.Controls.Add(this.标签_提示行一);
             this.面板_顶部.Controls.Add(this.图片框_Logo);
@@ -1348,6 +1351,18 @@ namespace Belvato.Alone
             this.链接框_退出帐号.TabStop = true;
             this.链接框_退出帐号.Text = "退出帐号";
             this.链接框_退出帐号.LinkClicked += new LinkLabelLinkClickedEventHandler(this.链接框_退出帐号_LinkClicked);
+            // 
+            // 链接框_更新日志
+            // 
+            this.链接框_更新日志.AutoSize = true;
+            this.链接框_更新日志.Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+            this.链接框_更新日志.Location = new Point(600, 76);
+            this.链接框_更新日志.Name = "链接框_更新日志";
+            this.链接框_更新日志.Size = new Size(56, 17);
+            this.链接框_更新日志.TabIndex = 29;
+            this.链接框_更新日志.TabStop = true;
+            this.链接框_更新日志.Text = "更新日志";
+            this.链接框_更新日志.LinkClicked += new LinkLabelLinkClickedEventHandler(this.链接框_更新日志_LinkClicked);
             // 
             // 标签_提示行二
             // 

@@ -494,14 +494,14 @@ namespace Belvato.Alone
         {
             if (配置文件 == string.Empty) 配置文件 = 环境配置.配置目录 + @"盈亏统计\默认配置.xml";
             var 配置 = new 配置项(配置文件);
-            配置.写表格项(string.Empty, 表格_系数);
+            配置.写表格项("系数表格", 表格_系数);
         }
 
         private void 加载配置(string 配置文件 = "")
         {
             if (配置文件 == string.Empty) 配置文件 = 环境配置.配置目录 + @"盈亏统计\默认配置.xml";
             var 配置 = new 配置项(配置文件);
-            配置.读表格项(string.Empty, 表格_系数);
+            配置.读表格项("系数表格", 表格_系数);
         }
 
         private void 按钮_删除选中_Click(object sender, EventArgs e) { 子菜单_系数表格_删除选中_Click(null, null); }

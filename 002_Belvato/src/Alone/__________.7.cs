@@ -32,7 +32,7 @@ namespace Belvato.Alone
         void 号码翻倍_读配置()
         {
             面板_倍数_单式翻倍.Location = 面板_倍数_组选翻倍.Location = 面板_倍数_三星组选.Location = 面板_倍数_四星组选.Location = new System.Drawing.Point(80, 186);
-            组合框_类型.SelectedIndex = 配置项.读配置项("", 0);
+            组合框_类型.SelectedIndex = 配置项.读配置项("翻倍/通用设置/翻倍类型", 0);
             翻倍类型 = (翻倍枚举)Enum.Parse(typeof(翻倍枚举), 组合框_类型.Text);
             编辑框_单注成本.Text = 配置项.读配置项("翻倍/通用设置/单注成本", "0.002");
 

@@ -80,6 +80,11 @@ namespace Belvato.Common
         体彩排列3,
         体彩排列5,
         波场分分彩,
+        双面9艘,
+        /// <summary>
+        /// 自定义 is the placeholder type of a local lottery; local types use their own tags (20001 on).
+        /// </summary>
+        自定义 = 20000,
         /// <summary>
         /// These two are pinned near Int32.MaxValue so they never collide with the implicit
         /// sequence.

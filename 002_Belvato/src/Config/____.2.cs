@@ -21,19 +21,19 @@ namespace Belvato.Config
 		public 全局配置()
 		{
 			配置 = new 配置项(环境配置.配置目录 + @"全局配置.xml", 2);
-			_最大窗口 = 配置.读配置项("", false);
-			var width = 配置.读配置项("", 1081);
-			var height = 配置.读配置项("", 774);
+			_最大窗口 = 配置.读配置项("主界面/调整窗口/最大", false);
+			var width = 配置.读配置项("主界面/调整窗口/宽度", 1081);
+			var height = 配置.读配置项("主界面/调整窗口/高度", 774);
 			_调整窗口 = new Size(width, height);
-			_双击关闭 = 配置.读配置项("", false);
-			_系统托盘 = 配置.读配置项("", false);
-			_退出确认 = 配置.读配置项("", true);
-			_隐藏主窗 = 配置.读配置项("", false);
-			_关闭确认 = 配置.读配置项("", true);
-			_精简样式 = 配置.读配置项("", false);
-			_写出开奖数据 = 配置.读配置项("", true);
-			_复制失败弹窗 = 配置.读配置项("", false);
-			_未知异常弹窗 = 配置.读配置项("", false);
+			_双击关闭 = 配置.读配置项("主界面/双击关闭", false);
+			_系统托盘 = 配置.读配置项("主界面/系统托盘", false);
+			_退出确认 = 配置.读配置项("主界面/退出确认", true);
+			_隐藏主窗 = 配置.读配置项("主界面/隐藏主窗", false);
+			_关闭确认 = 配置.读配置项("主界面/关闭确认", true);
+			_精简样式 = 配置.读配置项("主界面/精简样式", false);
+			_写出开奖数据 = 配置.读配置项("主程序/自动写出/开奖数据", true);
+			_复制失败弹窗 = 配置.读配置项("主程序/自动复制/失败弹窗", false);
+			_未知异常弹窗 = 配置.读配置项("主程序/未知异常/弹窗提示", false);
 #region DPI适应设置
 			DPI_通用配置_刷新设置();
 #endregion
@@ -42,7 +42,7 @@ namespace Belvato.Config
 #region 插件相关
 		public void 插件保存(DataGridView 表格)
 		{
-			配置.写表格项("", 表格);
+			配置.写表格项("插件列表", 表格);
 		}
 
 		public void 插件加载(DataGridView 表格)
@@ -226,7 +226,7 @@ namespace Belvato.Config
 		}
 		public void 采集彩种_彩种标记_保存配置(List<string> 彩种标记)
 		{
-			配置.写列表项("", 彩种标记);
+			配置.写列表项("主界面/采集彩种/彩种标记", 彩种标记);
 		}
 #endregion
 
@@ -400,7 +400,7 @@ namespace Belvato.Config
 		/// </summary>
 		public decimal DPI_通用配置_百分比值
 		{
-			get => (decimal)配置.读配置项("", 100);
+			get => (decimal)配置.读配置项("主程序/DPI/通用配置/百分比值", 100);
 			set => 配置.写配置项("主程序/DPI/通用配置/百分比值", value);
 		}
 		/// <summary>
@@ -408,7 +408,7 @@ namespace Belvato.Config
 		/// </summary>
 		public decimal DPI_彩种窗口_开奖区域
 		{
-			get => (decimal)配置.读配置项("", 0);
+			get => (decimal)配置.读配置项("主程序/DPI/彩种窗口/开奖区域", 0);
 			set => 配置.写配置项("主程序/DPI/彩种窗口/开奖区域", value);
 		}
 		/// <summary>
@@ -416,7 +416,7 @@ namespace Belvato.Config
 		/// </summary>
 		public decimal DPI_缩水窗口_形态菜单
 		{
-			get => (decimal)配置.读配置项("", 4);
+			get => (decimal)配置.读配置项("主程序/DPI/缩水窗口/形态菜单", 4);
 			set => 配置.写配置项("主程序/DPI/缩水窗口/形态菜单", value);
 		}
 #endregion
@@ -425,7 +425,7 @@ namespace Belvato.Config
 		public string 走势分析_用户图表
 		{
 			get => 配置.读配置项("主程序/走势分析/用户图表", string.Empty);
-			set => 配置.写配置项("", value);
+			set => 配置.写配置项("主程序/走势分析/用户图表", value);
 		}
 #endregion
 

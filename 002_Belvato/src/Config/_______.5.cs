@@ -26,7 +26,7 @@ namespace Belvato.Config {
         }
         public string 登录帐号 {
             get => 配置.读配置项("登录帐号/帐号名称", "");
-            set => 配置.写配置项("", value);
+            set => 配置.写配置项("登录帐号/帐号名称", value);
         }
 
         public string 登录密码 {
@@ -35,12 +35,12 @@ namespace Belvato.Config {
         }
 
         public bool 自动登录 {
-            get => 配置.读配置项("", false);
+            get => 配置.读配置项("登录帐号/自动登录", false);
             set => 配置.写配置项("登录帐号/自动登录", value);
         }
 
         public bool 记住密码 {
-            get => 配置.读配置项("", false);
+            get => 配置.读配置项("登录帐号/记住密码", false);
             set => 配置.写配置项("登录帐号/记住密码", value);
         }
 

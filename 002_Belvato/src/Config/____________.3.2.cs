@@ -10,10 +10,10 @@ namespace Belvato.Config {
         private 配置项 配置 { get; } = new 配置项(环境配置.配置目录 + @"监控彩种\10000.xml");
 
         public DataGridView 彩种表格 { get; private set; }
-        public void 保存表格() => 配置.写表格项("", 彩种表格);
+        public void 保存表格() => 配置.写表格项("彩种列表", 彩种表格);
         public void 加载表格(DataGridView 彩种表格) {
             this.彩种表格 = 彩种表格;
-            配置.读表格项("", 彩种表格);
+            配置.读表格项("彩种列表", 彩种表格);
         }
 
         public List<匹配规则> 读取规则() {
@@ -34,7 +34,7 @@ namespace Belvato.Config {
             规则字典.ForEach((目录) => {
                 目录列表.Add(new List<string> { 目录.规则名称, 目录.匹配正则, 目录.日期位置, 目录.期号位置, 目录.号码位置 });
             });
-            配置.写列表项("", 目录列表);
+            配置.写列表项("规则列表", 目录列表);
         }
 
         public List<KeyValuePair<string, string>> 读取目录() {
@@ -57,7 +57,7 @@ namespace Belvato.Config {
             目录字典.ForEach((目录) => {
                 目录列表.Add(new List<string> { 目录.Key, 目录.Value });
             });
-            配置.写列表项("", 目录列表);
+            配置.写列表项("目录列表", 目录列表);
         }
     }
 

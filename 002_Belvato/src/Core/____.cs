@@ -126,7 +126,12 @@ namespace Belvato.Core
         /// <summary>
         /// 数据异常
         /// </summary>
-        数据异常 = 4
+        数据异常 = 4,
+
+        /// <summary>
+        /// 禁用通知
+        /// </summary>
+        禁用通知 = 5
     }
 
     /// <summary>
@@ -152,7 +157,12 @@ namespace Belvato.Core
         /// <summary>
         /// 全部数据
         /// </summary>
-        全部数据 = 3
+        全部数据 = 3,
+
+        /// <summary>
+        /// 连续追号
+        /// </summary>
+        连续追号 = 4
     }
 
     /// <summary>

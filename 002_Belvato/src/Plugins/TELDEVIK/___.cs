@@ -15,13 +15,13 @@ namespace Belvato.Plugins.TELDEVIK
         public string 插件名称
         {
             get => 配置.读配置项("插件名称", "");
-            set => 配置.写配置项("", value);
+            set => 配置.写配置项("插件名称", value);
         }
 
         public string 插件描述
         {
             get => 配置.读配置项("插件描述", "");
-            set => 配置.写配置项("", value);
+            set => 配置.写配置项("插件描述", value);
         }
     }
     #endregion
@@ -37,13 +37,13 @@ namespace Belvato.Plugins.TELDEVIK
         public string 插件名称
         {
             get => 配置.读配置项("脚本名称", "");
-            set => 配置.写配置项("", value);
+            set => 配置.写配置项("脚本名称", value);
         }
 
         public string 插件描述
         {
             get => 配置.读配置项("脚本描述", "");
-            set => 配置.写配置项("", value);
+            set => 配置.写配置项("脚本描述", value);
         }
     }
     #endregion

@@ -1868,6 +1868,7 @@ namespace Belvato.Verify.YLTB
         private DataGridViewTextBoxColumn 列_表格_最新中挂;
         private CheckBox 选择框_转为组选_极限;
         private TabControl 选择夹_荐号;
+        private TabControl 选择夹_报警;
         private TabPage 子夹_荐号_极限;
         private RichTextBoxEX 编辑框_号码_极限;
         private Label 标签_上期中挂_极限;

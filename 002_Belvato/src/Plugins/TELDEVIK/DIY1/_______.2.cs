@@ -9,7 +9,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1
         }
         public decimal 挂时追期
         {
-            get { return this.配置.读配置项("", 0); }
+            get { return this.配置.读配置项("脚本参数/挂时追期", 0); }
             set { this.配置.写配置项("脚本参数/挂时追期", value); }
         }
     }

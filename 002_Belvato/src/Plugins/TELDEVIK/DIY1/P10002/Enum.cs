@@ -7,6 +7,9 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10002
     {
         关闭,
         连中,
-        连挂
+        连挂,
+        未开启 = 关闭,
+        连中期数 = 连中,
+        连挂期数 = 连挂
     }
 }

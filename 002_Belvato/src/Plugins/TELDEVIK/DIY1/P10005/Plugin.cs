@@ -252,19 +252,19 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10005
 
         public decimal 挂时追期
         {
-            get => (decimal)配置.读配置项("", 0);
+            get => (decimal)配置.读配置项("脚本参数/挂时追期", 0);
             set => 配置.写配置项("脚本参数/挂时追期", value);
         }
 
         public decimal 挂转对码
         {
-            get => (decimal)配置.读配置项("", 0);
+            get => (decimal)配置.读配置项("脚本参数/挂转对码", 0);
             set => 配置.写配置项("脚本参数/挂转对码", value);
         }
 
         public bool 转为组选
         {
-            get => 配置.读配置项("", false);
+            get => 配置.读配置项("脚本参数/转为组选", false);
             set => 配置.写配置项("脚本参数/转为组选", value);
         }
     }

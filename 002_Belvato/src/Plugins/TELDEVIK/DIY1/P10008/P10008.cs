@@ -546,7 +546,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10008
         {
             get
             {
-                return (decimal)配置.读配置项("", 0);
+                return (decimal)配置.读配置项("脚本参数/挂时追期", 0);
             }
             set
             {
@@ -558,7 +558,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10008
         {
             get
             {
-                return (decimal)配置.读配置项("", 50);
+                return (decimal)配置.读配置项("脚本参数/统计期数/A1", 50);
             }
             set
             {
@@ -570,7 +570,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10008
         {
             get
             {
-                return (decimal)配置.读配置项("", 100);
+                return (decimal)配置.读配置项("脚本参数/统计期数/A2", 100);
             }
             set
             {
@@ -582,7 +582,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10008
         {
             get
             {
-                return 配置.读配置项("", true);
+                return 配置.读配置项("脚本参数/随机生成/开启", true);
             }
             set
             {
@@ -594,7 +594,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10008
         {
             get
             {
-                return (decimal)配置.读配置项("", 500);
+                return (decimal)配置.读配置项("脚本参数/随机生成/注数", 500);
             }
             set
             {

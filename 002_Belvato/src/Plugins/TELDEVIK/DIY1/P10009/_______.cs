@@ -12,25 +12,25 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10009
 
         public bool 检测顺子
         {
-            get { return 配置.读配置项("", true); }
+            get { return 配置.读配置项("脚本参数/检测顺子", true); }
             set { 配置.写配置项("脚本参数/检测顺子", value); }
         }
 
         public bool 检测跳开
         {
-            get { return 配置.读配置项("", true); }
+            get { return 配置.读配置项("脚本参数/检测跳开", true); }
             set { 配置.写配置项("脚本参数/检测跳开", value); }
         }
 
         public bool 检测重开
         {
-            get { return 配置.读配置项("", true); }
+            get { return 配置.读配置项("脚本参数/检测重开", true); }
             set { 配置.写配置项("脚本参数/检测重开", value); }
         }
 
         public decimal 挂时追期
         {
-            get { return 配置.读配置项("", 0); }
+            get { return 配置.读配置项("脚本参数/挂时追期", 0); }
             set { 配置.写配置项("脚本参数/挂时追期", value); }
         }
 

@@ -11,56 +11,56 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10015
 
         public bool 统计位置_万位
         {
-            get => this.配置.读配置项(string.Empty, false);
+            get => this.配置.读配置项(@"脚本参数/统计位置/万位", false);
             set => this.配置.写配置项(@"脚本参数/统计位置/万位", value);
         }
         public bool 统计位置_千位
         {
-            get => this.配置.读配置项(string.Empty, false);
+            get => this.配置.读配置项(@"脚本参数/统计位置/千位", false);
             set => this.配置.写配置项(@"脚本参数/统计位置/千位", value);
         }
         public bool 统计位置_百位
         {
-            get => this.配置.读配置项(string.Empty, true);
+            get => this.配置.读配置项(@"脚本参数/统计位置/百位", true);
             set => this.配置.写配置项(@"脚本参数/统计位置/百位", value);
         }
         public bool 统计位置_十位
         {
-            get => this.配置.读配置项(string.Empty, true);
+            get => this.配置.读配置项(@"脚本参数/统计位置/十位", true);
             set => this.配置.写配置项(@"脚本参数/统计位置/十位", value);
         }
         public bool 统计位置_个位
         {
-            get => this.配置.读配置项(string.Empty, true);
+            get => this.配置.读配置项(@"脚本参数/统计位置/个位", true);
             set => this.配置.写配置项(@"脚本参数/统计位置/个位", value);
         }
 
         public int 统计期数
         {
-            get => this.配置.读配置项(string.Empty, 100);
+            get => this.配置.读配置项(@"脚本参数/统计期数", 100);
             set => this.配置.写配置项(@"脚本参数/统计期数", value);
         }
 
         public int 遗漏位置_容错_最少
         {
-            get => this.配置.读配置项(string.Empty, 0);
+            get => this.配置.读配置项(@"脚本参数/遗漏位置/容错/最少", 0);
             set => this.配置.写配置项(@"脚本参数/遗漏位置/容错/最少", value);
         }
         public int 遗漏位置_容错_最多
         {
-            get => this.配置.读配置项(string.Empty, 0);
+            get => this.配置.读配置项(@"脚本参数/遗漏位置/容错/最多", 0);
             set => this.配置.写配置项(@"脚本参数/遗漏位置/容错/最多", value);
         }
 
         public decimal 挂时追期
         {
-            get => (decimal)this.配置.读配置项(string.Empty, 0);
+            get => (decimal)this.配置.读配置项(@"脚本参数/挂时追期", 0);
             set => this.配置.写配置项(@"脚本参数/挂时追期", value);
         }
 
         public bool 胆码计重
         {
-            get => this.配置.读配置项(string.Empty, false);
+            get => this.配置.读配置项(@"脚本参数/胆码计重", false);
             set => this.配置.写配置项(@"脚本参数/胆码计重", value);
         }
 

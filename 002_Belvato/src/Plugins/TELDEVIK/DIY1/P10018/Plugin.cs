@@ -335,21 +335,21 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10018 {
 		/// 统计期数 [=啾=]
 		/// </summary>
 		public decimal 统计期数 {
-			get => (decimal)配置.读配置项("", 100);
+			get => (decimal)配置.读配置项("脚本参数/统计期数", 100);
 			set => 配置.写配置项("脚本参数/统计期数", value);
 		}
 		/// <summary>
 		/// 号码注数 [=啾=]
 		/// </summary>
 		public decimal 号码注数 {
-			get => (decimal)配置.读配置项("", 500);
+			get => (decimal)配置.读配置项("脚本参数/号码注数", 500);
 			set => 配置.写配置项("脚本参数/号码注数", value);
 		}
 		/// <summary>
 		/// 号码取反 [=啾=]
 		/// </summary>
 		public bool 号码取反 {
-			get => 配置.读配置项("", false);
+			get => 配置.读配置项("脚本参数/号码取反", false);
 			set => 配置.写配置项("脚本参数/号码取反", value);
 		}
 	}

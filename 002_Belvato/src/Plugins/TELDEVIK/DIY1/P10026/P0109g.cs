@@ -288,61 +288,61 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10026
 
         public bool 胆码位置_万位
         {
-            get { return 配置.读配置项("", true); }
+            get { return 配置.读配置项("脚本参数/胆码位置/万位", true); }
             set { 配置.写配置项("脚本参数/胆码位置/万位", value); }
         }
 
         public bool 胆码位置_千位
         {
-            get { return 配置.读配置项("", true); }
+            get { return 配置.读配置项("脚本参数/胆码位置/千位", true); }
             set { 配置.写配置项("脚本参数/胆码位置/千位", value); }
         }
 
         public bool 胆码位置_百位
         {
-            get { return 配置.读配置项("", true); }
+            get { return 配置.读配置项("脚本参数/胆码位置/百位", true); }
             set { 配置.写配置项("脚本参数/胆码位置/百位", value); }
         }
 
         public bool 胆码位置_十位
         {
-            get { return 配置.读配置项("", true); }
+            get { return 配置.读配置项("脚本参数/胆码位置/十位", true); }
             set { 配置.写配置项("脚本参数/胆码位置/十位", value); }
         }
 
         public bool 胆码位置_个位
         {
-            get { return 配置.读配置项("", true); }
+            get { return 配置.读配置项("脚本参数/胆码位置/个位", true); }
             set { 配置.写配置项("脚本参数/胆码位置/个位", value); }
         }
 
         public decimal 统计期数
         {
-            get { return 配置.读配置项("", 1); }
+            get { return 配置.读配置项("脚本参数/统计期数", 1); }
             set { 配置.写配置项("脚本参数/统计期数", value); }
         }
 
         public string 胆码次数
         {
             get { return 配置.读配置项("脚本参数/胆码次数", "234"); }
-            set { 配置.写配置项("", value); }
+            set { 配置.写配置项("脚本参数/胆码次数", value); }
         }
 
         public bool 胆码计重
         {
-            get { return 配置.读配置项("", false); }
+            get { return 配置.读配置项("脚本参数/胆码计重", false); }
             set { 配置.写配置项("脚本参数/胆码计重", value); }
         }
 
         public decimal 最大注数
         {
-            get { return 配置.读配置项("", 0); }
+            get { return 配置.读配置项("脚本参数/最大注数", 0); }
             set { 配置.写配置项("脚本参数/最大注数", value); }
         }
 
         public decimal 挂时追期
         {
-            get { return 配置.读配置项("", 0); }
+            get { return 配置.读配置项("脚本参数/挂时追期", 0); }
             set { 配置.写配置项("脚本参数/挂时追期", value); }
         }
 

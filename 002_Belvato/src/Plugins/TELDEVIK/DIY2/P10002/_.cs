@@ -159,109 +159,109 @@ namespace Belvato.Plugins.TELDEVIK.DIY2.P10002
 
         public bool 自动监控
         {
-            get => 配置.读配置项("", false);
+            get => 配置.读配置项("自动监控", false);
             set => 配置.写配置项("自动监控", value);
         }
 
         public bool 统计位置_万位
         {
-            get => 配置.读配置项("", true);
+            get => 配置.读配置项("统计位置/万位", true);
             set => 配置.写配置项("统计位置/万位", value);
         }
 
         public bool 统计位置_千位
         {
-            get => 配置.读配置项("", true);
+            get => 配置.读配置项("统计位置/千位", true);
             set => 配置.写配置项("统计位置/千位", value);
         }
 
         public bool 统计位置_百位
         {
-            get => 配置.读配置项("", true);
+            get => 配置.读配置项("统计位置/百位", true);
             set => 配置.写配置项("统计位置/百位", value);
         }
 
         public bool 统计位置_十位
         {
-            get => 配置.读配置项("", true);
+            get => 配置.读配置项("统计位置/十位", true);
             set => 配置.写配置项("统计位置/十位", value);
         }
 
         public bool 统计位置_个位
         {
-            get => 配置.读配置项("", true);
+            get => 配置.读配置项("统计位置/个位", true);
             set => 配置.写配置项("统计位置/个位", value);
         }
 
         public bool 开奖位置_万位
         {
-            get => 配置.读配置项("", false);
+            get => 配置.读配置项("开奖位置/万位", false);
             set => 配置.写配置项("开奖位置/万位", value);
         }
 
         public bool 开奖位置_千位
         {
-            get => 配置.读配置项("", false);
+            get => 配置.读配置项("开奖位置/千位", false);
             set => 配置.写配置项("开奖位置/千位", value);
         }
 
         public bool 开奖位置_百位
         {
-            get => 配置.读配置项("", true);
+            get => 配置.读配置项("开奖位置/百位", true);
             set => 配置.写配置项("开奖位置/百位", value);
         }
 
         public bool 开奖位置_十位
         {
-            get => 配置.读配置项("", true);
+            get => 配置.读配置项("开奖位置/十位", true);
             set => 配置.写配置项("开奖位置/十位", value);
         }
 
         public bool 开奖位置_个位
         {
-            get => 配置.读配置项("", true);
+            get => 配置.读配置项("开奖位置/个位", true);
             set => 配置.写配置项("开奖位置/个位", value);
         }
 
         public decimal 统计期数
         {
-            get => 配置.读配置项("", 30);
+            get => 配置.读配置项("统计期数", 30);
             set => 配置.写配置项("统计期数", value);
         }
 
         public decimal 显示期数
         {
-            get => 配置.读配置项("", 30);
+            get => 配置.读配置项("显示期数", 30);
             set => 配置.写配置项("显示期数", value);
         }
 
         public bool 号码计重
         {
-            get => 配置.读配置项("", false);
+            get => 配置.读配置项("号码计重", false);
             set => 配置.写配置项("号码计重", value);
         }
 
         public bool 转为组选
         {
-            get => 配置.读配置项("", false);
+            get => 配置.读配置项("转为组选", false);
             set => 配置.写配置项("转为组选", value);
         }
 
         public string 号码位置
         {
             get => 配置.读配置项("号码位置", "1110000000");
-            set => 配置.写配置项("", value);
+            set => 配置.写配置项("号码位置", value);
         }
 
         public string 胆码次数
         {
             get => 配置.读配置项("胆码次数", "12345");
-            set => 配置.写配置项("", value);
+            set => 配置.写配置项("胆码次数", value);
         }
 
         public bool 胆码计重
         {
-            get => 配置.读配置项("", false);
+            get => 配置.读配置项("胆码计重", false);
             set => 配置.写配置项("胆码计重", value);
         }
 

@@ -12,13 +12,13 @@ namespace Belvato.Plugins.TELDEVIK.DIY2.P10004
 
         public int 号码星级
         {
-            get { return 配置.读配置项("", 3); }
+            get { return 配置.读配置项("号码星级", 3); }
             set { 配置.写配置项("号码星级", value); }
         }
 
         public decimal 号码注数
         {
-            get { return 配置.读配置项("", 500); }
+            get { return 配置.读配置项("号码注数", 500); }
             set { 配置.写配置项("号码注数", value); }
         }
     }

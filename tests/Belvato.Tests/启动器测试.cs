@@ -1,0 +1,80 @@
+extern alias StarUp;
+using System;
+using System.CodeDom.Compiler;
+using System.IO;
+using System.Resources;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+using Xunit;
+using 窗口_公告信息 = StarUp::StarUp.窗口_公告信息;
+using 窗口_自动升级 = StarUp::StarUp.窗口_自动升级;
+
+namespace Belvato.Tests
+{
+    /// <summary>The launcher's two jobs against the stand-in server: the notice, and the update package.</summary>
+    public class 启动器测试 : IDisposable
+    {
+        private readonly string 临时 = Path.Combine(Path.GetTempPath(), "starup-" + Guid.NewGuid().ToString("N"));
+        private readonly StubServer.本机服务器 服务器;
+        private readonly string 网址;
+
+        public 启动器测试()
+        {
+            var 资源 = new ResourceManager("StarUp.Properties.Resources", typeof(窗口_公告信息).Assembly);
+            网址 = 资源.GetString("骑士链接_公告地址");
+            var 根 = new Uri(网址);
+            Directory.CreateDirectory(Path.Combine(临时, "www", "update"));
+            File.WriteAllText(Path.Combine(临时, "www", 根.AbsolutePath.TrimStart('/')), "第一行\n第二行");
+            File.WriteAllText(Path.Combine(临时, "www", "update", "新文件.txt"), "新版本");
+            // the updater restarts StarUp.exe from the target folder: give it one that exits at once
+            var 结果 = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(
+                new CompilerParameters { GenerateExecutable = true, OutputAssembly = Path.Combine(临时, "www", "update", "StarUp.exe") },
+                "class P { static void Main() { } }");
+            Assert.False(结果.Errors.HasErrors);
+            服务器 = new StubServer.本机服务器(根.Port, Path.Combine(临时, "www"));
+            服务器.启动();
+        }
+
+        public void Dispose() => 服务器.停止();
+
+        [Fact]
+        public void 公告来自服务器()
+        {
+            var 窗口 = new 窗口_公告信息(Path.Combine(临时, "Belvato.exe"));
+            var 按钮 = 界面测试.字段<Button>(窗口, "按钮_进入软件");
+            Assert.True(界面测试.运行(窗口, () => 按钮.Enabled));
+            Assert.Equal("第一行\r\n第二行", 界面测试.字段<TextBox>(窗口, "编辑框_公告信息").Text);
+        }
+
+        /// <summary>runs the updater; true when it reports a failed download</summary>
+        private bool 升级(string 校验的值, string 目标)
+        {
+            Directory.CreateDirectory(目标);
+            File.WriteAllText("更新日志.txt", "1.0.1\n更新说明");
+            var 地址 = new Uri(new Uri(网址), "/update.zip").ToString();
+            var 窗口 = new 窗口_自动升级(Path.Combine(目标, "Belvato.exe"), 校验的值, 地址, "");
+            var 标签 = 界面测试.字段<Label>(窗口, "标签_下载进度");
+            return 界面测试.运行(窗口, () => 标签.Text.StartsWith("下载过程发生错误"));
+        }
+
+        [Fact]
+        public void 升级包校验正确时解压到主程目录()
+        {
+            byte[] 包;
+            using (var 客户端 = new System.Net.WebClient()) 包 = 客户端.DownloadData(new Uri(new Uri(网址), "/update.zip"));
+            string md5;
+            using (var 算法 = MD5.Create()) md5 = BitConverter.ToString(算法.ComputeHash(包)).Replace("-", "").ToLower();
+            var 目标 = Path.Combine(临时, "ok");
+            Assert.False(升级(md5, 目标));
+            Assert.Equal("新版本", File.ReadAllText(Path.Combine(目标, "新文件.txt")));
+        }
+
+        [Fact]
+        public void 升级包校验不符时拒绝()
+        {
+            var 目标 = Path.Combine(临时, "bad");
+            Assert.True(升级("00000000000000000000000000000000", 目标));
+            Assert.False(File.Exists(Path.Combine(目标, "新文件.txt")));
+        }
+    }
+}
