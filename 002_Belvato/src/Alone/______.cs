@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Builds the start window that takes a user from login to choosing lottery types. The constructor
  * fills the controls from saved settings and the saved account, and creates the tray icon. Shown
  * waits for initialisation, then enables the login panel, subscribes to the global refresh
@@ -1081,7 +1081,7 @@ namespace Belvato.Alone
                 组件_彩种选择_本地.添加一个彩种(属性);
                 组件_开奖数据.彩种数据_添加彩种_本地彩种(属性);
             }
-            组件_彩种选择_本地.加载常用彩种(支持彩种);
+            组件_彩种选择_本地.加载常用彩种(支持彩种, 联网彩种: false);
         }
 
         /// <summary>
@@ -1089,15 +1089,11 @@ namespace Belvato.Alone
         /// </summary>
         public 组件_彩种采集 组件_彩种采集_联网 { get; set; }
         /// <summary>
-        /// Rebuilds the online list from scratch on every login: it takes the allowed IDs in server
-        /// order, matches them against the fixed catalogue, and adds the matches to the selector
-        /// and the draw-data component.
+        /// The fixed catalogue of the online types; the platform's order lists pick from it by 彩种标记.
         /// </summary>
-        private void 加载联网彩种()
+        internal static List<彩种属性> 联网彩种目录()
         {
-            组件_彩种选择_联网.清空全部彩种();
-            组件_开奖数据.彩种数据_清空彩种_联网彩种();
-            List<彩种属性> 全部彩种 = new List<彩种属性>{
+            return new List<彩种属性>{
                 new 彩种属性(彩种父类.时时彩, 彩种类型.重庆时时彩, 网址ID: 59, 采集时间: 10),
                 new 彩种属性(彩种父类.时时彩, 彩种类型.新疆时时彩, 网址ID: 48, 采集时间: 10),
                 new 彩种属性(彩种父类.时时彩, 彩种类型.天津时时彩, 网址ID: 42, 采集时间: 10),
@@ -1130,6 +1126,17 @@ namespace Belvato.Alone
                 new 彩种属性(彩种父类.时时彩, 彩种类型.TW腾讯分分彩, 网址ID: 1440, 采集时间: 2),
                 new 彩种属性(彩种父类.时时彩, 彩种类型.波场分分彩, 网址ID: 1440, 采集时间: 2),
             };
+        }
+        /// <summary>
+        /// Rebuilds the online list from scratch on every login: it takes the allowed IDs in server
+        /// order, matches them against the fixed catalogue, and adds the matches to the selector
+        /// and the draw-data component.
+        /// </summary>
+        private void 加载联网彩种()
+        {
+            组件_彩种选择_联网.清空全部彩种();
+            组件_开奖数据.彩种数据_清空彩种_联网彩种();
+            List<彩种属性> 全部彩种 = 联网彩种目录();
             // An active trial unlocks the paid list just as a paid role does.
             bool 启用收费彩种 = 骑士平台.帐号权限.管理员 || 骑士平台.帐号权限.上传数据 || 骑士平台.帐号权限.VIP会员 || 骑士平台.软件配置.彩种权限.试用开启;
             List<string> 排序标记 = new List<string>();

@@ -13,7 +13,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using Belvato.Config.环境配置;
+using static Belvato.Config.环境配置;
 using Belvato.Common;
 using Belvato.Core;
 using Belvato.Core.Base;

@@ -9,7 +9,7 @@
  */
 using Belvato.Common;
 using Belvato.Config;
-using Belvato.Common.骑士平台;
+using static Belvato.Common.骑士平台;
 using Belvato.Core;
 using Belvato.Core.Base;
 using System.Linq;
@@ -131,7 +131,7 @@ namespace Belvato.Alone
             // In SQL mode a game change resets the box to the default row count, then 匹配开奖 gets
             // 修正模式 with whether the game type differs from 双面9艘.
             if ((文件类型)Enum.Parse(typeof(文件类型), 组合框_文件类型.Text) == 文件类型.SQL) { 编辑框_导出格式.Text = 导出期数; }
-            匹配开奖.修正模式(彩种属性.彩种类型 != 彩种类型.双面9艘);
+            匹配开奖.修正模式(彩种属性.彩种类型 != (int)彩种类型.双面9艘);
         }
         private void 按钮_彩种目录_联网彩种_Click(object sender, EventArgs e)
         {
@@ -207,7 +207,7 @@ namespace Belvato.Alone
             // game is added; if index 0 is a real game, the new item is only appended and the
             // selection stays.
             var 未添加 = (彩种属性)((藏值项)组合框_彩种名称_本地彩种.Items[0]).藏值;
-            if (未添加.彩种类型 == 彩种类型.自定义)
+            if (未添加.彩种类型 == (int)彩种类型.自定义)
             {
                 组合框_彩种名称_本地彩种.Items.RemoveAt(0);
                 组合框_彩种名称_本地彩种.SelectedIndex = 0;

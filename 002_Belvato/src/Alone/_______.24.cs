@@ -217,7 +217,7 @@ namespace Belvato.Alone
         private IContainer components;
         private Label 标签_当期开奖;
         private Label 标签_当期期号;
-        private Timer 时钟_轮播广告;
+        private System.Windows.Forms.Timer 时钟_轮播广告;
         private Panel 面板_开奖;
         private Panel 面板_号码;
         private Panel 面板_当期;
@@ -244,7 +244,7 @@ namespace Belvato.Alone
             this.components = new Container();
             this.标签_当期开奖 = new Label();
             this.标签_当期期号 = new Label();
-            this.时钟_轮播广告 = new Timer(this.components);
+            this.时钟_轮播广告 = new System.Windows.Forms.Timer(this.components);
             this.面板_开奖 = new Panel();
             this.面板_下期 = new Panel();
             this.面板_剩余时间 = new Panel();

@@ -6,7 +6,7 @@ using System.IO;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Belvato.Common;
-using Belvato.Common.骑士平台;
+using static Belvato.Common.骑士平台;
 using Belvato.Core.Base;
 using Belvato.Core.Base.数据库;
 namespace Belvato.Alone

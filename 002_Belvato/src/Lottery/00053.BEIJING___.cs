@@ -34,7 +34,7 @@ namespace Belvato.Lottery
 			return 上期时间.AddMinutes(分钟间隔 - 现在时间.Minutes % 分钟间隔);
 		}
 
-		public override (bool 结果, List<一期开奖> 开奖列表) 获取历史开奖(一期开奖 最新一期, Action<string> 更新进度)
+		public override (bool, List<一期开奖>) 获取历史开奖(一期开奖 最新一期, Action<string> 更新进度)
 		{
 			List<一期开奖> 开奖列表;
 			if (帐号权限.上传数据)

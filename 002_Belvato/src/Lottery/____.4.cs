@@ -1,6 +1,7 @@
 /*
- * Contracts for draw-data sources: full history, one day's draws, the latest draw and an external
- * history feed. Empty-string defaults let callers omit the issue or the date.
+ * Contracts for draw-data sources: full history, one day's draws and an external history feed (the
+ * latest-draw contract 开奖接口_最新一期 is with its sources). Empty-string defaults let callers omit the
+ * issue or the date.
  */
 using Belvato.Core;
 using System.Collections.Generic;
@@ -27,17 +28,6 @@ namespace Belvato.Lottery
         /// 指定一天的全部开奖数据
         /// </summary>
         List<一期开奖> 指定一天开奖(string 现行日期 = "");
-    }
-
-    /// <summary>
-    /// 最新一期开奖数据
-    /// </summary>
-    public interface 开奖接口_最新一期
-    {
-        /// <summary>
-        /// 最新一期开奖数据
-        /// </summary>
-        一期开奖 最新一期开奖(string 现行日期 = "", string 开奖期号 = "");
     }
 
     /// <summary>

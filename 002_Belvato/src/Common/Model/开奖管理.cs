@@ -58,8 +58,7 @@ namespace Belvato.Common
         {
             if (彩种信息.本地彩种) { return new 本地彩种(彩种信息); }
             var 彩种类 = Type.GetType("Belvato.Lottery.彩种_" + 彩种信息.彩种标记);
-            if (彩种类 == null || 彩种类.IsAbstract || !typeof(一个彩种).IsAssignableFrom(彩种类)) { return null; }
-            return (一个彩种)Activator.CreateInstance(彩种类, (彩种属性)彩种信息);
+            return 彩种类 == null ? null : (一个彩种)Activator.CreateInstance(彩种类, (彩种属性)彩种信息);
         }
 
         /// <summary>

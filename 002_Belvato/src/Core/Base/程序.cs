@@ -22,11 +22,11 @@ namespace Belvato.Core.Base
         {
             try
             {
-                Process.Start(new ProcessStartInfo(文件, 参数 ?? string.Empty) { UseShellExecute = true });
+                Process.Start(new ProcessStartInfo(文件, 参数 ?? string.Empty) { UseShellExecute = true })?.Dispose();
             }
             catch (Win32Exception) when (!视窗系统 && (是网址(文件) || File.Exists(文件) || Directory.Exists(文件)))
             {
-                Trace.WriteLine("打开进程：本系统没有可用的关联程序，未打开 " + 文件);
+                Console.Error.WriteLine("打开进程：本系统没有可用的关联程序，未打开 " + 文件);
             }
         }
 

@@ -108,4 +108,10 @@ namespace Belvato.Core
         public static string 求百分比(this decimal 数值, int 总数, int 位数) =>
             (总数 == 0 ? 0m : 数值 / 总数 * 100).四舍五入(位数);
     }
+
+    public static class EX_Num
+    {
+        /// <summary>数值 占 总数 的百分比（不带 %），四舍五入到 位数 位；总数为 0 时为 0</summary>
+        public static string 占百分比(this int 数值, int 总数, int 位数) => ((decimal)数值).求百分比(总数, 位数);
+    }
 }

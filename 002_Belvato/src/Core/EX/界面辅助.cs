@@ -77,8 +77,8 @@ namespace Belvato.Core
         public void 提示(Control 控件, string 内容) => 提示框.SetToolTip(控件, 内容);
     }
 
-    /// <summary>界面常用的字体</summary>
-    public static class 常量
+    /// <summary>界面常用的字体（partial：插件标记与类名的对应在另一个文件里）</summary>
+    public static partial class 常量
     {
         public static Font 雅黑正常 { get; } = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, 134);
         public static Font 雅黑加粗 { get; } = new Font("微软雅黑", 9F, FontStyle.Bold, GraphicsUnit.Point, 134);

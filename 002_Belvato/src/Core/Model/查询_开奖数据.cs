@@ -36,7 +36,6 @@ namespace Belvato.Core
         private TextBox 编辑框_查询期号;
         private NumericUpDown 数字框_查询期数;
         private Button 按钮_增加期数, 按钮_减少期数;
-        private 彩种信息 彩种信息;
         private Action 查询数据;
 
         public 查询_查询方式 查询方式 => (查询_查询方式)Enum.Parse(typeof(查询_查询方式), 组合框_查询方式.Text);
@@ -63,11 +62,10 @@ namespace Belvato.Core
         }
 
         /// <summary>
-        /// Binds the lottery and the action a "+"/"-" click re-runs.
+        /// Binds the action a "+"/"-" click re-runs (the draws themselves are read with the static 开奖数据).
         /// </summary>
         public void 初始化值(彩种信息 彩种信息, Action 查询数据)
         {
-            this.彩种信息 = 彩种信息;
             this.查询数据 = 查询数据;
             切换方式();
         }

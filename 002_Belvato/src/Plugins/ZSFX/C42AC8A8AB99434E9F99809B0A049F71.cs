@@ -66,7 +66,7 @@ namespace Belvato.Plugins.ZSFX
 			var 文本数据 = 号码位置.分割文本("|").ToList();
 			文本数据.RemoveAt(文本数据.Count - 1);
 			开奖位置 = new List<开奖位置>(文本数据.Count);
-			var 玩法位置 = 开奖位置.转为位置(号码星级, 文本数据);
+			var 玩法位置 = Belvato.Core.开奖位置.转为位置(号码星级, 文本数据);
 			玩法位置.ForEach(位置 => {
 				开奖位置.Add(new 开奖位置(号码星级, 位置));
 			});

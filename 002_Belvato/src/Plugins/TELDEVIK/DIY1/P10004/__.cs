@@ -347,67 +347,67 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10004
 
         public bool 统计位置_万位
         {
-            get { return 配置.读配置项(nameof(统计位置_万位), false); }
+            get { return 配置.读配置项("脚本参数/统计位置/万位", false); }
             set { 配置.写配置项("脚本参数/统计位置/万位", value); }
         }
 
         public bool 统计位置_千位
         {
-            get { return 配置.读配置项(nameof(统计位置_千位), false); }
+            get { return 配置.读配置项("脚本参数/统计位置/千位", false); }
             set { 配置.写配置项("脚本参数/统计位置/千位", value); }
         }
 
         public bool 统计位置_百位
         {
-            get { return 配置.读配置项(nameof(统计位置_百位), true); }
+            get { return 配置.读配置项("脚本参数/统计位置/百位", true); }
             set { 配置.写配置项("脚本参数/统计位置/百位", value); }
         }
 
         public bool 统计位置_十位
         {
-            get { return 配置.读配置项(nameof(统计位置_十位), true); }
+            get { return 配置.读配置项("脚本参数/统计位置/十位", true); }
             set { 配置.写配置项("脚本参数/统计位置/十位", value); }
         }
 
         public bool 统计位置_个位
         {
-            get { return 配置.读配置项(nameof(统计位置_个位), true); }
+            get { return 配置.读配置项("脚本参数/统计位置/个位", true); }
             set { 配置.写配置项("脚本参数/统计位置/个位", value); }
         }
 
         public bool 胆码交集
         {
-            get { return 配置.读配置项(nameof(胆码交集), false); }
+            get { return 配置.读配置项("脚本参数/胆码交集", false); }
             set { 配置.写配置项("脚本参数/胆码交集", value); }
         }
 
         public bool 转为组选
         {
-            get { return 配置.读配置项(nameof(转为组选), false); }
+            get { return 配置.读配置项("脚本参数/转为组选", false); }
             set { 配置.写配置项("脚本参数/转为组选", value); }
         }
 
         public bool 胆码计重
         {
-            get { return 配置.读配置项(nameof(胆码计重), false); }
+            get { return 配置.读配置项("脚本参数/胆码计重", false); }
             set { 配置.写配置项("脚本参数/胆码计重", value); }
         }
 
         public bool 正反轮换
         {
-            get { return 配置.读配置项(nameof(正反轮换), false); }
+            get { return 配置.读配置项("脚本参数/正反轮换", false); }
             set { 配置.写配置项("脚本参数/正反轮换", value); }
         }
 
         public decimal 挂时追期
         {
-            get { return 配置.读配置项(nameof(挂时追期), 0); }
+            get { return 配置.读配置项("脚本参数/挂时追期", 0); }
             set { 配置.写配置项("脚本参数/挂时追期", value); }
         }
 
         public decimal 延迟期数
         {
-            get { return 配置.读配置项(nameof(延迟期数), 0); }
+            get { return 配置.读配置项("脚本参数/延迟期数", 0); }
             set { 配置.写配置项("脚本参数/延迟期数", value); }
         }
 
@@ -433,13 +433,13 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10004
 
         public decimal 挂转对码
         {
-            get { return 配置.读配置项(nameof(挂转对码), 0); }
+            get { return 配置.读配置项("脚本参数/挂转对码", 0); }
             set { 配置.写配置项("脚本参数/挂转对码", value); }
         }
 
         public bool 推荐余码
         {
-            get { return 配置.读配置项("推荐余码", false); }
+            get { return 配置.读配置项("脚本参数/推荐余码", false); }
             set { 配置.写配置项("脚本参数/推荐余码", value); }
         }
     }

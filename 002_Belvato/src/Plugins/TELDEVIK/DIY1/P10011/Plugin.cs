@@ -8,7 +8,7 @@ using Belvato.Core.Base;
 
 namespace Belvato.Plugins.TELDEVIK.DIY1.P10011
 {
-    public class Plugin : Core.脚本插件, 插件接口, 插件信息
+    public class Plugin : 脚本插件, 插件接口, 插件信息
     {
         #region 插件接口信息
 

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Belvato.Plugins.PT1;
 
 namespace Belvato.Plugins.TELDEVIK.DIY1.P10012
 {
@@ -153,7 +152,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10012
         /// </summary>
         public void 保存配置_全部设置(string 配置文件)
         {
-            Belvato.Plugins.PT1.配置_方案配置 配置文档 = new 配置_方案配置(配置文件);
+            配置_方案配置 配置文档 = new 配置_方案配置(配置文件);
 
             配置文档.加值位置_万位 = this.选择框_万位加值.Checked;
             配置文档.加值位置_千位 = this.选择框_千位加值.Checked;
@@ -183,7 +182,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10012
         /// </summary>
         public void 加载配置_全部设置(string 配置文件)
         {
-            Belvato.Plugins.PT1.配置_方案配置 配置文档 = new 配置_方案配置(配置文件);
+            配置_方案配置 配置文档 = new 配置_方案配置(配置文件);
 
 
             this.选择框_万位加值.Checked = 配置文档.加值位置_万位;

@@ -11,7 +11,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Belvato.Plugins.TELDEVIK.DIY1.P10013.结果解析;
 using Belvato.Config.环境;
-using Belvato.Config.环境配置;
+using static Belvato.Config.环境配置;
 using Belvato.Core.Base;
 
 namespace Belvato.Plugins.TELDEVIK.DIY1.P10013

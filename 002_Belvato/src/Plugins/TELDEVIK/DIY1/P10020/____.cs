@@ -6,11 +6,11 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10020 {
         public 配置_方案配置(string 文件路径) : base(文件路径) {
         }
         public int 杀定位_容错_最少 {
-            get { return 配置.读配置项(nameof(杀定位_容错_最少), 0); }
+            get { return 配置.读配置项($"脚本参数/杀定位/容错/最少", 0); }
             set { 配置.写配置项($"脚本参数/杀定位/容错/最少", value); }
         }
         public int 杀定位_容错_最多 {
-            get { return 配置.读配置项(nameof(杀定位_容错_最多), 0); }
+            get { return 配置.读配置项($"脚本参数/杀定位/容错/最多", 0); }
             set { 配置.写配置项($"脚本参数/杀定位/容错/最多", value); }
         }
         public string 杀定位_万位 {
@@ -34,11 +34,11 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10020 {
             set { 配置.写配置项(nameof(杀定位_个位), value); }
         }
         public decimal 统计期数 {
-            get { return (decimal)配置.读配置项(nameof(统计期数), 100); }
+            get { return (decimal)配置.读配置项($"脚本参数/{nameof(统计期数)}", 100); }
             set { 配置.写配置项($"脚本参数/{nameof(统计期数)}", value); }
         }
         public decimal 挂时追期 {
-            get { return (decimal)配置.读配置项(nameof(挂时追期), 0); }
+            get { return (decimal)配置.读配置项($"脚本参数/{nameof(挂时追期)}", 0); }
             set { 配置.写配置项($"脚本参数/{nameof(挂时追期)}", value); }
         }
         public bool 触发模式_开启状态 {

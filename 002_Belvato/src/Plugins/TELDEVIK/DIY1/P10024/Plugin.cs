@@ -381,79 +381,79 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10024
 
 		public 预测位置 预测位置
 		{
-			get { return (预测位置)配置.读配置项("@脚本参数/预测位置", 0); }
+			get { return (预测位置)配置.读配置项("脚本参数/预测位置", 0); }
 			set { 配置.写配置项("脚本参数/预测位置", (int)value); }
 		}
 
 		public bool 杀号条件_前三_杀一
 		{
-			get { return 配置.读配置项("@脚本参数/杀号条件/前三/杀一", true); }
+			get { return 配置.读配置项("脚本参数/杀号条件/前三/杀一", true); }
 			set { 配置.写配置项("脚本参数/杀号条件/前三/杀一", value); }
 		}
 
 		public bool 杀号条件_前三_杀二
 		{
-			get { return 配置.读配置项("@脚本参数/杀号条件/前三/杀二", true); }
+			get { return 配置.读配置项("脚本参数/杀号条件/前三/杀二", true); }
 			set { 配置.写配置项("脚本参数/杀号条件/前三/杀二", value); }
 		}
 
 		public bool 杀号条件_前三_杀三
 		{
-			get { return 配置.读配置项("@脚本参数/杀号条件/前三/杀三", true); }
+			get { return 配置.读配置项("脚本参数/杀号条件/前三/杀三", true); }
 			set { 配置.写配置项("脚本参数/杀号条件/前三/杀三", value); }
 		}
 
 		public bool 杀号条件_前三_容错
 		{
-			get { return 配置.读配置项("@脚本参数/杀号条件/前三/容错", false); }
+			get { return 配置.读配置项("脚本参数/杀号条件/前三/容错", false); }
 			set { 配置.写配置项("脚本参数/杀号条件/前三/容错", value); }
 		}
 
 		public bool 杀号条件_后二_杀一
 		{
-			get { return 配置.读配置项("@脚本参数/杀号条件/后二/杀一", true); }
+			get { return 配置.读配置项("脚本参数/杀号条件/后二/杀一", true); }
 			set { 配置.写配置项("脚本参数/杀号条件/后二/杀一", value); }
 		}
 
 		public bool 杀号条件_后二_杀二
 		{
-			get { return 配置.读配置项("@脚本参数/杀号条件/后二/杀二", true); }
+			get { return 配置.读配置项("脚本参数/杀号条件/后二/杀二", true); }
 			set { 配置.写配置项("脚本参数/杀号条件/后二/杀二", value); }
 		}
 
 		public bool 杀号条件_后二_杀三
 		{
-			get { return 配置.读配置项("@脚本参数/杀号条件/后二/杀三", true); }
+			get { return 配置.读配置项("脚本参数/杀号条件/后二/杀三", true); }
 			set { 配置.写配置项("脚本参数/杀号条件/后二/杀三", value); }
 		}
 
 		public bool 杀号条件_后二_容错
 		{
-			get { return 配置.读配置项("@脚本参数/杀号条件/后二/容错", false); }
+			get { return 配置.读配置项("脚本参数/杀号条件/后二/容错", false); }
 			set { 配置.写配置项("脚本参数/杀号条件/后二/容错", value); }
 		}
 
 		public 五星生成 五星生成
 		{
-			get { return (五星生成)配置.读配置项("@脚本参数/五星生成", 0); }
+			get { return (五星生成)配置.读配置项("脚本参数/五星生成", 0); }
 			set { 配置.写配置项("脚本参数/五星生成", (int)value); }
 		}
 
 		public bool 杀掉豹子
 		{
-			get { return 配置.读配置项("@脚本参数/杀掉豹子", true); }
+			get { return 配置.读配置项("脚本参数/杀掉豹子", true); }
 			set { 配置.写配置项("脚本参数/杀掉豹子", value); }
 		}
 
 		public bool 号码取反
 		{
-			get { return 配置.读配置项("@脚本参数/号码取反", false); }
+			get { return 配置.读配置项("脚本参数/号码取反", false); }
 			set { 配置.写配置项("脚本参数/号码取反", value); }
 		}
 
 		public decimal 挂时追期
 		{
-			get { return (decimal)配置.读配置项("@脚本参数/挂时追期", 0); }
+			get { return (decimal)配置.读配置项("脚本参数/挂时追期", 0); }
 			set { 配置.写配置项("脚本参数/挂时追期", value); }
 		}
 	}
