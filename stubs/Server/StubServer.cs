@@ -1,8 +1,10 @@
-// Stand-in for the program's servers that can't be had here (the launcher's notice and update package, …):
+// Stand-in for the program's servers that can't be had here (the launcher's notice and update package, the draw
+// sources, the ad list, …):
 // a small HTTP server on this machine that serves the files under www/.
 //   GET /<path>          the file www/<path>
 //   GET /<dir>.zip       the folder www/<dir>/ packed as a zip (made once at start, e.g. /update.zip)
 //   GET /md5/<path>      the lower-case MD5 of what GET /<path> serves
+//   the draw sources and the platform's draw history, made from the clock (开奖源.cs)
 // Usage: mono StubServer.exe [port] [www folder]   (default 18080 and www/ beside the exe)
 using System;
 using System.Collections.Generic;
@@ -68,7 +70,7 @@ namespace StubServer
         private void 回应(HttpListenerContext 请求)
         {
             var 路径 = 请求.Request.Url.AbsolutePath;
-            var 数据 = 路径.StartsWith("/md5/") ? 内容(路径.Substring(4)) : 内容(路径);
+            var 数据 = 开奖源.回答(路径, 请求.Request.QueryString) ?? (路径.StartsWith("/md5/") ? 内容(路径.Substring(4)) : 内容(路径));
             if (数据 != null && 路径.StartsWith("/md5/"))
                 using (var md5 = MD5.Create())
                     数据 = Encoding.ASCII.GetBytes(BitConverter.ToString(md5.ComputeHash(数据)).Replace("-", "").ToLowerInvariant());

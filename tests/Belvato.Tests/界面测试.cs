@@ -14,7 +14,7 @@ namespace Belvato.Tests
         {
             var 结果 = false;
             var 开始 = DateTime.Now;
-            var 计时 = new Timer { Interval = 100 };
+            var 计时 = new System.Windows.Forms.Timer { Interval = 100 };
             计时.Tick += (s, e) =>
             {
                 结果 = 完成();

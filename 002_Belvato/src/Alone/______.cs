@@ -89,6 +89,7 @@ namespace Belvato.Alone
         private LinkLabel 链接框_开通VIP;
         private LinkLabel 链接框_换绑功能;
         private LinkLabel 链接框_刷新权限;
+        private LinkLabel 链接框_查询功能;
         private 组件_初始化值 组件_初始化值;
         private GroupBox 分组框_管理面板;
         private TextBox 编辑框_超级密码;
@@ -858,14 +859,23 @@ namespace Belvato.Alone
         }
 
         /// <summary>
+        /// Lists the account's permissions with their bound machines and expiry dates.
+        /// </summary>
+        private void 链接框_查询功能_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            var 窗口 = new Alone.窗口_查询功能 { Icon = Belvato.Core.Base.界面.主窗图标 };
+            程序.窗口居中(窗口, this).ShowDialog();
+        }
+
+        /// <summary>
         /// The links stay disabled while the permission refresh call runs.
         /// </summary>
         private void 链接框_刷新权限_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            链接框_换绑功能.Enabled = 链接框_刷新权限.Enabled = false;
+            链接框_换绑功能.Enabled = 链接框_刷新权限.Enabled = 链接框_查询功能.Enabled = false;
             骑士平台.刷新功能();
             刷新VIP时间();
-            链接框_换绑功能.Enabled = 链接框_刷新权限.Enabled = true;
+            链接框_换绑功能.Enabled = 链接框_刷新权限.Enabled = 链接框_查询功能.Enabled = true;
         }
 
         /// <summary>
@@ -876,7 +886,7 @@ namespace Belvato.Alone
         {
             // The rebind and refresh links are usable only when the account holds at least one
             // permission entry.
-            链接框_换绑功能.Enabled = 链接框_刷新权限.Enabled = Belvato.Common.骑士平台.帐号权限.所有权限.Count > 0;
+            链接框_换绑功能.Enabled = 链接框_刷新权限.Enabled = 链接框_查询功能.Enabled = Belvato.Common.骑士平台.帐号权限.所有权限.Count > 0;
 
             var 用户权限 = Belvato.Common.骑士平台.帐号权限;
             string 头衔 = 用户权限.等级头衔;
@@ -1304,6 +1314,7 @@ namespace Belvato.Alone
             this.面板_左侧 = new Panel();
             this.面板_提示 = new Panel();
             this.链接框_刷新权限 = new LinkLabel();
+            this.链接框_查询功能 = new LinkLabel();
             this.链接框_换绑功能 = new LinkLabel();
             this.链接框_开通VIP = new LinkLabel();
             this.标签_提示 = new Label();
@@ -2306,6 +2317,7 @@ namespace Belvato.Alone
             // 面板_提示
             // 
             this.面板_提示.Controls.Add(this.链接框_刷新权限);
+            this.面板_提示.Controls.Add(this.链接框_查询功能);
             this.面板_提示.Controls.Add(this.链接框_换绑功能);
             this.面板_提示.Controls.Add(this.链接框_开通VIP);
             this.面板_提示.Controls.Add(this.标签_提示);
@@ -2329,12 +2341,25 @@ namespace Belvato.Alone
             this.链接框_刷新权限.Text = "刷新权限";
             this.链接框_刷新权限.LinkClicked += new LinkLabelLinkClickedEventHandler(this.链接框_刷新权限_LinkClicked);
             // 
+            // 链接框_查询功能
+            // 
+            this.链接框_查询功能.AutoSize = true;
+            this.链接框_查询功能.Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+            this.链接框_查询功能.LinkColor = Color.Blue;
+            this.链接框_查询功能.Location = new Point(514, 3);
+            this.链接框_查询功能.Name = "链接框_查询功能";
+            this.链接框_查询功能.Size = new Size(56, 17);
+            this.链接框_查询功能.TabIndex = 32;
+            this.链接框_查询功能.TabStop = true;
+            this.链接框_查询功能.Text = "查询功能";
+            this.链接框_查询功能.LinkClicked += new LinkLabelLinkClickedEventHandler(this.链接框_查询功能_LinkClicked);
+            // 
             // 链接框_换绑功能
             // 
             this.链接框_换绑功能.AutoSize = true;
             this.链接框_换绑功能.Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
             this.链接框_换绑功能.LinkColor = Color.Blue;
-            this.链接框_换绑功能.Location = new Point(514, 3);
+            this.链接框_换绑功能.Location = new Point(452, 3);
             this.链接框_换绑功能.Name = "链接框_换绑功能";
             this.链接框_换绑功能.Size = new Size(56, 17);
             this.链接框_换绑功能.TabIndex = 30;
@@ -2346,7 +2371,7 @@ namespace Belvato.Alone
             // 
             this.链接框_开通VIP.AutoSize = true;
             this.链接框_开通VIP.Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.链接框_开通VIP.Location = new Point(457, 3);
+            this.链接框_开通VIP.Location = new Point(395, 3);
             this.链接框_开通VIP.Name = "链接框_开通VIP";
             this.链接框_开通VIP.Size = new Size(51, 17);
             this.链接框_开通VIP.TabIndex = 29;

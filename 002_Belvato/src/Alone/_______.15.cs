@@ -242,7 +242,8 @@ namespace Belvato.Alone
             {
                 try
                 {
-                    return new HTTP().GET(URL, 超时毫秒, out int 用时毫秒) ? 用时毫秒 : 0;
+                    // A local answer can take under 1 ms; it still counts as a success.
+                    return new HTTP().GET(URL, 超时毫秒, out int 用时毫秒) ? Math.Max(1, 用时毫秒) : 0;
                 }
                 catch { return 0; }
             })
@@ -253,7 +254,7 @@ namespace Belvato.Alone
                      var ping = new Ping();
                      // RoundtripTime is a long and is narrowed to int.
                      var 执行结果 = ping.Send(URL, 超时毫秒);
-                     return (int)(执行结果.Status == IPStatus.Success ? 执行结果.RoundtripTime : 0);
+                     return (int)(执行结果.Status == IPStatus.Success ? Math.Max(1, 执行结果.RoundtripTime) : 0);
                  }
                  catch { return 0; }
              });
@@ -368,7 +369,7 @@ namespace Belvato.Alone
             {
                 按钮_目录_Click(null, null); return;
             }
-            System.Diagnostics.Process.Start(文件);
+            程序.打开进程(文件);
         }
 
         private void 按钮_刷新_Click(object sender, EventArgs e)
@@ -393,7 +394,7 @@ namespace Belvato.Alone
 
         private void 按钮_目录_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(测速目录);
+            程序.打开进程(测速目录);
         }
 
         private void 表格_测速_SortCompare(object sender, DataGridViewSortCompareEventArgs e)

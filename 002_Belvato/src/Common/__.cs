@@ -10,6 +10,7 @@ using Belvato.Common;
 using Belvato.Config;
 using Belvato.Core.Base;
 using System;
+using System.IO.Compression;
 using System.Security.Principal;
 using System.Threading.Tasks;
 using System.Web;

@@ -14,6 +14,19 @@ using System.Linq;
 
 namespace Belvato.Lottery
 {
+	class TW腾讯分分彩_备一 : TW腾讯分分彩_通用
+	{
+		/// <summary>
+		/// 备一 and 备二 read list entries 1 and 2, with no 五分彩 conversion.
+		/// </summary>
+		public TW腾讯分分彩_备一() : base(1, false) { }
+	}
+
+	class TW腾讯分分彩_备二 : TW腾讯分分彩_通用
+	{
+		public TW腾讯分分彩_备二() : base(2, false) { }
+	}
+
 	class TW腾讯分分彩_通用 : 开奖接口_历史开奖, 开奖接口_最新一期
 	{
 		private HTTP HTTP { get; } = new HTTP() { 超时毫秒 = 5000 };

@@ -59,7 +59,7 @@ namespace Belvato.Plugins
             InitializeComponent();
 
             //更新DPI缩放比例关系
-            _ = 环境配置.全局配置.DPI_通用配置_放大适应(new[] { 表格_波动, 表格_限时涨跌 });
+            环境配置.全局配置.DPI_通用配置_放大适应(new[] { 表格_波动, 表格_限时涨跌 });
 
             #region 注入插件信息
 

@@ -17,6 +17,7 @@ using Belvato.Core;
 using Belvato.Core.Base;
 using Belvato.Verify;
 using Belvato.Plugins.YLCX;
+using 单元格色 = Belvato.Verify.YLTB.单元格色;
 
 namespace Belvato.Plugins
 {
@@ -614,7 +615,7 @@ namespace Belvato.Plugins
         private void 按钮_格式化_Click(Object sender, EventArgs e)
         {
             按钮_格式化.Enabled = false;
-            格式号码.格式化(编辑框_号码.Text, out var 输出号码, true, @"\d{1,5}");
+            格式号码.格式化(编辑框_号码.Text, out string 输出号码, true, @"\d{1,5}");
             编辑框_号码.Text = 输出号码;
             按钮_格式化.Enabled = true;
         }

@@ -119,7 +119,7 @@ namespace Belvato.Core.Base
         public static bool 存在(string 目录路径) => Directory.Exists(目录路径);
 
         /// <summary>创建目录（含上级），已存在时什么也不做</summary>
-        public static void 创建(string 目录路径) => Directory.CreateDirectory(目录路径);
+        public static void 创建(string 目录路径) => Directory.CreateDirectory(目录路径.Replace('\\', Path.DirectorySeparatorChar));
 
         /// <summary>用文件管理器打开</summary>
         public static void 打开(string 目录路径) => 程序.打开进程(目录路径);

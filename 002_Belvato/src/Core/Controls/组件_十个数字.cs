@@ -4,7 +4,9 @@
  * - 组件_十个数字_从零开始1 labels its buttons 0 to 9, 26 pixels each (the 260-pixel rows of the
  *   kill-position panels);
  * - 组件_十个数字_从一开始 labels them 1 to 10, 30 pixels each (300-pixel rank rows).
- * Selection index i is always button i, whatever its caption.
+ * Selection index i is always button i, whatever its caption. The buttons always share the row's
+ * width evenly, so the row stays whole when a form is scaled (Mono's font metrics scale the
+ * buttons, while the designer's row size is kept).
  */
 using System.Collections.Generic;
 using System.Drawing;
@@ -32,7 +34,7 @@ namespace Belvato.Core
     {
         /// <summary>
         /// Adds ten buttons in one row to 容器, captioned 起始数字 … 起始数字 + 9, styled like the buttons
-        /// of 组件_十个数字_从零开始2, and sizes 容器 to fit them.
+        /// of 组件_十个数字_从零开始2, sizes 容器 to fit them, and keeps them spread over its width.
         /// </summary>
         internal static List<Button> 生成按钮(UserControl 容器, int 起始数字, int 按钮宽度)
         {
@@ -56,6 +58,14 @@ namespace Belvato.Core
                 数字按钮.Add(按钮);
                 容器.Controls.Add(按钮);
             }
+            容器.Layout += (s, e) =>
+            {
+                int 宽度 = 容器.ClientSize.Width, 高度 = 容器.ClientSize.Height;
+                for (int i = 0; i < 数字按钮.Count; i++)
+                {
+                    数字按钮[i].SetBounds(i * 宽度 / 10, 0, (i + 1) * 宽度 / 10 - i * 宽度 / 10, 高度);
+                }
+            };
             容器.Size = new Size(按钮宽度 * 10, 28);
             容器.ResumeLayout(false);
             return 数字按钮;

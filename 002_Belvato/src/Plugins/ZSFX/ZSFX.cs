@@ -14,7 +14,7 @@ namespace Belvato.Plugins.ZSFX
         public override string 友好名称 => this.指标名称 + " 一星/全部";
         protected override List<参数对象> 动态参数()
         {
-            var 默认参数字典 = 转换参数(默认参数);
+            var 默认参数字典 = 转换参数(this.默认参数);
             默认参数字典["选号-选中色"].参数属性 = RGB(Color.FromArgb(0xef, 0x38, 0x5a));
             默认参数字典["选号-选中色"].背景颜色 = Color.FromArgb(0xef, 0x38, 0x5a);
 
@@ -90,7 +90,7 @@ namespace Belvato.Plugins.ZSFX
 
         protected override List<参数对象> 动态参数()
         {
-            var 默认参数字典 = 转换参数(默认参数);
+            var 默认参数字典 = 转换参数(this.默认参数);
             默认参数字典["号码星级"].参数属性 = "一星";
             默认参数字典["号码位置"].参数属性 = "个位";
 
@@ -138,7 +138,7 @@ namespace Belvato.Plugins.ZSFX
     {
         protected override List<参数对象> 动态参数()
         {
-            var 默认参数字典 = 转换参数(默认参数);
+            var 默认参数字典 = 转换参数(this.默认参数);
             默认参数字典["默认-背景色"].参数属性 = RGB(单元格色.浅蓝_背色);
             默认参数字典["默认-背景色"].背景颜色 = 单元格色.浅蓝_背色;
             默认参数字典["高亮-背景色"].参数属性 = RGB(单元格色.绿色_高亮);
@@ -220,7 +220,7 @@ namespace Belvato.Plugins.ZSFX
         public override string 友好名称 => this.指标名称 + " 五星/五星";
         protected override List<参数对象> 动态参数()
         {
-            var 默认参数字典 = 转换参数(默认参数);
+            var 默认参数字典 = 转换参数(this.默认参数);
             默认参数字典["默认-背景色"].参数属性 = RGB(单元格色.亮黄_背色);
             默认参数字典["默认-背景色"].背景颜色 = 单元格色.亮黄_背色;
             默认参数字典["选号-选中色"].参数属性 = RGB(单元格色.红色_高亮);
@@ -323,7 +323,7 @@ namespace Belvato.Plugins.ZSFX
         public override string 友好名称 => this.指标名称 + " 五星/五星";
         protected override List<参数对象> 动态参数()
         {
-            var 默认参数字典 = 转换参数(默认参数);
+            var 默认参数字典 = 转换参数(this.默认参数);
             默认参数字典["默认-背景色"].参数属性 = RGB(单元格色.浅黄_背色);
             默认参数字典["默认-背景色"].背景颜色 = 单元格色.浅黄_背色;
             默认参数字典["高亮-背景色"].参数属性 = RGB(单元格色.深蓝_高亮);
@@ -397,7 +397,7 @@ namespace Belvato.Plugins.ZSFX
         public override string 友好名称 => this.指标名称 + " 五星/五星";
         protected override List<参数对象> 动态参数()
         {
-            var 默认参数字典 = 转换参数(默认参数);
+            var 默认参数字典 = 转换参数(this.默认参数);
             默认参数字典["默认-背景色"].参数属性 = RGB(单元格色.浅蓝_背色);
             默认参数字典["默认-背景色"].背景颜色 = 单元格色.浅蓝_背色;
             默认参数字典["高亮-背景色"].参数属性 = RGB(单元格色.紫色_高亮);
@@ -470,7 +470,7 @@ namespace Belvato.Plugins.ZSFX
 
         protected override List<参数对象> 动态参数()
         {
-            var 默认参数字典 = 转换参数(默认参数);
+            var 默认参数字典 = 转换参数(this.默认参数);
             默认参数字典["号码星级"].参数属性 = "一星";
             默认参数字典["号码位置"].参数属性 = "个位";
             默认参数字典["选号-选中色"].参数属性 = RGB(Color.LightSeaGreen);
@@ -546,7 +546,7 @@ namespace Belvato.Plugins.ZSFX
 
         protected override List<参数对象> 动态参数()
         {
-            var 默认参数字典 = 转换参数(默认参数);
+            var 默认参数字典 = 转换参数(this.默认参数);
 
             默认参数字典["号码星级"].参数属性 = "一星";
             默认参数字典["号码位置"].参数属性 = "个位";

@@ -40,6 +40,11 @@ namespace Belvato.Plugins.ZSFX
         /// </summary>
         private string 单元格值 { get; set; } = "-";
         /// <summary>
+        /// Draws shown by the edit and preview charts of the designer.
+        /// </summary>
+        private const int 预览期数 = 100;
+
+        /// <summary>
         /// Fills the indicator catalogue numbered from 1, binds one 动态图表 to each ReoGrid control
         /// with the default header, and lists the saved chart names.
         /// </summary>
@@ -57,11 +62,11 @@ namespace Belvato.Plugins.ZSFX
             new 冒泡提示(按钮_编辑图表, "编辑选中图表指标", "编辑图表");
 
             动态图表_编辑图表 = new 动态图表(彩种信息);
-            动态图表_编辑图表.初始化值(表格_编辑图表);
+            动态图表_编辑图表.初始化值(表格_编辑图表, 预览期数);
             动态图表_编辑图表.生成表头(通用表头.默认表头(), false);
 
             动态图表_预览图表 = new 动态图表(彩种信息);
-            动态图表_预览图表.初始化值(表格_预览图表);
+            动态图表_预览图表.初始化值(表格_预览图表, 预览期数);
             动态图表_预览图表.生成表头(通用表头.默认表头(), false);
 
             用户图表 = new 用户图表(图表集合, 保存配置);

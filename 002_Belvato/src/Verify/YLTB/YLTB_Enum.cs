@@ -105,9 +105,9 @@ namespace Belvato.Verify.YLTB
     public enum 批量报警_更新方式
     {
         /// <summary>
-        /// 默认方式 is 0 and is therefore the default; 循环周期 is 1.
+        /// 固定值 is 0 and is therefore the default; 循环周期 is 1.
         /// </summary>
-        默认方式,
+        固定值,
         循环周期
     }
 

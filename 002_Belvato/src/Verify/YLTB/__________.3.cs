@@ -311,7 +311,7 @@ namespace Belvato.Verify.YLTB
             // copy of them.
             if (!查询配置_共用配置(共用配置)) { return; }
 
-            if (!文件.浏览(out var 文件路径, 目录.运行目录, "等待选择<号码文件>来导入...", "单式号码(*.txt)|*.txt")) { return; }
+            if (!文件.浏览多个(out var 文件路径, 目录.运行目录, "等待选择<号码文件>来导入...", "单式号码(*.txt)|*.txt")) { return; }
 
             // The buttons are disabled here because this path passes null as the start callback to
             // 添加数据.

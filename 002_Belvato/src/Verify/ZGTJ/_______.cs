@@ -644,7 +644,7 @@ namespace Belvato.Verify.ZGTJ
         private 组件_玩法类型 组件_玩法类型;
         private Panel 面板_号码;
         private Panel 面板_查询;
-        private 组件_开奖数据 组件_开奖数据;
+        private Core.组件_开奖数据 组件_开奖数据;
         private Button 按钮_查询;
         private CheckBox 选择框_组选号码;
         private Panel 面板_设置;

@@ -63,7 +63,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1
         #region 展示参数
         public Control 脚本参数组件 { get; }
         public bool 屏蔽开奖位置 { get; }
-        public Control 附加设置组件 { get; }
+        public Control 附加设置组件 { get; } = new 组件_附加设置();
         #endregion
         #region 筹划方案
 

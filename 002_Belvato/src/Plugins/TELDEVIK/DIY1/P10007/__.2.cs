@@ -30,7 +30,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10007
             }
             set
             {
-                配置.写配置项(ROOT, value);
+                配置.写配置项("脚本参数/号码目录", value);
             }
         }
         /// <summary>
@@ -40,7 +40,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10007
         {
             get
             {
-                return 配置.读配置项(NEW, 0);
+                return 配置.读配置项("脚本参数/挂时追期", 0);
             }
             set
             {
@@ -54,7 +54,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10007
         {
             get
             {
-                return 配置.读配置项(NEW, 100);
+                return 配置.读配置项("脚本参数/遗漏次数", 100);
             }
             set
             {
@@ -68,7 +68,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10007
         {
             get
             {
-                return 配置.读配置项(NEW, false);
+                return 配置.读配置项("脚本参数/胆码计重", false);
             }
             set
             {
@@ -86,7 +86,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10007
             }
             set
             {
-                配置.写配置项(ROOT, value);
+                配置.写配置项("脚本参数/胆码次数", value);
             }
         }
     }

@@ -1,4 +1,5 @@
 using Belvato.Core.Base;
+using Belvato.Core;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -779,7 +779,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10010
 
         public Control 脚本参数组件 { get; }
         public bool 屏蔽开奖位置 { get; }
-        public Control 附加设置组件 { get; }
+        public Control 附加设置组件 { get; } = new 组件_附加设置();
 
         public bool 验证脚本参数(out string 错误原因)
         {

@@ -2,14 +2,12 @@
  * The scheme settings every script plugin keeps in its own file: 配置_脚本配置 holds what the script
  * window itself stores (number base 大底号码, excluded numbers, the five draw positions) and is the base
  * of each plugin's 配置_方案配置, which adds its own "脚本参数/…" settings through 配置. The file is JSON
- * (Json配置); a path "a/b/c" is the nested object a → b → c. Inside a settings property NEW and ROOT
- * stand for "脚本参数/" + the property's own name.
+ * (Json配置); a path "a/b/c" is the nested object a → b → c.
  */
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using Belvato.Core;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -30,9 +28,6 @@ namespace Belvato.Plugins.TELDEVIK
             配置文件 = 文件路径;
             配置 = new Json配置(文件路径);
         }
-
-        protected string NEW => "脚本参数/" + Json配置.调用成员;
-        protected string ROOT => "脚本参数/" + Json配置.调用成员;
 
         public string 大底号码
         {
@@ -80,11 +75,6 @@ namespace Belvato.Plugins.TELDEVIK
     /// </summary>
     class Json配置
     {
-        /// <summary>
-        /// Placeholder in a path for the name of the calling member (the settings property).
-        /// </summary>
-        public const string 调用成员 = "<调用成员>";
-
         private readonly string 文件路径;
         private readonly JObject 根节点;
 
@@ -101,37 +91,37 @@ namespace Belvato.Plugins.TELDEVIK
             }
         }
 
-        public string 读配置项(string 节点路径, string 默认的值 = "", [CallerMemberName] string 成员名称 = "") => 读取(节点路径, 默认的值, 成员名称);
-        public bool 读配置项(string 节点路径, bool 默认的值, [CallerMemberName] string 成员名称 = "") => 读取(节点路径, 默认的值, 成员名称);
-        public int 读配置项(string 节点路径, int 默认的值, [CallerMemberName] string 成员名称 = "") => 读取(节点路径, 默认的值, 成员名称);
-        public decimal 读配置项(string 节点路径, decimal 默认的值, [CallerMemberName] string 成员名称 = "") => 读取(节点路径, 默认的值, 成员名称);
+        public string 读配置项(string 节点路径, string 默认的值 = "") => 读取(节点路径, 默认的值);
+        public bool 读配置项(string 节点路径, bool 默认的值) => 读取(节点路径, 默认的值);
+        public int 读配置项(string 节点路径, int 默认的值) => 读取(节点路径, 默认的值);
+        public decimal 读配置项(string 节点路径, decimal 默认的值) => 读取(节点路径, 默认的值);
 
-        public void 写配置项(string 节点路径, object 写入的值, [CallerMemberName] string 成员名称 = "")
+        public void 写配置项(string 节点路径, object 写入的值)
         {
-            写入(节点路径, 写入的值 == null ? JValue.CreateNull() : JToken.FromObject(写入的值), 成员名称);
+            写入(节点路径, 写入的值 == null ? JValue.CreateNull() : JToken.FromObject(写入的值));
         }
 
-        public bool 读列表项(string 节点路径, out List<string> 列表, [CallerMemberName] string 成员名称 = "")
+        public bool 读列表项(string 节点路径, out List<string> 列表)
         {
-            列表 = (寻找节点(节点路径, 成员名称) as JArray)?.Select(行 => (string)行).ToList();
+            列表 = (寻找节点(节点路径) as JArray)?.Select(行 => (string)行).ToList();
             return 列表 != null && 列表.Count > 0;
         }
 
-        public void 写列表项(string 节点路径, List<string> 列表, [CallerMemberName] string 成员名称 = "")
+        public void 写列表项(string 节点路径, List<string> 列表)
         {
-            写入(节点路径, new JArray(列表), 成员名称);
+            写入(节点路径, new JArray(列表));
         }
 
-        private T 读取<T>(string 节点路径, T 默认的值, string 成员名称)
+        private T 读取<T>(string 节点路径, T 默认的值)
         {
-            JToken 节点 = 寻找节点(节点路径, 成员名称);
+            JToken 节点 = 寻找节点(节点路径);
             return 节点 == null || 节点.Type == JTokenType.Null ? 默认的值 : 节点.ToObject<T>();
         }
 
-        private JToken 寻找节点(string 节点路径, string 成员名称)
+        private JToken 寻找节点(string 节点路径)
         {
             JToken 节点 = 根节点;
-            foreach (string 名称 in 分割路径(节点路径, 成员名称))
+            foreach (string 名称 in 分割路径(节点路径))
             {
                 节点 = (节点 as JObject)?[名称];
                 if (节点 == null) { return null; }
@@ -139,9 +129,9 @@ namespace Belvato.Plugins.TELDEVIK
             return 节点;
         }
 
-        private void 写入(string 节点路径, JToken 值, string 成员名称)
+        private void 写入(string 节点路径, JToken 值)
         {
-            string[] 名称 = 分割路径(节点路径, 成员名称);
+            string[] 名称 = 分割路径(节点路径);
             JObject 父节点 = 根节点;
             for (int i = 0; i < 名称.Length - 1; i++)
             {
@@ -158,9 +148,9 @@ namespace Belvato.Plugins.TELDEVIK
             File.WriteAllText(文件路径, 根节点.ToString(Formatting.Indented));
         }
 
-        private static string[] 分割路径(string 节点路径, string 成员名称)
+        private static string[] 分割路径(string 节点路径)
         {
-            return 节点路径.Replace(调用成员, 成员名称).Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries);
+            return 节点路径.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries);
         }
     }
 }

@@ -136,7 +136,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10016
         /// 根据插件需求返回的附加设置界面，将显示在左侧方案操作区域，并返回至附加设置组件接口中
         /// DIY插件禁止动态访问附加设置相关的属性和方法，其他如：插件参数、主程属性等均可访问
         /// </summary>
-        public Control 附加设置组件 { get; }
+        public Control 附加设置组件 { get; } = new 组件_附加设置();
 
         public bool 验证脚本参数(out string 错误原因)
         {

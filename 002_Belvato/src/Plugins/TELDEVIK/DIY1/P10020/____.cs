@@ -15,23 +15,23 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10020 {
         }
         public string 杀定位_万位 {
             get { return 配置.读配置项($"脚本参数/杀定位/万位", "0000000000"); }
-            set { 配置.写配置项(nameof(杀定位_万位), value); }
+            set { 配置.写配置项($"脚本参数/杀定位/万位", value); }
         }
         public string 杀定位_千位 {
             get { return 配置.读配置项($"脚本参数/杀定位/千位", "0000000000"); }
-            set { 配置.写配置项(nameof(杀定位_千位), value); }
+            set { 配置.写配置项($"脚本参数/杀定位/千位", value); }
         }
         public string 杀定位_百位 {
             get { return 配置.读配置项($"脚本参数/杀定位/百位", "1000000001"); }
-            set { 配置.写配置项(nameof(杀定位_百位), value); }
+            set { 配置.写配置项($"脚本参数/杀定位/百位", value); }
         }
         public string 杀定位_十位 {
             get { return 配置.读配置项($"脚本参数/杀定位/十位", "1000000001"); }
-            set { 配置.写配置项(nameof(杀定位_十位), value); }
+            set { 配置.写配置项($"脚本参数/杀定位/十位", value); }
         }
         public string 杀定位_个位 {
             get { return 配置.读配置项($"脚本参数/杀定位/个位", "1000000001"); }
-            set { 配置.写配置项(nameof(杀定位_个位), value); }
+            set { 配置.写配置项($"脚本参数/杀定位/个位", value); }
         }
         public decimal 统计期数 {
             get { return (decimal)配置.读配置项($"脚本参数/{nameof(统计期数)}", 100); }
@@ -43,23 +43,23 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10020 {
         }
         public bool 触发模式_开启状态 {
             get { return 配置.读配置项($"脚本参数/触发模式/开启状态", false); }
-            set { 配置.写配置项(nameof(触发模式_开启状态), value); }
+            set { 配置.写配置项($"脚本参数/触发模式/开启状态", value); }
         }
         public bool 触发模式_连中模式 {
             get { return 配置.读配置项($"脚本参数/触发模式/连中模式", true); }
-            set { 配置.写配置项(nameof(触发模式_连中模式), value); }
+            set { 配置.写配置项($"脚本参数/触发模式/连中模式", value); }
         }
         public decimal 触发模式_连中期数 {
             get { return (decimal)配置.读配置项($"脚本参数/触发模式/连中期数", 10); }
-            set { 配置.写配置项(nameof(触发模式_连中期数), value); }
+            set { 配置.写配置项($"脚本参数/触发模式/连中期数", value); }
         }
         public bool 触发模式_连挂模式 {
             get { return 配置.读配置项($"脚本参数/触发模式/连挂模式", false); }
-            set { 配置.写配置项(nameof(触发模式_连挂模式), value); }
+            set { 配置.写配置项($"脚本参数/触发模式/连挂模式", value); }
         }
         public decimal 触发模式_连挂期数 {
             get { return (decimal)配置.读配置项($"脚本参数/触发模式/连挂期数", 10); }
-            set { 配置.写配置项(nameof(触发模式_连挂期数), value); }
+            set { 配置.写配置项($"脚本参数/触发模式/连挂期数", value); }
         }
         public string 触发模式_监控号码 {
             get { return 解压文本(配置.读配置项($"脚本参数/触发模式/监控号码", string.Empty)); }

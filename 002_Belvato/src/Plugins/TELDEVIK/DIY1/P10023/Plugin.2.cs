@@ -42,10 +42,10 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10023
 		#region 字面桥接
 		public Control 脚本参数组件 { get; }
 		public bool 屏蔽开奖位置 { get; }
-		public Control 附加设置组件 { get; }
+		public Control 附加设置组件 { get; } = new 组件_附加设置();
 		public bool 验证脚本参数(out string 错误原因)
 		{
-			return this.脚本参数.验证参数(out 错误原因, 推荐码长: 1) && 验证参数(out 错误原因);
+			return this.脚本参数.验证参数(out 错误原因, 开奖位置: 1) && 验证参数(out 错误原因);
 		}
 		public String 异步初始化值()
 		{

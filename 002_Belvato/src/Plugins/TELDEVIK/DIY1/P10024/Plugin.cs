@@ -74,7 +74,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10024
 
 		public bool 屏蔽开奖位置 { get; }
 
-		public Control 附加设置组件 { get; }
+		public Control 附加设置组件 { get; } = new 组件_附加设置();
 		#endregion
 
 		#region 接口实现(脚本插件)

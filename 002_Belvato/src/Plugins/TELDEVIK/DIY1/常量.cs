@@ -1,0 +1,14 @@
+namespace Belvato.Core
+{
+    /// <summary>
+    /// 脚本插件的标记与类名的对应
+    /// </summary>
+    public static partial class 常量
+    {
+        /// <summary>
+        /// 脚本标记（10001–10026）对应的脚本插件类：Belvato.Plugins.TELDEVIK.DIY1.P{标记}.Plugin；
+        /// 不存在的类由 公共.加载插件 返回空值
+        /// </summary>
+        public static string 脚本插件_类的名称(string 插件标记) => $"Belvato.Plugins.TELDEVIK.DIY1.P{插件标记}.Plugin";
+    }
+}
