@@ -67,6 +67,9 @@ namespace Belvato.Alone
             按钮_定时关机.Enabled = 按钮_取消关机.Enabled = true;
         }
 
+        /// <summary>
+        /// Without cmd.exe (Mono on Linux) the start fails; that is reported and nothing runs.
+        /// </summary>
         void 执行命令行(string 命令行)
         {
             Process p = new Process();
@@ -76,9 +79,15 @@ namespace Belvato.Alone
             p.StartInfo.RedirectStandardOutput = true;
             p.StartInfo.RedirectStandardError = true;
             p.StartInfo.CreateNoWindow = true;
-            p.Start();
-            // The trailing &exit makes cmd quit after the command, so WaitForExit returns; without
-            // it the shell waits for more input and the window hangs.
+            try
+            {
+                p.Start();
+            }
+            catch (Win32Exception ex)
+            {
+                MessageBox.Show($"命令：{命令行}\r\n原因：{ex.Message}", "执行失败");
+                return;
+            }
             p.StandardInput.WriteLine(命令行 + " &exit");
             p.StandardInput.AutoFlush = true;
             p.WaitForExit();

@@ -4,9 +4,8 @@
  * - 组件_十个数字_从零开始1 labels its buttons 0 to 9, 26 pixels each (the 260-pixel rows of the
  *   kill-position panels);
  * - 组件_十个数字_从一开始 labels them 1 to 10, 30 pixels each (300-pixel rank rows).
- * Selection index i is always button i, whatever its caption. The buttons always share the row's
- * width evenly, so the row stays whole when a form is scaled (Mono's font metrics scale the
- * buttons, while the designer's row size is kept).
+ * Selection index i is always button i, whatever its caption. The row scales with its form and
+ * the buttons always share its width evenly, so it stays whole under any font scaling.
  */
 using System.Collections.Generic;
 using System.Drawing;
@@ -66,6 +65,8 @@ namespace Belvato.Core
                     数字按钮[i].SetBounds(i * 宽度 / 10, 0, (i + 1) * 宽度 / 10 - i * 宽度 / 10, 高度);
                 }
             };
+            // Scaled together with the parent form, like the other controls beside the row.
+            容器.AutoScaleMode = AutoScaleMode.Inherit;
             容器.Size = new Size(按钮宽度 * 10, 28);
             容器.ResumeLayout(false);
             return 数字按钮;
