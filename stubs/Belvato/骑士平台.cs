@@ -25,9 +25,9 @@ namespace Belvato.Common
 {
     public static class 骑士平台
     {
-        private const string 本机服务 = "http://127.0.0.1:18080/";
+        private static string 本机服务 => new Uri(new Uri(资源.服务器_接口地址), "/").ToString();
 
-        /// <summary>The online types with a lottery class (波场分分彩 66 has none), in the catalogue's order.</summary>
+        /// <summary>The online types (all have a lottery class), in the catalogue's order.</summary>
         private static readonly 彩种类型[] 联网彩种 =
         {
             彩种类型.重庆时时彩, 彩种类型.新疆时时彩, 彩种类型.天津时时彩, 彩种类型.北京时时彩, 彩种类型.极速分分彩,
@@ -35,7 +35,7 @@ namespace Belvato.Common
             彩种类型.奇趣腾讯分分彩, 彩种类型.国际腾讯分分彩, 彩种类型.奇趣QQ五分彩, 彩种类型.奇趣腾讯五分彩, 彩种类型.国际腾讯五分彩,
             彩种类型.奇虎分分彩, 彩种类型.河内分分彩, 彩种类型.谷歌分分彩, 彩种类型.奇虎五分彩, 彩种类型.河内五分彩,
             彩种类型.谷歌五分彩, 彩种类型.阿里云分分彩, 彩种类型.阿里云五分彩, 彩种类型.支付宝五分彩, 彩种类型.奇趣腾讯分分彩_LF,
-            彩种类型.老河内分分彩, 彩种类型.老河内五分彩, 彩种类型.USDT分分彩, 彩种类型.以太坊分分彩, 彩种类型.TW腾讯分分彩,
+            彩种类型.老河内分分彩, 彩种类型.老河内五分彩, 彩种类型.USDT分分彩, 彩种类型.以太坊分分彩, 彩种类型.TW腾讯分分彩, 彩种类型.波场分分彩,
         };
 
         public static 帐号权限信息 帐号权限 { get; private set; } = new 帐号权限信息();

@@ -2,7 +2,7 @@
 // sources, the ad list, …):
 // a small HTTP server on this machine that serves the files under www/.
 //   GET /<path>          the file www/<path>
-//   GET /<dir>.zip       the folder www/<dir>/ packed as a zip (made once at start, e.g. /update.zip)
+//   GET /<dir>.zip       the folder www/<dir>/ packed as a zip (e.g. /update.zip)
 //   GET /md5/<path>      the lower-case MD5 of what GET /<path> serves
 //   the draw sources and the platform's draw history, made from the clock (开奖源.cs)
 // Usage: mono StubServer.exe [port] [www folder]   (default 18080 and www/ beside the exe)
@@ -21,13 +21,10 @@ namespace StubServer
     {
         private readonly HttpListener 监听 = new HttpListener();
         private readonly string 根目录;
-        private readonly Dictionary<string, byte[]> 压缩包 = new Dictionary<string, byte[]>();
 
         public 本机服务器(int 端口, string 根目录)
         {
             this.根目录 = Path.GetFullPath(根目录);
-            foreach (var 目录 in Directory.GetDirectories(this.根目录))
-                压缩包["/" + Path.GetFileName(目录) + ".zip"] = 打包(目录);
             监听.Prefixes.Add($"http://127.0.0.1:{端口}/");
         }
 
@@ -62,9 +59,10 @@ namespace StubServer
 
         private byte[] 内容(string 路径)
         {
-            if (压缩包.TryGetValue(路径, out var 包)) return 包;
             var 文件 = Path.GetFullPath(Path.Combine(根目录, Uri.UnescapeDataString(路径).TrimStart('/')));
-            return 文件.StartsWith(根目录) && File.Exists(文件) ? File.ReadAllBytes(文件) : null;
+            if (!文件.StartsWith(根目录)) return null;
+            if (文件.EndsWith(".zip") && Directory.Exists(文件.Substring(0, 文件.Length - 4))) return 打包(文件.Substring(0, 文件.Length - 4));
+            return File.Exists(文件) ? File.ReadAllBytes(文件) : null;
         }
 
         private void 回应(HttpListenerContext 请求)

@@ -12,30 +12,21 @@ using 窗口_自动升级 = StarUp::StarUp.窗口_自动升级;
 namespace Belvato.Tests
 {
     /// <summary>The launcher's two jobs against the stand-in server: the notice, and the update package.</summary>
-    public class 启动器测试 : IDisposable
+    public class 启动器测试
     {
         private readonly string 临时 = Path.Combine(Path.GetTempPath(), "starup-" + Guid.NewGuid().ToString("N"));
-        private readonly StubServer.本机服务器 服务器;
-        private readonly string 网址;
 
         public 启动器测试()
         {
             var 资源 = new ResourceManager("StarUp.Properties.Resources", typeof(窗口_公告信息).Assembly);
-            网址 = 资源.GetString("骑士链接_公告地址");
-            var 根 = new Uri(网址);
-            Directory.CreateDirectory(Path.Combine(临时, "www", "update"));
-            File.WriteAllText(Path.Combine(临时, "www", 根.AbsolutePath.TrimStart('/')), "第一行\n第二行");
-            File.WriteAllText(Path.Combine(临时, "www", "update", "新文件.txt"), "新版本");
+            本机服务.写入(new Uri(资源.GetString("骑士链接_公告地址")).AbsolutePath, "第一行\n第二行");
+            本机服务.写入("update/新文件.txt", "新版本");
             // the updater restarts StarUp.exe from the target folder: give it one that exits at once
             var 结果 = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(
-                new CompilerParameters { GenerateExecutable = true, OutputAssembly = Path.Combine(临时, "www", "update", "StarUp.exe") },
+                new CompilerParameters { GenerateExecutable = true, OutputAssembly = Path.Combine(本机服务.根目录, "update", "StarUp.exe") },
                 "class P { static void Main() { } }");
             Assert.False(结果.Errors.HasErrors);
-            服务器 = new StubServer.本机服务器(根.Port, Path.Combine(临时, "www"));
-            服务器.启动();
         }
-
-        public void Dispose() => 服务器.停止();
 
         [Fact]
         public void 公告来自服务器()
@@ -51,8 +42,7 @@ namespace Belvato.Tests
         {
             Directory.CreateDirectory(目标);
             File.WriteAllText("更新日志.txt", "1.0.1\n更新说明");
-            var 地址 = new Uri(new Uri(网址), "/update.zip").ToString();
-            var 窗口 = new 窗口_自动升级(Path.Combine(目标, "Belvato.exe"), 校验的值, 地址, "");
+            var 窗口 = new 窗口_自动升级(Path.Combine(目标, "Belvato.exe"), 校验的值, 本机服务.网址("update.zip"), "");
             var 标签 = 界面测试.字段<Label>(窗口, "标签_下载进度");
             return 界面测试.运行(窗口, () => 标签.Text.StartsWith("下载过程发生错误"));
         }
@@ -61,7 +51,7 @@ namespace Belvato.Tests
         public void 升级包校验正确时解压到主程目录()
         {
             byte[] 包;
-            using (var 客户端 = new System.Net.WebClient()) 包 = 客户端.DownloadData(new Uri(new Uri(网址), "/update.zip"));
+            using (var 客户端 = new System.Net.WebClient()) 包 = 客户端.DownloadData(本机服务.网址("update.zip"));
             string md5;
             using (var 算法 = MD5.Create()) md5 = BitConverter.ToString(算法.ComputeHash(包)).Replace("-", "").ToLower();
             var 目标 = Path.Combine(临时, "ok");

@@ -137,6 +137,8 @@ namespace Belvato.Alone
 
 		static Boolean 异常捕获_忽略异常(Exception 异常)
 		{
+			//非 Exception 的异常对象
+			if(异常 == null) return false;
 			//ReoGridControl.OnPaint
 			if(异常.Message.Contains("No room is available to display rows")) return true;
 			//定时截屏内存溢出

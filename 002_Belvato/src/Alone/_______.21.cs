@@ -127,6 +127,7 @@ namespace Belvato.Alone
         }
         private void 组合框_彩种名称_联网彩种_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (组合框_彩种名称_联网彩种.SelectedIndex < 0) { return; }
             彩种配置_加载配置(true);
             // In SQL mode a game change resets the box to the default row count, then 匹配开奖 gets
             // 修正模式 with whether the game type differs from 双面9艘.
@@ -244,6 +245,9 @@ namespace Belvato.Alone
         }
         private void 组合框_彩种名称_本地彩种_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Removing the selected placeholder briefly leaves no selection; the reselection
+            // that follows loads the game.
+            if (组合框_彩种名称_本地彩种.SelectedIndex < 0) { return; }
             彩种配置_加载配置(false);
         }
         private void 按钮_彩种目录_本地彩种_Click(object sender, EventArgs e)

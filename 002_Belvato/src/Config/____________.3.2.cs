@@ -10,10 +10,10 @@ namespace Belvato.Config {
         private 配置项 配置 { get; } = new 配置项(环境配置.配置目录 + @"监控彩种\10000.xml");
 
         public DataGridView 彩种表格 { get; private set; }
-        public void 保存表格() => 配置.写表格项("彩种列表", 彩种表格);
+        public void 保存表格() => 配置.写表格项("彩种表格", 彩种表格);
         public void 加载表格(DataGridView 彩种表格) {
             this.彩种表格 = 彩种表格;
-            配置.读表格项("彩种列表", 彩种表格);
+            配置.读表格项("彩种表格", 彩种表格);
         }
 
         public List<匹配规则> 读取规则() {

@@ -706,7 +706,6 @@ namespace Belvato.Plugins
 			DataGridViewCellStyle dataGridViewCellStyle4 = new DataGridViewCellStyle();
 			DataGridViewCellStyle dataGridViewCellStyle5 = new DataGridViewCellStyle();
 			DataGridViewCellStyle dataGridViewCellStyle6 = new DataGridViewCellStyle();
-			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(插件_脚本计划));
 			this.面板_左侧 = new Panel();
 			this.面板_方案列表 = new Panel();
 			this.面板_方案配置_内容 = new Panel();
@@ -1178,12 +1177,11 @@ namespace Belvato.Plugins
 			this.选择夹_打开方案.SelectedIndexChanged += new EventHandler(this.选择夹_打开方案_SelectedIndexChanged);
 			this.选择夹_打开方案.ControlAdded += new ControlEventHandler(this.选择夹_打开方案_ControlAdded);
 			this.选择夹_打开方案.ControlRemoved += new ControlEventHandler(this.选择夹_打开方案_ControlRemoved);
-			this.图片组_选择夹.ImageStream = (ImageListStreamer)componentResourceManager.GetObject("图片组_选择夹.ImageStream");
 			this.图片组_选择夹.TransparentColor = Color.Transparent;
-			this.图片组_选择夹.Images.SetKeyName(0, "圆点灰色.png");
-			this.图片组_选择夹.Images.SetKeyName(1, "圆点黄色.png");
-			this.图片组_选择夹.Images.SetKeyName(2, "圆点红色.png");
-			this.图片组_选择夹.Images.SetKeyName(3, "圆点绿色.png");
+			this.图片组_选择夹.Images.Add("圆点灰色.png", Belvato.Alone.Properties.Resources.圆点灰色);
+			this.图片组_选择夹.Images.Add("圆点黄色.png", Belvato.Alone.Properties.Resources.圆点黄色);
+			this.图片组_选择夹.Images.Add("圆点红色.png", Belvato.Alone.Properties.Resources.圆点红色);
+			this.图片组_选择夹.Images.Add("圆点绿色.png", Belvato.Alone.Properties.Resources.圆点绿色);
 			this.右键菜单_方案主夹.Items.AddRange(new ToolStripItem[]
 			{
 				this.右键菜单_方案主夹_关闭选中方案,

@@ -328,12 +328,9 @@ namespace Belvato.Verify
         {
             get
             {
-                // Only 连续追号 and 全部数据 include the newest draw; every other mode skips it.
-                if (查询方式 == 查询_查询方式.连续追号 || 查询方式 == 查询_查询方式.全部数据)
-                {
-                    return false;
-                }
-                return true;
+                // Only a range that ends at a fixed issue (结束期号) cannot take a new draw; the newest
+                // periods, the periods from an issue on, all data and 连续追号 follow each draw.
+                return 查询方式 == 查询_查询方式.结束期号;
             }
         }
 

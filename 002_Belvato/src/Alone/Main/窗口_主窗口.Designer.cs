@@ -174,7 +174,6 @@ namespace Belvato.Alone
             this.组件_开奖广告.Dock = System.Windows.Forms.DockStyle.Top;
             this.组件_开奖广告.Location = new System.Drawing.Point(0, 25);
             this.组件_开奖广告.Name = "组件_开奖广告";
-            this.组件_开奖广告.Size = new System.Drawing.Size(1065, 120);
             this.组件_开奖广告.TabIndex = 1;
             // 
             // 分隔_主体
@@ -193,7 +192,7 @@ namespace Belvato.Alone
             // 
             this.分隔_主体.Panel2.Controls.Add(this.选择夹_插件);
             this.分隔_主体.Size = new System.Drawing.Size(1065, 590);
-            this.分隔_主体.SplitterDistance = 220;
+            this.分隔_主体.SplitterDistance = 270;
             this.分隔_主体.TabIndex = 2;
             // 
             // 表格_插件
@@ -218,7 +217,7 @@ namespace Belvato.Alone
             this.表格_插件.RowHeadersVisible = false;
             this.表格_插件.RowTemplate.Height = 23;
             this.表格_插件.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.表格_插件.Size = new System.Drawing.Size(220, 320);
+            this.表格_插件.Size = new System.Drawing.Size(270, 320);
             this.表格_插件.TabIndex = 0;
             this.表格_插件.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.表格_插件_CellDoubleClick);
             this.表格_插件.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.表格_插件_CellBeginEdit);
@@ -237,14 +236,14 @@ namespace Belvato.Alone
             this.列_插件名称.HeaderText = "插件名称";
             this.列_插件名称.Name = "列_插件名称";
             this.列_插件名称.ToolTipText = "双击打开，编辑名称可重命名";
-            this.列_插件名称.Width = 76;
+            this.列_插件名称.Width = 80;
             // 
             // 列_插件类型
             // 
             this.列_插件类型.HeaderText = "类型";
             this.列_插件类型.Name = "列_插件类型";
             this.列_插件类型.ReadOnly = true;
-            this.列_插件类型.Width = 36;
+            this.列_插件类型.Width = 66;
             // 
             // 列_插件标记
             // 
@@ -279,7 +278,7 @@ namespace Belvato.Alone
             this.列表_开奖.HideSelection = false;
             this.列表_开奖.Location = new System.Drawing.Point(0, 320);
             this.列表_开奖.Name = "列表_开奖";
-            this.列表_开奖.Size = new System.Drawing.Size(220, 270);
+            this.列表_开奖.Size = new System.Drawing.Size(270, 270);
             this.列表_开奖.TabIndex = 1;
             this.列表_开奖.UseCompatibleStateImageBehavior = false;
             this.列表_开奖.View = System.Windows.Forms.View.Details;
@@ -287,12 +286,12 @@ namespace Belvato.Alone
             // 列_开奖期号
             // 
             this.列_开奖期号.Text = "期号";
-            this.列_开奖期号.Width = 110;
+            this.列_开奖期号.Width = 130;
             // 
             // 列_开奖号码
             // 
             this.列_开奖号码.Text = "开奖号码";
-            this.列_开奖号码.Width = 90;
+            this.列_开奖号码.Width = 110;
             // 
             // 选择夹_插件
             // 
@@ -300,7 +299,7 @@ namespace Belvato.Alone
             this.选择夹_插件.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.选择夹_插件.Location = new System.Drawing.Point(0, 0);
             this.选择夹_插件.Name = "选择夹_插件";
-            this.选择夹_插件.Size = new System.Drawing.Size(841, 590);
+            this.选择夹_插件.Size = new System.Drawing.Size(791, 590);
             this.选择夹_插件.TabIndex = 0;
             // 
             // 右键菜单_插件

@@ -75,7 +75,7 @@ namespace Belvato.Core.Base
                     return Encoding.UTF8.GetString(解密器.TransformFinalBlock(数据, 0, 数据.Length));
                 }
             }
-            catch (Exception 异常) when (异常 is FormatException || 异常 is CryptographicException)
+            catch (Exception 异常) when (异常 is FormatException || 异常 is CryptographicException || 异常 is ArgumentException)
             {
                 return string.Empty;
             }

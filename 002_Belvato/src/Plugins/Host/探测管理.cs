@@ -28,9 +28,20 @@ namespace Belvato.Core
         public string 目标句柄 { get; private set; } = string.Empty;
 
         /// <summary>
-        /// The picked window's text, read when the mouse was released.
+        /// The picked window's text: read again on each use while the window exists (a monitor polls
+        /// it), else the text it had when the mouse was released.
         /// </summary>
-        public string 目标文本 { get; private set; } = string.Empty;
+        public string 目标文本
+        {
+            get
+            {
+                var 控件 = long.TryParse(目标句柄, out long 值) ? Control.FromHandle(new IntPtr(值)) : null;
+                if (控件 != null && !正在探测) 界面.同步更新(() => 文本 = 控件.Text);
+                return 文本;
+            }
+            private set { 文本 = value; }
+        }
+        private string 文本 = string.Empty;
 
         private Form 窗口;
         private bool 正在探测;

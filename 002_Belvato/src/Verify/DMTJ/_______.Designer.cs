@@ -202,7 +202,7 @@ partial class 窗口_胆码统计
         this.表格_开奖.ReadOnly = true;
         this.表格_开奖.RowHeadersVisible = false;
         this.表格_开奖.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-        this.表格_开奖.RowTemplate.Height = 18;
+        this.表格_开奖.RowTemplate.Height = 20;
         this.表格_开奖.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
         this.表格_开奖.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.表格_开奖.Size = new System.Drawing.Size(215, 384);

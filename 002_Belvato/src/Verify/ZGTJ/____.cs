@@ -2,7 +2,7 @@
  * Replays the draw history against a configured number set and records hit and miss streaks. 开始查询
  * zeroes the counters, turns each draw into a hit or a miss through the single or group path, and
  * feeds it to 刷新中挂. Finally 追加统计 records the streak still running. 新增开奖 extends that state by one
- * draw, first calling 移除统计 to take back the running streak's record so the streak can grow. 连中字典
+ * draw, first calling 移除统计 to take back the running streak's record so the streak can grow, then 追加统计. 连中字典
  * and 连挂字典 map each streak length to how many streaks of that length occurred.
  */
 using System.Collections.Generic;
@@ -175,6 +175,8 @@ namespace Belvato.Verify.ZGTJ
 
                 刷新中挂(配置.号码字典[开奖号码]);
             }
+
+            追加统计();
         }
 
         /// <summary>

@@ -1,0 +1,574 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Belvato.Alone;
+using Belvato.Config;
+using Belvato.Core;
+using Belvato.Core.Base;
+using Xunit;
+
+namespace Belvato.Tests
+{
+    /// <summary>
+    /// The built-in tools of the start window's 骑士 tab (issue 14, jobs E1–E19): each through the window
+    /// its button opens, inputs set and buttons clicked as a user would, results read from the window.
+    /// </summary>
+    public class 工具软件测试
+    {
+        #region 辅助
+        /// <summary>Clicks a control as the user would, also when it sits on a tab page not shown.</summary>
+        internal static void 点击(object 控件) =>
+            控件.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null)
+                .Invoke(控件, new object[] { EventArgs.Empty });
+
+        /// <summary>A private field, also one declared on a base class (the shrink windows share one form).</summary>
+        internal static T 控件<T>(object 对象, string 名称)
+        {
+            for (var 类型 = 对象.GetType(); 类型 != null; 类型 = 类型.BaseType)
+            {
+                var 字段 = 类型.GetField(名称, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (字段 != null) return (T)字段.GetValue(对象);
+            }
+            throw new MissingFieldException(对象.GetType().Name, 名称);
+        }
+
+        internal static T 属性<T>(object 对象, string 名称) =>
+            (T)对象.GetType().GetProperty(名称, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(对象);
+
+        /// <summary>
+        /// Runs the form until each step in turn returns true (a step runs again on the next tick
+        /// until it does); true when all steps finished in time.
+        /// </summary>
+        internal static bool 依次运行(Form 窗口, int 超时毫秒, params Func<bool>[] 步骤)
+        {
+            界面.同步环境(窗口);
+            int 当前 = 0;
+            Exception 异常 = null;
+            var 结果 = 界面测试.运行(窗口, () =>
+            {
+                try
+                {
+                    while (当前 < 步骤.Length && 步骤[当前]()) 当前++;
+                }
+                catch (Exception 错误) { 异常 = 错误; return true; }
+                return 当前 == 步骤.Length;
+            }, 超时毫秒);
+            if (异常 != null) throw new Exception("第 " + (当前 + 1) + " 步出错：" + 异常.ToString().Replace("\n", " ← "), 异常);
+            Assert.True(结果, "第 " + (当前 + 1) + " 步未在时限内完成");
+            return 结果;
+        }
+
+        private static Func<bool> 做(Action 动作) => () => { 动作(); return true; };
+        #endregion
+
+        #region E1–E18 工具面板
+        [Fact]
+        public void 骑士面板的每个按钮打开对应工具()
+        {
+            var 期望 = new[]
+            {
+                "窗口_二星缩水_SSC", "窗口_三星缩水_SSC", "窗口_四星缩水_SSC", "窗口_五星缩水_SSC",
+                "窗口_二星缩水_PK10", "窗口_三星缩水_PK10", "窗口_四星缩水_PK10", "窗口_五星缩水_PK10",
+                "窗口_二星缩水_11X5", "窗口_三星缩水_11X5", "窗口_四星缩水_11X5", "窗口_五星缩水_11X5",
+                "窗口_黄金分割", "窗口_大底集合", "窗口_格式号码", "窗口_计算倍投", "窗口_盈亏统计", "窗口_网址测速",
+                "窗口_计算概率", "窗口_定时关机",
+            };
+            Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + "测速");
+            File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + "测速/空.txt", "");
+            var 宿主 = new Form();
+            var 面板 = new 组件_工具软件 { Dock = DockStyle.Fill };
+            宿主.Controls.Add(面板);
+            var 按钮 = 控件<组件_浮动导航>(面板, "面板_导航_骑士").全部控件;
+            var 打开的 = new List<string>();
+            依次运行(宿主, 60000, 做(() =>
+            {
+                foreach (var 一个 in 按钮)
+                {
+                    int 之前 = Application.OpenForms.Count;
+                    点击(一个);
+                    var 新窗口 = Application.OpenForms[Application.OpenForms.Count - 1];
+                    打开的.Add(Application.OpenForms.Count == 之前 + 1 ? 新窗口.GetType().Name : "（未打开）" + 一个.Text);
+                    新窗口.Close();
+                }
+            }));
+            File.Delete(AppDomain.CurrentDomain.BaseDirectory + "测速/空.txt");
+            Assert.Equal(期望, 打开的);
+        }
+        #endregion
+
+        #region E1–E3 缩水
+        private static void 设置规则(窗口_通用缩水 窗口, string 标题, string 值) =>
+            窗口.Controls.Find("编辑框_" + 标题, true).Cast<TextBox>().Single().Text = 值;
+
+        private static void 设置范围(Control 容器, string 名称, int 最少, int 最多)
+        {
+            控件<NumericUpDown>(容器, 名称 + "最少容错").Value = 最少;
+            控件<NumericUpDown>(容器, 名称 + "最多容错").Value = 最多;
+        }
+
+        /// <summary>The 定位 hit range row sits right after the last 定位 box.</summary>
+        private static NumericUpDown[] 定位范围(窗口_通用缩水 窗口)
+        {
+            var 行 = 窗口.Controls.Find("编辑框_定位 第1位", true).Single().Parent.Parent.Controls.Cast<Control>()
+                .First(c => c.Controls.Cast<Control>().Any(k => k.Text == "定位命中"));
+            return 行.Controls.OfType<NumericUpDown>().ToArray();
+        }
+
+        [Fact]
+        public void SSC缩水杀形态和值与容错()
+        {
+            var 窗口 = new 窗口_三星缩水_SSC();
+            var 杀豹子 = (CheckBox)窗口.Controls.Find("选择框_杀豹子", true).Single();
+            string 显示 = null, 写出 = null;
+            依次运行(窗口, 60000, 做(() =>
+            {
+                控件<CheckBox>(窗口, "选择框_隐藏号码").Checked = false;
+                控件<CheckBox>(窗口, "选择框_自动写出").Checked = false;
+                杀豹子.Checked = true;
+                设置规则(窗口, "杀和值", "0 1 2");
+
+                // 1000 − 10 豹子 − 3 of sum 1 − 6 of sum 2 (000 is both)
+                窗口.开始缩水();
+                Assert.Equal(981, 窗口.结果注数);
+                Assert.DoesNotContain("111", 窗口.缩水结果.Split(' '));
+                Assert.DoesNotContain("101", 窗口.缩水结果.Split(' '));
+                // tolerance: exactly one rule hit — 9 豹子 besides 000 and 9 non-豹子 of sums 1, 2
+                设置范围(窗口, "数字框_", 1, 1);
+                窗口.开始缩水();
+                Assert.Equal(18, 窗口.结果注数);
+                设置范围(窗口, "数字框_", 0, 1);
+                窗口.开始缩水();
+                Assert.Equal(999, 窗口.结果注数);
+
+                // a typed pool less the garbage numbers
+                设置范围(窗口, "数字框_", 0, 0);
+                控件<TextBox>(窗口, "编辑框_大底号码").Text = "123,456 789 111 001";
+                控件<TextBox>(窗口, "编辑框_垃圾号码").Text = "456";
+                窗口.开始缩水();
+                Assert.Equal(new[] { "123", "789" }, 窗口.缩水结果.Split(' ').OrderBy(x => x));
+
+                // through the button: hidden result, written out to 临时\缩水
+                控件<CheckBox>(窗口, "选择框_隐藏号码").Checked = true;
+                控件<CheckBox>(窗口, "选择框_自动打开").Checked = false;
+                控件<CheckBox>(窗口, "选择框_自动写出").Checked = true;
+                点击(控件<Button>(窗口, "按钮_开始缩水"));
+                显示 = 控件<TextBox>(窗口, "编辑框_缩水结果").Text;
+                写出 = 环境配置.临时目录 + "缩水\\SSC 三星缩水：2 注.txt";
+            }));
+            Assert.StartsWith("号码已隐藏（共 2 注）", 显示);
+            Assert.Equal("123 789", File.ReadAllText(写出).Trim());
+            // the output options are saved per window type
+            var 再开 = new 窗口_三星缩水_SSC();
+            Assert.True(控件<CheckBox>(再开, "选择框_隐藏号码").Checked);
+            Assert.True(控件<CheckBox>(再开, "选择框_自动写出").Checked);
+            Assert.False(控件<CheckBox>(再开, "选择框_自动打开").Checked);
+            Assert.False(控件<CheckBox>(new 窗口_四星缩水_SSC(), "选择框_隐藏号码").Checked);
+            控件<CheckBox>(再开, "选择框_隐藏号码").Checked = 控件<CheckBox>(再开, "选择框_自动写出").Checked = false;
+            再开.Dispose();
+        }
+
+        [Fact]
+        public void SSC五星缩水定位命中范围()
+        {
+            var 窗口 = new 窗口_五星缩水_SSC();
+            依次运行(窗口, 60000, 做(() =>
+            {
+                设置规则(窗口, "定位 第1位", "1");
+                设置规则(窗口, "定位 第2位", "12");
+                var 范围 = 定位范围(窗口);
+                // both positions must hit: 1 × 2 × 1000
+                范围[0].Value = 2; 范围[1].Value = 2;
+                窗口.开始缩水();
+                Assert.Equal(2000, 窗口.结果注数);
+                Assert.All(窗口.缩水结果.Split(' '), 号码 => Assert.Matches("^1[12]\\d{3}$", 号码));
+                // no hit allowed: 9 × 8 × 1000
+                范围[0].Value = 0; 范围[1].Value = 0;
+                窗口.开始缩水();
+                Assert.Equal(72000, 窗口.结果注数);
+            }));
+        }
+
+        [Fact]
+        public void PK10缩水定位两位号码与大小形态()
+        {
+            var 窗口 = new 窗口_三星缩水_PK10();
+            依次运行(窗口, 60000, 做(() =>
+            {
+                // first number 01 or 07 is killed (72 each); 10 must not count as "0107" contains "10"
+                设置规则(窗口, "定位 第1位", "1 7");
+                窗口.开始缩水();
+                Assert.Equal(720 - 144, 窗口.结果注数);
+                // also kill 大大大 (06–10 each: 5·4·3 = 60), 12 of them start with 07
+                设置规则(窗口, "杀大小", "大大大");
+                窗口.开始缩水();
+                Assert.Equal(720 - 144 - 60 + 12, 窗口.结果注数);
+                var 行 = 窗口.缩水结果.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                Assert.Equal(528, 行.Length);
+                Assert.Contains("10 01 02", 行);
+                Assert.DoesNotContain("07 01 02", 行);
+                Assert.DoesNotContain("06 08 10", 行);
+                // keep only combinations with exactly one 大: the count rule with the shape rule
+                设置规则(窗口, "杀大小", "");
+                设置规则(窗口, "定位 第1位", "");
+                设置规则(窗口, "留大个数", "1");
+                窗口.开始缩水();
+                Assert.Equal(3 * 5 * 5 * 4, 窗口.结果注数);
+            }));
+        }
+
+        [Fact]
+        public void 十一选五缩水跨度012路与胆码()
+        {
+            var 窗口 = new 窗口_二星缩水_11X5();
+            依次运行(窗口, 60000, 做(() =>
+            {
+                窗口.开始缩水();
+                Assert.Equal(110, 窗口.结果注数);
+                // span 1: ten neighbouring pairs, both orders
+                设置规则(窗口, "杀跨度", "1");
+                窗口.开始缩水();
+                Assert.Equal(90, 窗口.结果注数);
+                // route 00: both from 03 06 09
+                设置规则(窗口, "杀012路", "00");
+                窗口.开始缩水();
+                Assert.Equal(84, 窗口.结果注数);
+                // exactly one of 01 02 (36), less 02·03 and 03·02 of span 1
+                设置规则(窗口, "留胆码", "01 02 = 1");
+                窗口.开始缩水();
+                Assert.Equal(34, 窗口.结果注数);
+                Assert.Contains("01 11", 窗口.缩水结果.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries));
+            }));
+        }
+        #endregion
+
+        #region E4 黄金分割, E19 预览号码
+        [Fact]
+        public void 黄金分割三中二与预览导出()
+        {
+            var 窗口 = new 窗口_黄金分割();
+            var 分割 = 控件<Button>(窗口, "按钮_分割号码");
+            var 目录 = 环境配置.临时目录 + "黄金分割\\";
+            List<List<string>> 分组 = null;
+            窗口_预览号码 预览 = null;
+            string 预览原文 = null, 取反后 = null, 取反标题 = null;
+            依次运行(窗口, 30000,
+                做(() =>
+                {
+                    控件<RichTextBoxEX>(窗口, "编辑框_大底号码").Text = "01 02 03 04 05 06 07 08 09";
+                    控件<RadioButton>(窗口, "单选框_3中2").Checked = true;
+                    点击(分割);
+                }),
+                () => 分割.Enabled && 属性<List<List<string>>>(窗口, "分组号码").Count == 3,
+                做(() =>
+                {
+                    分组 = 属性<List<List<string>>>(窗口, "分组号码");
+                    点击(控件<List<组件_预览复制>>(窗口, "<分组面板>k__BackingField")[0].Controls.OfType<Button>().First(b => b.Text == "预览号码"));
+                    预览 = Application.OpenForms.OfType<窗口_预览号码>().Single();
+                    预览原文 = 控件<RichTextBoxEX>(预览, "编辑框_号码").Text;
+                    点击(控件<Button>(预览, "按钮_取反"));
+                    取反后 = 控件<RichTextBoxEX>(预览, "编辑框_号码").Text;
+                    取反标题 = 预览.Text;
+                    预览.Close();
+                    点击(控件<Button>(窗口, "按钮_导出结果"));
+                }));
+            // every number lands in exactly two of the three groups of six
+            Assert.All(分组, 组 => Assert.Equal(6, 组.Count));
+            for (int 号 = 1; 号 <= 9; 号++) Assert.Equal(2, 分组.Count(组 => 组.Contains(号.ToString("00"))));
+            Assert.Equal(string.Join(" ", 分组[0]), 预览原文);
+            Assert.Equal(94, 取反后.Split(' ').Length);
+            Assert.DoesNotContain(分组[0][0], 取反后.Split(' '));
+            Assert.Contains("94 注", 取反标题);
+            var 文件 = Directory.GetFiles(目录).Select(Path.GetFileName).OrderBy(x => x).ToArray();
+            Assert.Equal(new[] { "第 1 组：6 注.txt", "第 2 组：6 注.txt", "第 3 组：6 注.txt" }, 文件);
+            Assert.Equal(string.Join(" ", 分组[1]), File.ReadAllText(目录 + "第 2 组：6 注.txt"));
+        }
+        #endregion
+
+        #region E5 大底集合
+        [Fact]
+        public void 大底集合交集容错并集与互斥()
+        {
+            var 窗口 = new 窗口_大底集合();
+            var 主夹 = 控件<TabControl>(窗口, "选择夹_主夹");
+            var 开始 = 控件<Button>(窗口, "按钮_开始转换");
+            var 结果 = new List<string>();
+            Action<string, string, string> 输入 = (集合, 一, 二) =>
+            {
+                控件<组件_输入号码>(窗口, $"组件_输入号码_{集合}1").输入号码 = 一;
+                控件<组件_输入号码>(窗口, $"组件_输入号码_{集合}2").输入号码 = 二;
+            };
+            Action 记下 = () => 结果.Add(控件<Control>(窗口, "编辑框_转换结果").Text.Trim() + " | " + 开始.Text);
+            依次运行(窗口, 30000, 做(() =>
+            {
+                主夹.SelectedIndex = 0;
+                输入("大底交集", "123 456 789", "456 789 012");
+                点击(开始); 记下();
+                // with a third set and tolerance 0–1: numbers missing from at most one set
+                控件<组件_输入号码>(窗口, "组件_输入号码_大底交集3").输入号码 = "789 345";
+                控件<ComboBox>(窗口, "组合框_转换_最多容错").SelectedIndex = 1;
+                点击(开始); 记下();
+                // the prize check searches the shown result
+                控件<Control>(窗口, "编辑框_中奖查询").Text = "456";
+                结果.Add(控件<Control>(窗口, "标签_中奖查询").Text);
+                控件<Control>(窗口, "编辑框_中奖查询").Text = "123";
+                结果.Add(控件<Control>(窗口, "标签_中奖查询").Text);
+
+                主夹.SelectedIndex = 1;
+                输入("大底并集", "789 123", "456 123");
+                点击(开始); 记下();
+
+                主夹.SelectedIndex = 2;
+                输入("大底互斥", "123 456 789", "456 789 012");
+                点击(开始); 记下();
+            }));
+            Assert.Equal(new[]
+            {
+                "456 789 | 2 注", "456 789 | 2 注", "【恭喜中奖】", "【没有中奖】",
+                "123 456 789 | 3 注", "012 123 | 2 注",
+            }, 结果);
+        }
+        #endregion
+
+        #region E6–E13 格式号码
+        [Fact]
+        public void 格式号码格式化与转组选()
+        {
+            var 窗口 = new 窗口_格式号码();
+            var 页 = 控件<组件_格式号码_格式>(窗口, "组件_格式号码_转换");
+            var 结果 = new List<string>();
+            依次运行(窗口, 20000, 做(() =>
+            {
+                控件<RichTextBoxEX>(页, "编辑框_号码").Text = "123,456;123\r\n78 4567 123456";
+                控件<CheckBox>(页, "选择框_删除重复").Checked = true;
+                点击(控件<Button>(页, "按钮_格式化"));
+                结果.Add(控件<RichTextBoxEX>(页, "编辑框_结果").Text + " | " + 控件<Label>(页, "标签_号码数量").Text);
+                控件<RichTextBoxEX>(页, "编辑框_号码").Text = "321 213 456 645";
+                点击(控件<Button>(页, "按钮_转组选"));
+                结果.Add(控件<RichTextBoxEX>(页, "编辑框_结果").Text + " | " + 控件<Label>(页, "标签_号码数量").Text);
+            }));
+            Assert.Equal(new[] { "123 456 78 4567 | 5 注 -> 4 注", "123 456 | 4 注 -> 2 注" }, 结果);
+        }
+
+        [Fact]
+        public void 格式号码交集与并集()
+        {
+            var 窗口 = new 窗口_格式号码();
+            var 交集 = 控件<组件_格式号码_交集>(窗口, "组件_格式号码_交集1");
+            var 并集 = 控件<组件_格式号码_并集>(窗口, "组件_格式号码_并集1");
+            var 结果 = new List<string>();
+            依次运行(窗口, 20000, 做(() =>
+            {
+                foreach (var (页, 按钮) in new (UserControl, string)[] { (交集, "按钮_交集"), (并集, "按钮_并集") })
+                {
+                    控件<RadioButton>(页, "单选框_空格分割").Checked = true;
+                    控件<RichTextBoxEX>(页, "编辑框_号码_1").Text = "12 34 56 78";
+                    控件<RichTextBoxEX>(页, "编辑框_号码_2").Text = "56 12 90";
+                    点击(控件<Button>(页, 按钮));
+                    结果.Add(控件<RichTextBoxEX>(页, "编辑框_结果").Text + " | " + 控件<Label>(页, "标签_结果数量").Text);
+                    // one entry a line
+                    控件<RadioButton>(页, "单选框_换行分割").Checked = true;
+                    控件<RichTextBoxEX>(页, "编辑框_号码_1").Text = "01 02\r\n03 04";
+                    控件<RichTextBoxEX>(页, "编辑框_号码_2").Text = "03 04\r\n05 06";
+                    点击(控件<Button>(页, 按钮));
+                    结果.Add(控件<RichTextBoxEX>(页, "编辑框_结果").Text.Replace("\r\n", "/").Replace("\n", "/") + " | " + 控件<Label>(页, "标签_结果数量").Text);
+                }
+            }));
+            Assert.Equal(new[]
+            {
+                "12 56 | 7 -> 2", "03 04 | 4 -> 1",
+                "12 34 56 78 90 | 7 -> 5", "01 02/03 04/05 06 | 4 -> 3",
+            }, 结果);
+        }
+
+        [Fact]
+        public void 格式号码按位加减()
+        {
+            var 窗口 = new 窗口_格式号码();
+            var 页 = 控件<组件_格式号码_加减>(窗口, "组件_格式号码_加减");
+            var 结果 = new List<string>();
+            依次运行(窗口, 20000, 做(() =>
+            {
+                控件<RichTextBoxEX>(页, "编辑框_号码").Text = "789 000 789";
+                控件<TextBox>(页, "编辑框_加减").Text = "123";
+                控件<CheckBox>(页, "选择框_转为组选").Checked = false;
+                点击(控件<Button>(页, "按钮_增加"));
+                结果.Add(控件<RichTextBoxEX>(页, "编辑框_结果").Text + " | " + 控件<Label>(页, "标签_号码数量").Text);
+                点击(控件<Button>(页, "按钮_减少"));
+                结果.Add(控件<RichTextBoxEX>(页, "编辑框_结果").Text);
+                // 组选: 802 → 028
+                控件<CheckBox>(页, "选择框_转为组选").Checked = true;
+                点击(控件<Button>(页, "按钮_增加"));
+                结果.Add(控件<RichTextBoxEX>(页, "编辑框_结果").Text);
+            }));
+            Assert.Equal(new[] { "802 123 | 3 注 -> 2 注", "666 987", "028 123" }, 结果);
+        }
+
+        [Fact]
+        public void 格式号码时时彩与PK10互转()
+        {
+            var 窗口 = new 窗口_格式号码();
+            var 页 = 控件<组件_格式号码_互转>(窗口, "组件_格式号码_互转1");
+            var 结果 = new List<string>();
+            依次运行(窗口, 20000, 做(() =>
+            {
+                // entries with a repeated digit have no PK10 form and are dropped; 0 is 10
+                控件<RichTextBoxEX>(页, "编辑框_号码").Text = "103 112 254 103";
+                点击(控件<Button>(页, "按钮_SSC_PK10"));
+                结果.Add(控件<RichTextBoxEX>(页, "编辑框_结果").Text.Replace("\r\n", "/").Replace("\n", "/") + " | " + 控件<Label>(页, "标签_号码数量").Text);
+                控件<RichTextBoxEX>(页, "编辑框_号码").Text = "01 10 03\r\n02 05 04";
+                点击(控件<Button>(页, "按钮_PK10_SSC"));
+                结果.Add(控件<RichTextBoxEX>(页, "编辑框_结果").Text + " | " + 控件<Label>(页, "标签_号码数量").Text);
+            }));
+            Assert.Equal(new[] { "01 10 03/02 05 04 | 4 注 -> 2 注", "103 254 | 2 注 -> 2 注" }, 结果);
+        }
+        #endregion
+
+        #region E14 计算倍投
+        [Fact]
+        public void 计算倍投最终盈利与固定倍率方案()
+        {
+            var 窗口 = new 窗口_计算倍投();
+            var 选择夹 = 控件<TabControl>(窗口, "选择夹_倍投");
+            var 计算 = 控件<Button>(窗口, "按钮_计算倍投");
+            var 表格 = new Dictionary<string, string[]>();
+            Func<bool> 算完 = () => 计算.Enabled && 选择夹.Enabled;
+            Action<int, string, string, string, string> 设置 = (模式, 期数, 起始, 成本, 奖金) =>
+            {
+                选择夹.SelectedIndex = 模式;
+                控件<ComboBox>(窗口, "组合框_追踪期数").Text = 期数;
+                控件<ComboBox>(窗口, "组合框_起始倍数").Text = 起始;
+                控件<TextBox>(窗口, "编辑框_投注成本").Text = 成本;
+                控件<TextBox>(窗口, "编辑框_中奖奖金").Text = 奖金;
+                控件<CheckBox>(窗口, "选择框_翻倍模式").Checked = false;
+                控件<TextBox>(窗口, "编辑框_翻倍倍数").Text = "1";
+            };
+            Func<string, string[]> 读表 = 名称 => 控件<DataGridView>(窗口, 名称).Rows.Cast<DataGridViewRow>()
+                .Select(行 => string.Join(",", 行.Cells.Cast<DataGridViewCell>().Take(6).Select(格 => 格.Value))).ToArray();
+            依次运行(窗口, 30000,
+                算完,
+                做(() =>
+                {
+                    // cost 2, prize 20, profit at least 10: ×1 holds five periods, the sixth needs ×2
+                    设置(0, "6", "1", "2", "20");
+                    控件<RadioButton>(窗口, "单选框_收益利润").Checked = true;
+                    控件<TextBox>(窗口, "编辑框_收益利润").Text = "10";
+                    点击(计算);
+                }),
+                算完,
+                做(() =>
+                {
+                    表格["最终盈利"] = 读表("表格_最终盈利");
+                    设置(3, "3", "2", "1", "2");
+                    点击(计算);
+                }),
+                算完,
+                做(() => 表格["固定倍率"] = 读表("表格_固定倍率")));
+            Assert.Equal(new[]
+            {
+                "1,1,2,2,20,18", "2,1,2,4,20,16", "3,1,2,6,20,14", "4,1,2,8,20,12", "5,1,2,10,20,10", "6,2,4,14,40,26",
+            }, 表格["最终盈利"]);
+            Assert.Equal(new[] { "1,2,2,2,4,2", "2,2,2,4,4,0", "3,2,2,6,4,-2" }, 表格["固定倍率"]);
+            // the settings of each mode are kept for the next start
+            var 配置 = File.ReadAllText(环境配置.配置目录 + "计算倍投\\默认配置.xml");
+            Assert.Contains("固定倍率", 配置);
+        }
+        #endregion
+
+        #region E15 盈亏统计
+        private static void 鼠标(Control 控件, string 事件) =>
+            控件.GetType().GetMethod("On" + 事件, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(MouseEventArgs) }, null)
+                .Invoke(控件, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+
+        [Fact]
+        public void 盈亏统计监控另一窗口的数值()
+        {
+            var 窗口 = new 窗口_盈亏统计();
+            // the watched value: an edit box of another window of this program
+            var 目标窗口 = new 窗口_计算概率 { StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(700, 50) };
+            var 目标 = 控件<TextBox>(目标窗口, "编辑框_计划成功_总共注数");
+            var 监控 = 控件<Button>(窗口, "按钮_监控");
+            var 信息 = 属性<System.Collections.IList>(窗口, "盈亏信息");
+            string 读到 = null, 盈利 = null, 亏损 = null, 句柄 = null;
+            int 导入条数 = -1;
+            依次运行(窗口, 30000,
+                做(() => { 窗口.Location = new System.Drawing.Point(0, 0); 目标窗口.Show(); 目标.Text = "120.5"; }),
+                () => 目标窗口.Visible && 目标.IsHandleCreated,
+                做(() =>
+                {
+                    // drag the picker from the window onto the edit box and release it there
+                    var 图片框 = 控件<PictureBox>(窗口, "图片框_探测盈亏");
+                    鼠标(图片框, "MouseDown");
+                    Cursor.Position = 目标.PointToScreen(new System.Drawing.Point(目标.Width / 2, 目标.Height / 2));
+                    鼠标(图片框, "MouseMove");
+                    鼠标(图片框, "MouseUp");
+                    读到 = 控件<TextBox>(窗口, "编辑框_最新盈亏").Text;
+                    控件<NumericUpDown>(窗口, "数字框_间隔毫秒").Value = 100;
+                    控件<CheckBox>(窗口, "选择框_同步刷新").Checked = true;
+                    点击(监控);
+                }),
+                () => 信息.Count == 1,
+                做(() => 目标.Text = "-30"),
+                () => 信息.Count == 2,
+                做(() => 目标.Text = "50"),
+                () => 信息.Count == 3 && 控件<TextBox>(窗口, "编辑框_最新盈亏").Text == "50.00",
+                做(() =>
+                {
+                    点击(监控);
+                    盈利 = 控件<TextBox>(窗口, "编辑框_最大盈利").Text;
+                    亏损 = 控件<TextBox>(窗口, "编辑框_最大亏损").Text;
+                    句柄 = 控件<TextBox>(窗口, "编辑框_盈亏句柄").Text;
+                    // export, then drop the file on a fresh window's grid
+                    foreach (var 旧 in Directory.CreateDirectory(环境配置.临时目录 + "盈亏统计").GetFiles()) 旧.Delete();
+                    点击(控件<ToolStripMenuItem>(窗口, "子菜单_盈亏表格_导出数据"));
+                    var 文件 = Directory.GetFiles(环境配置.临时目录 + "盈亏统计").Single();
+                    using (var 新窗口 = new 窗口_盈亏统计())
+                    {
+                        var 表格 = 控件<Control>(新窗口, "表格_盈亏");
+                        表格.GetType().GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(表格, new object[]
+                        {
+                            new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { 文件 }), 0, 0, 0, DragDropEffects.Link, DragDropEffects.Link),
+                        });
+                        导入条数 = 属性<System.Collections.IList>(新窗口, "盈亏信息").Count;
+                    }
+                    目标窗口.Close();
+                }));
+            Assert.Equal("120.5", 读到);
+            Assert.Equal(目标.Handle.ToInt64().ToString(), 句柄);
+            Assert.Equal("120.50", 盈利);
+            Assert.Equal("-30.00", 亏损);
+            Assert.Equal(3, 导入条数);
+        }
+        #endregion
+
+        #region E17 计算概率
+        [Fact]
+        public void 计算概率三种计算()
+        {
+            var 窗口 = new 窗口_计算概率();
+            var 结果 = new List<string>();
+            Action<string, string, string, string> 计算 = (种类, 总共, 投注, 第三) =>
+            {
+                控件<TextBox>(窗口, $"编辑框_{种类}_总共注数").Text = 总共;
+                控件<TextBox>(窗口, $"编辑框_{种类}_投注注数").Text = 投注;
+                控件<TextBox>(窗口, 种类 == "临界期数" ? "编辑框_临界期数_目标概率" : $"编辑框_{种类}_计划期数").Text = 第三;
+                点击(控件<Button>(窗口, $"按钮_{种类}_开始计算"));
+                结果.Add(控件<Label>(窗口, $"标签_{种类}_计算结果").Text);
+            };
+            依次运行(窗口, 20000, 做(() =>
+            {
+                计算("计划成功", "10", "5", "3");       // 1 − 0.5³
+                计算("计划成功", "10", "11", "3");      // more bets than numbers
+                计算("临界期数", "10", "1", "0.5");     // 0.9⁶ > 0.5 ≥ 0.9⁷
+                计算("极限理论", "10", "1", "1000");    // 10³ ≤ 1000; (10/9)^65 ≤ 1000 < (10/9)^66
+            }));
+            Assert.Equal(new[]
+            {
+                "计划成功概率，中奖一次：0.875", "参数错误：", "达到目标概率，所需期数：7 期", "极限理论概率，最大连中：3 期，最大连挂：65 期",
+            }, 结果);
+        }
+        #endregion
+    }
+}
