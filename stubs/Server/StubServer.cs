@@ -5,6 +5,7 @@
 //   GET /<dir>.zip       the folder www/<dir>/ packed as a zip (e.g. /update.zip)
 //   GET /md5/<path>      the lower-case MD5 of what GET /<path> serves
 //   the draw sources and the platform's draw history, made from the clock (开奖源.cs)
+//   the community site where an account registers (注册.cs)
 // Usage: mono StubServer.exe [port] [www folder]   (default 18080 and www/ beside the exe)
 using System;
 using System.Collections.Generic;
@@ -68,7 +69,7 @@ namespace StubServer
         private void 回应(HttpListenerContext 请求)
         {
             var 路径 = 请求.Request.Url.AbsolutePath;
-            var 数据 = 开奖源.回答(路径, 请求.Request.QueryString) ?? (路径.StartsWith("/md5/") ? 内容(路径.Substring(4)) : 内容(路径));
+            var 数据 = 注册.回答(请求) ?? 开奖源.回答(路径, 请求.Request.QueryString) ?? (路径.StartsWith("/md5/") ? 内容(路径.Substring(4)) : 内容(路径));
             if (数据 != null && 路径.StartsWith("/md5/"))
                 using (var md5 = MD5.Create())
                     数据 = Encoding.ASCII.GetBytes(BitConverter.ToString(md5.ComputeHash(数据)).Replace("-", "").ToLowerInvariant());

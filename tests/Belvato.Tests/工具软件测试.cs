@@ -491,7 +491,7 @@ namespace Belvato.Tests
             var 目标 = 控件<TextBox>(目标窗口, "编辑框_计划成功_总共注数");
             var 监控 = 控件<Button>(窗口, "按钮_监控");
             var 信息 = 属性<System.Collections.IList>(窗口, "盈亏信息");
-            string 读到 = null, 盈利 = null, 亏损 = null, 句柄 = null;
+            string 读到 = null, 盈利 = null, 亏损 = null, 句柄 = null, 目标句柄 = null;
             int 导入条数 = -1;
             依次运行(窗口, 30000,
                 做(() => { 窗口.Location = new System.Drawing.Point(0, 0); 目标窗口.Show(); 目标.Text = "120.5"; }),
@@ -505,6 +505,7 @@ namespace Belvato.Tests
                     鼠标(图片框, "MouseMove");
                     鼠标(图片框, "MouseUp");
                     读到 = 控件<TextBox>(窗口, "编辑框_最新盈亏").Text;
+                    目标句柄 = 目标.Handle.ToInt64().ToString();
                     控件<NumericUpDown>(窗口, "数字框_间隔毫秒").Value = 100;
                     控件<CheckBox>(窗口, "选择框_同步刷新").Checked = true;
                     点击(监控);
@@ -536,7 +537,7 @@ namespace Belvato.Tests
                     目标窗口.Close();
                 }));
             Assert.Equal("120.5", 读到);
-            Assert.Equal(目标.Handle.ToInt64().ToString(), 句柄);
+            Assert.Equal(目标句柄, 句柄);
             Assert.Equal("120.50", 盈利);
             Assert.Equal("-30.00", 亏损);
             Assert.Equal(3, 导入条数);

@@ -167,6 +167,22 @@ namespace Belvato.Tests
         }
 
         [Fact]
+        public void 遗漏图表方案重启后保留()
+        {
+            var 文件 = 临时 + "图表.xml";
+            var 彩种 = new Belvato.Common.彩种信息(new Belvato.Common.彩种属性(1, 20001, 1440, 0, false, "本地"));
+            var 查询 = new Belvato.Verify.查询配置 { 方案名称 = "方案甲", 玩法星级 = Belvato.Core.号码星级.二星, 连挂报警 = 7, 隐藏结果 = true };
+            查询.二星选中 = new Belvato.Core.二星选中 { 百个 = true };
+            查询.设置查询号码("12 34 56");
+            new 配置_号码验证_遗漏图表_图表(文件).写查询配置(1, new List<Belvato.Verify.多组遗漏> { new Belvato.Verify.多组遗漏(彩种, 查询) });
+
+            var 读回 = new 配置_号码验证_遗漏图表_图表(文件).读查询配置().Single();
+            Assert.Equal(("方案甲", Belvato.Core.号码星级.二星, 7, true), (读回.方案名称, 读回.玩法星级, 读回.连挂报警, 读回.隐藏结果));
+            Assert.True(读回.二星选中.百个 && !读回.二星选中.十个);
+            Assert.Equal(new[] { "12", "34", "56" }, 读回.号码集合.OrderBy(号码 => 号码));
+        }
+
+        [Fact]
         public void 监控彩种的彩种表格重启后由启动页读出()
         {
             var 文件 = 环境配置.配置目录 + @"监控彩种\10000.xml";
