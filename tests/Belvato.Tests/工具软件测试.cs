@@ -47,13 +47,18 @@ namespace Belvato.Tests
             界面.同步环境(窗口);
             int 当前 = 0;
             Exception 异常 = null;
+            bool 正在执行 = false;
             var 结果 = 界面测试.运行(窗口, () =>
             {
+                // a step that shows a message box runs a nested loop, which ticks again
+                if (正在执行) return false;
+                正在执行 = true;
                 try
                 {
                     while (当前 < 步骤.Length && 步骤[当前]()) 当前++;
                 }
                 catch (Exception 错误) { 异常 = 错误; return true; }
+                finally { 正在执行 = false; }
                 return 当前 == 步骤.Length;
             }, 超时毫秒);
             if (异常 != null) throw new Exception("第 " + (当前 + 1) + " 步出错：" + 异常.ToString().Replace("\n", " ← "), 异常);
@@ -62,6 +67,30 @@ namespace Belvato.Tests
         }
 
         private static Func<bool> 做(Action 动作) => () => { 动作(); return true; };
+
+        /// <summary>
+        /// Runs 动作 and answers the message box it shows (closing it as its OK button would);
+        /// returns "title：text" of each box shown.
+        /// </summary>
+        internal static List<string> 应答消息框(Action 动作)
+        {
+            var 消息 = new List<string>();
+            var 计时 = new System.Windows.Forms.Timer { Interval = 100 };
+            计时.Tick += (s, e) =>
+            {
+                foreach (var 框 in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    var 字段 = 框.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    消息.Add(框.Text + "：" + 字段?.GetValue(框));
+                    框.DialogResult = DialogResult.OK;
+                    框.Close();
+                }
+            };
+            计时.Start();
+            try { 动作(); }
+            finally { 计时.Dispose(); }
+            return 消息;
+        }
         #endregion
 
         #region E1–E18 工具面板
@@ -541,6 +570,258 @@ namespace Belvato.Tests
             Assert.Equal("120.50", 盈利);
             Assert.Equal("-30.00", 亏损);
             Assert.Equal(3, 导入条数);
+        }
+        #endregion
+
+        #region E16 网址测速
+        [Fact]
+        public void 网址测速GET与PING本机地址()
+        {
+            int 空闲端口()
+            {
+                var 监听 = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                监听.Start();
+                int 端口 = ((System.Net.IPEndPoint)监听.LocalEndpoint).Port;
+                监听.Stop();
+                return 端口;
+            }
+            int 端口 = 空闲端口(), 无人端口 = 空闲端口();
+            int 请求次数 = 0;
+            var 服务 = new System.Net.HttpListener();
+            服务.Prefixes.Add($"http://127.0.0.1:{端口}/");
+            服务.Start();
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                while (服务.IsListening)
+                {
+                    try
+                    {
+                        var 请求 = 服务.GetContext();
+                        System.Threading.Interlocked.Increment(ref 请求次数);
+                        var 内容 = System.Text.Encoding.UTF8.GetBytes("ok");
+                        请求.Response.OutputStream.Write(内容, 0, 内容.Length);
+                        请求.Response.Close();
+                    }
+                    catch { }
+                }
+            });
+            var 目录 = AppDomain.CurrentDomain.BaseDirectory + "测速/";
+            Directory.CreateDirectory(目录);
+            // the lists are read as GB18030 (the program's Chinese Windows files) unless they start with a BOM
+            File.WriteAllText(目录 + "本机.txt", $"http://127.0.0.1:{端口}/ok\r\n127.0.0.1:{端口}/\r\nhttp://127.0.0.1:{无人端口}/\r\n//备注.行\r\n", System.Text.Encoding.GetEncoding("GB18030"));
+            var 窗口 = new 窗口_网址测速();
+            var 开始 = 控件<Button>(窗口, "按钮_开始测速");
+            var 表格 = 控件<DataGridView>(窗口, "表格_测速");
+            var 结果 = new Dictionary<string, string[]>();
+            Func<string[]> 读表 = () => 表格.Rows.Cast<DataGridViewRow>()
+                .Select(行 => string.Join(",", 行.Cells.Cast<DataGridViewCell>().Take(5).Select(格 => Regex数字(格.Value?.ToString())))).ToArray();
+            Func<bool> 测完 = () => 开始.Text == "开始测速" && 开始.Enabled;
+            try
+            {
+                依次运行(窗口, 60000,
+                    做(() =>
+                    {
+                        控件<ComboBox>(窗口, "组合框_文件").SelectedItem = "本机";
+                        控件<TextBox>(窗口, "编辑框_次数").Text = "2";
+                        控件<RadioButton>(窗口, "单选框_方法_GET").Checked = true;
+                        点击(开始);
+                    }),
+                    测完,
+                    做(() =>
+                    {
+                        结果["GET"] = 读表();
+                        控件<RadioButton>(窗口, "单选框_方法_PING").Checked = true;
+                        点击(开始);
+                    }),
+                    测完,
+                    做(() => 结果["PING"] = 读表()));
+            }
+            finally
+            {
+                服务.Stop();
+                File.Delete(目录 + "本机.txt");
+            }
+            Assert.Equal(new[]
+            {
+                $"GET,http://127.0.0.1:{端口}/ok,N,N,N", $"GET,http://127.0.0.1:{端口}/,N,N,N",
+                $"GET,http://127.0.0.1:{无人端口}/,---,---,---", ",备注.行,,,",
+            }, 结果["GET"]);
+            Assert.Equal(4, 请求次数);
+            Assert.Equal(new[] { "PING,127.0.0.1,N,N,N", "PING,127.0.0.1,N,N,N", "PING,127.0.0.1,N,N,N", ",备注.行,,," }, 结果["PING"]);
+        }
+
+        /// <summary>A measured time (a whole number of milliseconds) as "N".</summary>
+        private static string Regex数字(string 文本) =>
+            文本 != null && System.Text.RegularExpressions.Regex.IsMatch(文本, @"^\d+$") ? "N" : 文本;
+        #endregion
+
+        #region E18 定时关机
+        [Fact]
+        public void 定时关机在没有cmd的系统上报告失败()
+        {
+            // only the cancel button is clicked: where cmd.exe exists it runs "shutdown -a", which changes nothing
+            var 窗口 = new 窗口_定时关机();
+            List<string> 消息 = null;
+            依次运行(窗口, 20000, 做(() => 消息 = 应答消息框(() => 点击(控件<Button>(窗口, "按钮_取消关机")))));
+            if (程序.视窗系统) return;
+            Assert.Equal(new[] { "执行失败：命令：shutdown -a" }, 消息.Select(行 => 行.Split('\r')[0]));
+        }
+        #endregion
+
+        #region E20 检查断期, E21 模拟开奖, E22 校对数据, E23 审查数据 (the lottery window's tools, on a local type)
+        /// <summary>A local type (tags from 20000 on) whose draw database holds exactly 开奖.</summary>
+        private static Common.彩种信息 本地彩种(int 类型, params string[] 开奖)
+        {
+            var 彩种 = new Common.彩种信息(new Common.彩种属性(0, 类型, 120, 60, false, "工具测试彩" + 类型));
+            彩种.新开奖库(库 =>
+            {
+                库.清空数据();
+                库.新增数据(开奖.Select((期号, 序号) => new 一期开奖(期号, "1234" + 序号)).ToList());
+            });
+            return 彩种;
+        }
+
+        private static string 日(int 天) => DateTime.Now.AddDays(天).ToString("yyMMdd");
+
+        private static void 点击链接(LinkLabel 链接) =>
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(链接, new object[] { new LinkLabelLinkClickedEventArgs(链接.Links[0]) });
+
+        [Fact]
+        public void 检查断期列出缺少的期号()
+        {
+            // 120 a day: one missing the day before, none across midnight after 120, one after it, two today
+            string 昨 = 日(-1), 今 = 日(0);
+            var 彩种 = 本地彩种(20091, 昨 + "-117", 昨 + "-119", 昨 + "-120", 今 + "-002", 今 + "-003", 今 + "-006");
+            int 校对 = 0;
+            var 窗口 = new 窗口_检查断期(彩种, () => 校对++);
+            var 表格 = 控件<DataGridView>(窗口, "表格_开奖");
+            var 行 = new List<string>();
+            依次运行(窗口, 20000,
+                () => 表格.Rows.Count > 0 && (string)表格.Rows[0].Cells[2].Value != "正在查询...",
+                做(() =>
+                {
+                    行.AddRange(表格.Rows.Cast<DataGridViewRow>().Select(r => string.Join(",", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))));
+                    点击链接(控件<LinkLabel>(窗口, "链接框_导出断期"));
+                    点击链接(控件<LinkLabel>(窗口, "链接框_校验数据"));
+                }));
+            Assert.Equal(new[] { $"1,1,{昨}-118,{昨}-118", $"2,1,{今}-001,{今}-001", $"3,2,{今}-004,{今}-005" }, 行);
+            Assert.Equal($"{昨}-118 {昨}-118\r\n{今}-001 {今}-001\r\n{今}-004 {今}-005\r\n",
+                File.ReadAllText(环境配置.临时目录 + "工具测试彩20091.断期.txt"));
+            Assert.Equal(1, 校对);
+
+            // without gaps the status rows stay
+            本地彩种(20091, 昨 + "-120", 今 + "-001", 今 + "-002");
+            窗口 = new 窗口_检查断期(彩种, () => { });
+            表格 = 控件<DataGridView>(窗口, "表格_开奖");
+            object 状态 = null;
+            依次运行(窗口, 20000, () => 表格.Rows.Count == 2, 做(() => 状态 = 表格.Rows[1].Cells[3].Value));
+            Assert.Equal("未发现断期", 状态);
+        }
+
+        [Fact]
+        public void 模拟开奖重放裁掉的开奖()
+        {
+            string 今 = 日(0);
+            var 期号 = Enumerable.Range(1, 6).Select(i => $"{今}-{i:000}").ToArray();
+            var 彩种 = 本地彩种(20092, 期号);
+            var 通知 = new List<string>();
+            彩种.开奖管理.开奖通知 = 开奖 => { lock (通知) 通知.Add(开奖.一期开奖.开奖期号 + ">" + 开奖.下期期号); };
+            var 窗口 = new 窗口_模拟开奖(彩种) { 清理数据 = () => { } };  // set by the lottery window that opens it
+            var 组件 = 控件<Core.组件_开奖数据>(窗口, "组件_开奖数据");
+            var 提示 = 控件<Label>(窗口, "标签_模拟提示");
+            string 裁剪后 = null;
+            int 裁剪期数 = -1;
+            依次运行(窗口, 20000,
+                做(() =>
+                {
+                    控件<TextBox>(窗口, "编辑框_每期间隔").Text = "10";
+                    点击(控件<Button>(窗口, "按钮_开奖数据_K2M"));
+                    组件.查询方式_设置选中(查询_查询方式.最新期号);
+                    组件.查询期数 = 3;
+                    点击(控件<Button>(窗口, "按钮_裁剪数据"));
+                    裁剪后 = 提示.Text;
+                    彩种.新开奖库(库 => 裁剪期数 = 库.数据期数);
+                    点击(控件<Button>(窗口, "按钮_开始模拟"));
+                }),
+                () => 控件<Button>(窗口, "按钮_裁剪数据").Enabled);
+            Assert.Equal($"开奖数据 -> 最新期号：{期号[2]} 数据期数：3", 裁剪后);
+            Assert.Equal(3, 裁剪期数);
+            Assert.Equal(new[] { 期号[3] + ">" + 期号[4], 期号[4] + ">" + 期号[5], 期号[5] + ">" + 期号[5] }, 通知);
+            彩种.新开奖库(库 => Assert.Equal(期号, 库.全部开奖(false).Select(一期 => 一期.开奖期号)));
+        }
+
+        [Fact]
+        public void 校对数据下载数据包并校对()
+        {
+            var 彩种 = 本地彩种(20094);
+            if (File.Exists(彩种.备份文件)) File.Delete(彩种.备份文件);
+            // the package: a zipped draw database of three draws (with LiteDB's -log file, which Mono leaves beside it)
+            var 包目录 = Path.Combine(Path.GetTempPath(), "ttools-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(包目录);
+            var 包库 = new 数据库_开奖数据(20094, Path.Combine(包目录, "开奖数据.db4"));
+            包库.新增数据(new[] { "261201-001", "261201-002", "261201-003" }.Select(期号 => new 一期开奖(期号, "12345")).ToList());
+            包库.关闭连接();
+            var 包 = new MemoryStream();
+            using (var 压缩 = new System.IO.Compression.ZipArchive(包, System.IO.Compression.ZipArchiveMode.Create, true))
+                foreach (var 文件 in Directory.GetFiles(包目录))
+                    using (var 条目 = 压缩.CreateEntry(Path.GetFileName(文件)).Open()) 条目.Write(File.ReadAllBytes(文件), 0, (int)new FileInfo(文件).Length);
+            string 哈希;
+            using (var 算法 = System.Security.Cryptography.MD5.Create()) 哈希 = BitConverter.ToString(算法.ComputeHash(包.ToArray())).Replace("-", "").ToLower();
+            Directory.CreateDirectory(Path.Combine(本机服务.根目录, "pkg"));
+            File.WriteAllBytes(Path.Combine(本机服务.根目录, "pkg", $"20094_{哈希}.zip"), 包.ToArray());
+            Func<int, string> 清单 = 版本 => $"{{\"ver\":{版本},\"url\":\"{本机服务.网址("pkg")}\",\"file\":[{{\"name\":\"00021\",\"hash\":\"x\",\"time\":\"2026-12-01T08:00:00\"}},{{\"name\":\"20094\",\"hash\":\"{哈希}\",\"time\":\"2026-12-01T10:00:00\"}}]}}";
+            本机服务.写入("data/down/data/bak.json", 清单(4));
+
+            int 校对 = 0;
+            var 窗口 = new 窗口_打包下载(彩种, () => { 校对++; return true; });
+            var 面板 = 控件<Panel>(窗口, "面板_流程控制");
+            var 下载 = 控件<Button>(窗口, "按钮_下载");
+            string 发布时间 = null, 之前 = null, 之后 = null;
+            依次运行(窗口, 30000,
+                () => 面板.Enabled && 下载.Text == "下载",
+                做(() => { 发布时间 = 控件<Label>(窗口, "标签_最新的包_发布时间").Text; 点击(下载); }),
+                () => 控件<Label>(窗口, "标签_校对之后_期数").Text.StartsWith("3"),
+                做(() => { 之前 = 控件<Label>(窗口, "标签_校对之前_期数").Text; 之后 = 控件<Label>(窗口, "标签_校对之后_期数").Text; }));
+            Assert.Equal("2026/12/01 10:00:00", 发布时间);
+            Assert.Equal(哈希, 文件.MD5(彩种.备份文件));
+            Assert.Equal(new[] { "0", "3(+3)" }, new[] { 之前, 之后 });
+            Assert.Equal(1, 校对);
+            彩种.新开奖库(库 => Assert.Equal(3, 库.数据期数));
+
+            // a package list newer than this program understands
+            本机服务.写入("data/down/data/bak.json", 清单(5));
+            窗口 = new 窗口_打包下载(彩种, () => true);
+            var 过旧 = 控件<TabPage>(窗口, "子夹_版本过旧");
+            依次运行(窗口, 30000, () => 过旧.Parent != null);
+            Directory.Delete(包目录, true);
+        }
+
+        [Fact]
+        public void 审查数据查询并导出SQL()
+        {
+            string 今 = 日(0);
+            var 彩种 = 本地彩种(20093, 今 + "-001", 今 + "-002", 今 + "-003", 今 + "-004");
+            var 窗口 = new 窗口_审查数据(彩种);
+            var 表格 = 控件<DataGridView>(窗口, "表格_开奖");
+            Func<string> 期号列 = () => string.Join(" ", 表格.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+            string 最新 = null, 查询 = null;
+            依次运行(窗口, 20000,
+                () => 控件<Button>(窗口, "按钮_查询数据").Enabled,
+                做(() =>
+                {
+                    最新 = 期号列();
+                    控件<TextBox>(窗口, "编辑框_开始期号").Text = 今 + "-003";
+                    控件<TextBox>(窗口, "编辑框_结束期号").Text = 今 + "-002";
+                    点击(控件<Button>(窗口, "按钮_查询数据"));
+                    查询 = 期号列();
+                    点击(控件<Button>(窗口, "按钮_导出全部到SQL"));
+                }));
+            Assert.Equal($"{今}-004 {今}-003 {今}-002 {今}-001", 最新);
+            Assert.Equal($"{今}-003 {今}-002", 查询);
+            // the exported rows oldest first, each line ending with the platform's line end, the last one closed
+            Assert.Equal(new[] { "INSERT INTO kaijiang (qh,hm,sj,cz) VALUES ", $"('{今}-002','12341','',20093),", $"('{今}-003','12342','',20093)" },
+                File.ReadAllText(环境配置.临时目录 + "工具测试彩20093.sql").Split(new[] { Environment.NewLine }, StringSplitOptions.None));
         }
         #endregion
 

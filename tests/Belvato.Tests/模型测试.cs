@@ -137,6 +137,37 @@ namespace Belvato.Tests
         }
 
         [Fact]
+        public void 本地彩种文件路径用目录变量()
+        {
+            var 全局文件 = 环境配置.配置目录 + @"监控彩种\10000.xml";
+            var 原有 = File.Exists(全局文件) ? File.ReadAllBytes(全局文件) : null;
+            int 标记 = 29000 + new Random().Next(0, 999);
+            清理.Add(环境配置.配置目录 + @"监控彩种\" + 标记 + ".xml");
+            try
+            {
+                Directory.CreateDirectory(临时 + "数据");
+                File.WriteAllLines(临时 + @"数据/开奖.txt", new[] { "20240101-0002 22222", "20240101-0001 11111" });
+                new 配置_监控彩种_全局配置().保存目录(new List<KeyValuePair<string, string>>
+                {
+                    new KeyValuePair<string, string>("我的桌面", "/不存在"),
+                    new KeyValuePair<string, string>("开奖目录", 临时.TrimEnd('/', '\\')),
+                });
+                var 设置 = new 配置_监控彩种_彩种配置(标记.ToString()) { 文件_文件路径 = @"#开奖目录\数据\开奖.txt" };
+                Assert.Equal(new[] { "240101-0001", "240101-0002" }, 期号(new 本地开奖(标记.ToString()).历史开奖数据()));
+                Assert.Equal("240101-0002", new 本地开奖(标记.ToString()).最新一期开奖().开奖期号);
+
+                设置.文件_文件路径 = @"#未定义\开奖.txt";
+                var 未定义 = new 本地开奖(标记.ToString());
+                Assert.False(未定义.初始化值);
+                Assert.Equal("文件路径：目录变量未被定义", 未定义.错误信息);
+            }
+            finally
+            {
+                if (原有 == null) File.Delete(全局文件); else File.WriteAllBytes(全局文件, 原有);
+            }
+        }
+
+        [Fact]
         public void 选中位置设置保存与读回()
         {
             var 文件 = 临时 + "遗漏查询.xml";

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Threading.Tasks;
+using System.Threading;
 using System.Windows.Forms;
 using Belvato.Common;
 using Belvato.Core;
@@ -55,7 +55,7 @@ namespace Belvato.Tests
         private readonly 脚本开奖 共享;
         private readonly List<string> 号;   // full numbers, newest first
         private readonly List<string> 三;   // 百十个, newest first
-        private readonly string 目录 = Path.Combine(Path.GetTempPath(), "diy1-" + Guid.NewGuid().ToString("N")) + "/";
+        private readonly string 目录 = Path.Combine(Path.GetTempPath(), "diy1-" + Guid.NewGuid().ToString("N")).Replace('\\', '/') + "/";
         private int 新期 = 0;
 
         public 脚本插件测试(脚本开奖 共享)
@@ -110,7 +110,7 @@ namespace Belvato.Tests
         }
 
         private string 未开三星 => 三星.First(n => !三.Contains(n));
-        private List<string> 十年输入 => 三.Skip(50).Take(50).Except(三.Take(50)).Distinct().ToList();
+        private List<string> 自选号码 => 三.Skip(50).Take(50).Except(三.Take(50)).Distinct().ToList();
         #endregion
 
         /// <summary>
@@ -162,11 +162,12 @@ namespace Belvato.Tests
                 方案 = t => J("{'脚本参数':{" + 十行(d => $"'开出_{d}':{{'杀定位号':'{d}'}}") + "}}"),
                 检查 = (t, 推荐) => 同集(三星.Where(n => Enumerable.Range(0, 3).All(j => n[j] != t.三[0][j])), 推荐)
             },
-            // 十个: 52 (龙) then 25 (not 龙): the 45 龙 numbers
+            // 十个 52 then 25: 虎 missed once, then hit once: the 45 虎 numbers
             ["10006"] = new 用例
             {
                 位置 = "00011",
-                检查 = (t, 推荐) => 同集(三星.Select(n => n.Substring(1)).Where(n => n[0] > n[1]), 推荐)
+                先挂 = true,
+                检查 = (t, 推荐) => 同集(三星.Select(n => n.Substring(1)).Where(n => n[0] < n[1]), 推荐)
             },
             // files named by their 胆: 12.txt holds the last draw after a miss, so its digits are recommended
             ["10007"] = new 用例
@@ -178,11 +179,11 @@ namespace Belvato.Tests
             // own numbers; rate in 50 draws below rate in 100: their 对码
             ["10008"] = new 用例
             {
-                方案 = t => J($"{{'脚本参数':{{'随机生成':{{'开启':false}},'输入号码':'{通用.压缩文本(string.Join(" ", t.十年输入))}'}}}}"),
+                方案 = t => J($"{{'脚本参数':{{'随机生成':{{'开启':false}},'输入号码':'{通用.压缩文本(string.Join(" ", t.自选号码))}'}}}}"),
                 检查 = (t, 推荐) =>
                 {
-                    Func<int, double> 率 = n => t.三.Take(n).Count(t.十年输入.Contains) / (double)n;
-                    同集(率(50) > 率(100) ? t.十年输入 : t.十年输入.Select(对码).ToList(), 推荐);
+                    Func<int, double> 率 = n => t.三.Take(n).Count(t.自选号码.Contains) / (double)n;
+                    同集(率(50) > 率(100) ? t.自选号码 : t.自选号码.Select(对码).ToList(), 推荐);
                 }
             },
             // 万位 4 5 6: a run, so 7
@@ -350,9 +351,11 @@ namespace Belvato.Tests
                 插件.脚本参数.大底号码 = 插件.脚本参数.排除号码 = "";
                 插件.脚本参数.开奖位置 = new 开奖位置(选[0], 选[1], 选[2], 选[3], 选[4]);
                 Assert.True(插件.验证脚本参数(out var 原因), 原因);
-                var 初始化 = Task.Run(() => 插件.异步初始化值());
-                while (!初始化.IsCompleted) Application.DoEvents();
-                Assert.Equal("", 初始化.Result);
+                string 初始化 = null;   // on a worker thread, as the host does
+                var 线程 = new Thread(() => 初始化 = 插件.异步初始化值());
+                线程.Start();
+                while (线程.IsAlive) Application.DoEvents();
+                Assert.Equal("", 初始化);
                 插件.执行脚本代码(out var 文本, out var 注数);
                 Application.DoEvents();
                 var 推荐 = 拆(文本);
@@ -369,7 +372,7 @@ namespace Belvato.Tests
                 foreach (var 中 in 例.先挂 ? new[] { false, true } : new[] { true, false })
                 {
                     Assert.NotEmpty(推荐);
-                    var 号码 = 中 ? 推荐.Min(StringComparer.Ordinal)
+                    var 号码 = 中 ? 推荐.OrderBy(n => n, StringComparer.Ordinal).First()
                         : Enumerable.Range(0, 100000).Select(i => i.ToString("D5").Substring(5 - 推荐[0].Length)).First(n => !推荐.Contains(n));
                     Assert.Equal(中, 开奖(插件, 造号(号码, 位置), true, ref 推荐));
                 }

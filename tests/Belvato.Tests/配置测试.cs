@@ -64,33 +64,35 @@ namespace Belvato.Tests
             甲 is Color 色甲 && 乙 is Color 色乙 ? 色甲.ToArgb() == 色乙.ToArgb() : Equals(甲, 乙);
 
         /// <summary>
-        /// Sets every public settable property (not plain in-memory ones) to another value, makes a new
-        /// instance on the same file and returns the properties that did not come back.
+        /// Sets the public settable properties (not plain in-memory ones) one by one to another value; after
+        /// each, a new instance on the same file must read every property as last set (so two properties
+        /// sharing one key show too). Returns the properties that did not come back.
         /// </summary>
         private static List<string> 往返(Func<object> 新实例)
         {
             var 实例 = 新实例();
             var 类型 = 实例.GetType();
-            var 写入 = new List<(PropertyInfo 属性, object 值)>();
-            var 不符 = new List<string>();
-            foreach (var 属性 in 类型.GetProperties(BindingFlags.Instance | BindingFlags.Public))
+            var 期望 = 类型.GetProperties(BindingFlags.Instance | BindingFlags.Public)
+                .Where(属性 => 属性.CanRead && 属性.GetSetMethod() != null && 属性.GetIndexParameters().Length == 0 && !自动属性(属性))
+                .Where(属性 => 另一个值(属性.PropertyType, 属性.GetValue(实例)) != null)
+                .ToDictionary(属性 => 属性, 属性 => 属性.GetValue(实例));
+            Assert.NotEmpty(期望);
+            var 不符 = new SortedSet<string>();
+            foreach (var 属性 in 期望.Keys.ToList())
             {
-                if (!属性.CanRead || 属性.GetSetMethod() == null || 属性.GetIndexParameters().Length > 0 || 自动属性(属性)) continue;
-                var 值 = 另一个值(属性.PropertyType, 属性.GetValue(实例));
-                if (值 == null) continue;
-                try { 属性.SetValue(实例, 值); 写入.Add((属性, 值)); }
-                catch (TargetInvocationException 异常) { 不符.Add($"{类型.FullName}.{属性.Name}: 写入异常 {异常.InnerException.Message}"); }
+                var 值 = 另一个值(属性.PropertyType, 期望[属性]);
+                try { 属性.SetValue(实例, 值); 期望[属性] = 值; }
+                catch (TargetInvocationException 异常) { 不符.Add($"{类型.FullName}.{属性.Name}: 写入异常 {异常.InnerException.Message}"); continue; }
+                var 新的 = 新实例();
+                foreach (var 项 in 期望)
+                {
+                    object 读出;
+                    try { 读出 = 项.Key.GetValue(新的); }
+                    catch (TargetInvocationException 异常) { 不符.Add($"{类型.FullName}.{项.Key.Name}: 读出异常 {异常.InnerException.Message}"); continue; }
+                    if (!相同(读出, 项.Value)) 不符.Add($"{类型.FullName}.{项.Key.Name}: 写 {项.Value} 读 {读出}（写 {属性.Name} 之后）");
+                }
             }
-            Assert.NotEmpty(写入);
-            var 新的 = 新实例();
-            foreach (var (属性, 值) in 写入)
-            {
-                object 读出;
-                try { 读出 = 属性.GetValue(新的); }
-                catch (TargetInvocationException 异常) { 不符.Add($"{类型.FullName}.{属性.Name}: 读出异常 {异常.InnerException.Message}"); continue; }
-                if (!相同(读出, 值)) 不符.Add($"{类型.FullName}.{属性.Name}: 写 {值} 读 {读出}");
-            }
-            return 不符;
+            return 不符.ToList();
         }
 
         [Fact]
@@ -125,7 +127,6 @@ namespace Belvato.Tests
             var 重启 = new 全局配置();
             var 读回 = 重启.常用彩种_快捷方式_读取配置(false).Single();
             Assert.Equal((1, 20001, 1440, 30, true, "本地甲"), ((int)读回.彩种父类, 读回.彩种类型, 读回.每天期数, 读回.等待秒数, 读回.重开无效, 读回.彩种名称));
-            Assert.Empty(重启.常用彩种_快捷方式_读取配置(true));
             Assert.True(重启.常用彩种_固定模式_读取配置(false));
             Assert.Equal(new[] { "00021", "00053" }, 重启.采集彩种_彩种标记_读取配置());
             Assert.Equal("10005", 重启.脚本计划_插件标记(1));

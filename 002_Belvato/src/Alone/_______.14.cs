@@ -152,9 +152,9 @@ namespace Belvato.Alone
             }
 
             sql语句 = sql内容.ToString();
-            // Drops the last three characters, the trailing comma and AppendLine's CRLF, so
+            // Drops the trailing comma and AppendLine's line end (CRLF, or LF under Mono), so
             // "...,2),\r\n" ends as "...,2)".
-            文件.写出数据(sql路径, sql语句.Substring(0, sql语句.Length - 3));
+            文件.写出数据(sql路径, sql语句.TrimEnd('\r', '\n', ','));
             路径.定位(sql路径);
         }
     }
