@@ -50,11 +50,15 @@ namespace StubServer
             var 内存 = new MemoryStream();
             using (var zip = new ZipArchive(内存, ZipArchiveMode.Create, true))
                 foreach (var 文件 in Directory.GetFiles(目录, "*", SearchOption.AllDirectories))
-                    using (var 写 = zip.CreateEntry(文件.Substring(目录.Length + 1).Replace('\\', '/')).Open())
+                {
+                    var 条目 = zip.CreateEntry(文件.Substring(目录.Length + 1).Replace('\\', '/'));
+                    条目.LastWriteTime = File.GetLastWriteTime(文件);
+                    using (var 写 = 条目.Open())
                     {
                         var 数据 = File.ReadAllBytes(文件);
                         写.Write(数据, 0, 数据.Length);
                     }
+                }
             return 内存.ToArray();
         }
 

@@ -20,12 +20,12 @@ namespace Belvato.Tests
     {
         #region 辅助
         /// <summary>Clicks a control as the user would, also when it sits on a tab page not shown.</summary>
-        internal static void 点击(object 控件) =>
+        private static void 点击(object 控件) =>
             控件.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null)
                 .Invoke(控件, new object[] { EventArgs.Empty });
 
         /// <summary>A private field, also one declared on a base class (the shrink windows share one form).</summary>
-        internal static T 控件<T>(object 对象, string 名称)
+        private static T 控件<T>(object 对象, string 名称)
         {
             for (var 类型 = 对象.GetType(); 类型 != null; 类型 = 类型.BaseType)
             {
@@ -35,14 +35,14 @@ namespace Belvato.Tests
             throw new MissingFieldException(对象.GetType().Name, 名称);
         }
 
-        internal static T 属性<T>(object 对象, string 名称) =>
+        private static T 属性<T>(object 对象, string 名称) =>
             (T)对象.GetType().GetProperty(名称, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(对象);
 
         /// <summary>
         /// Runs the form until each step in turn returns true (a step runs again on the next tick
-        /// until it does); true when all steps finished in time.
+        /// until it does); fails when a step throws or the time runs out.
         /// </summary>
-        internal static bool 依次运行(Form 窗口, int 超时毫秒, params Func<bool>[] 步骤)
+        private static void 依次运行(Form 窗口, int 超时毫秒, params Func<bool>[] 步骤)
         {
             界面.同步环境(窗口);
             int 当前 = 0;
@@ -63,7 +63,6 @@ namespace Belvato.Tests
             }, 超时毫秒);
             if (异常 != null) throw new Exception("第 " + (当前 + 1) + " 步出错：" + 异常.ToString().Replace("\n", " ← "), 异常);
             Assert.True(结果, "第 " + (当前 + 1) + " 步未在时限内完成");
-            return 结果;
         }
 
         private static Func<bool> 做(Action 动作) => () => { 动作(); return true; };
@@ -72,7 +71,7 @@ namespace Belvato.Tests
         /// Runs 动作 and answers the message box it shows (closing it as its OK button would);
         /// returns "title：text" of each box shown.
         /// </summary>
-        internal static List<string> 应答消息框(Action 动作)
+        private static List<string> 应答消息框(Action 动作)
         {
             var 消息 = new List<string>();
             var 计时 = new System.Windows.Forms.Timer { Interval = 100 };
@@ -105,6 +104,7 @@ namespace Belvato.Tests
                 "窗口_黄金分割", "窗口_大底集合", "窗口_格式号码", "窗口_计算倍投", "窗口_盈亏统计", "窗口_网址测速",
                 "窗口_计算概率", "窗口_定时关机",
             };
+            // with an empty 测速 folder 网址测速 would open the folder in a file manager
             Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + "测速");
             File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + "测速/空.txt", "");
             var 宿主 = new Form();
@@ -132,10 +132,10 @@ namespace Belvato.Tests
         private static void 设置规则(窗口_通用缩水 窗口, string 标题, string 值) =>
             窗口.Controls.Find("编辑框_" + 标题, true).Cast<TextBox>().Single().Text = 值;
 
-        private static void 设置范围(Control 容器, string 名称, int 最少, int 最多)
+        private static void 设置容错(窗口_通用缩水 窗口, int 最少, int 最多)
         {
-            控件<NumericUpDown>(容器, 名称 + "最少容错").Value = 最少;
-            控件<NumericUpDown>(容器, 名称 + "最多容错").Value = 最多;
+            控件<NumericUpDown>(窗口, "数字框_最少容错").Value = 最少;
+            控件<NumericUpDown>(窗口, "数字框_最多容错").Value = 最多;
         }
 
         /// <summary>The 定位 hit range row sits right after the last 定位 box.</summary>
@@ -165,15 +165,15 @@ namespace Belvato.Tests
                 Assert.DoesNotContain("111", 窗口.缩水结果.Split(' '));
                 Assert.DoesNotContain("101", 窗口.缩水结果.Split(' '));
                 // tolerance: exactly one rule hit — 9 豹子 besides 000 and 9 non-豹子 of sums 1, 2
-                设置范围(窗口, "数字框_", 1, 1);
+                设置容错(窗口, 1, 1);
                 窗口.开始缩水();
                 Assert.Equal(18, 窗口.结果注数);
-                设置范围(窗口, "数字框_", 0, 1);
+                设置容错(窗口, 0, 1);
                 窗口.开始缩水();
                 Assert.Equal(999, 窗口.结果注数);
 
                 // a typed pool less the garbage numbers
-                设置范围(窗口, "数字框_", 0, 0);
+                设置容错(窗口, 0, 0);
                 控件<TextBox>(窗口, "编辑框_大底号码").Text = "123,456 789 111 001";
                 控件<TextBox>(窗口, "编辑框_垃圾号码").Text = "456";
                 窗口.开始缩水();
@@ -294,7 +294,7 @@ namespace Belvato.Tests
                 做(() =>
                 {
                     分组 = 属性<List<List<string>>>(窗口, "分组号码");
-                    点击(控件<List<组件_预览复制>>(窗口, "<分组面板>k__BackingField")[0].Controls.OfType<Button>().First(b => b.Text == "预览号码"));
+                    点击(属性<List<组件_预览复制>>(窗口, "分组面板")[0].Controls.OfType<Button>().First(b => b.Text == "预览号码"));
                     预览 = Application.OpenForms.OfType<窗口_预览号码>().Single();
                     预览原文 = 控件<RichTextBoxEX>(预览, "编辑框_号码").Text;
                     点击(控件<Button>(预览, "按钮_取反"));
@@ -379,6 +379,115 @@ namespace Belvato.Tests
                 结果.Add(控件<RichTextBoxEX>(页, "编辑框_结果").Text + " | " + 控件<Label>(页, "标签_号码数量").Text);
             }));
             Assert.Equal(new[] { "123 456 78 4567 | 5 注 -> 4 注", "123 456 | 4 注 -> 2 注" }, 结果);
+        }
+
+        [Fact]
+        public void 格式号码分组复制与兑奖()
+        {
+            var 窗口 = new 窗口_格式号码();
+            var 页 = 控件<组件_格式号码_分组>(窗口, "组件_格式号码_分组");
+            var 结果 = new List<string>();
+            Action<string, string> 分组 = (号码, 每组) =>
+            {
+                控件<RichTextBoxEX>(页, "编辑框_号码").Text = 号码;
+                控件<ComboBox>(页, "组合框_注数").Text = 每组;
+                点击(控件<Button>(页, "按钮_分组"));
+                结果.Add(控件<GroupBox>(页, "分组框_按钮").Text);
+            };
+            Action<int> 复制组 = 组 => { 点击(控件<Button>(页, "按钮_分组_" + 组)); 结果.Add(程序.粘贴文本); };
+            依次运行(窗口, 20000, 做(() =>
+            {
+                分组(string.Join(" ", Enumerable.Range(1, 10).Select(i => i.ToString("00"))), "3");
+                复制组(2);
+                复制组(4);
+                // at most 32 groups: 100 a group of 1 becomes 31 of 3 and a last one of 3 + 4
+                分组(string.Join(" ", Enumerable.Range(0, 100).Select(i => i.ToString("00"))), "1");
+                结果.Add(控件<ComboBox>(页, "组合框_注数").Text);
+                复制组(32);
+                控件<TextBox>(页, "编辑框_兑奖").Text = "55";
+                点击(控件<Button>(页, "按钮_兑奖"));
+                结果.Add(控件<Label>(页, "标签_兑奖").Text);
+                控件<TextBox>(页, "编辑框_兑奖").Text = "555";
+                点击(控件<Button>(页, "按钮_兑奖"));
+                结果.Add(控件<Label>(页, "标签_兑奖").Text);
+            }));
+            Assert.Equal(new[]
+            {
+                "分组选择（共 4 组，10 注 -> 平均每组： 3 注，最后一组： 1 注）", "04 05 06", "10",
+                "分组选择（共 32 组，100 注 -> 平均每组： 3 注，最后一组： 7 注）", "3", "93 94 95 96 97 98 99",
+                "[恭喜中奖]", "[没有中奖]",
+            }, 结果);
+        }
+
+        [Fact]
+        public void 格式号码按组选类型翻倍()
+        {
+            var 窗口 = new 窗口_格式号码();
+            var 页 = 控件<组件_格式号码_翻倍>(窗口, "组件_格式号码_翻倍");
+            var 结果 = new List<string>();
+            Action 翻倍 = () =>
+            {
+                点击(控件<Button>(页, "按钮_翻倍"));
+                结果.Add(控件<RichTextBoxEX>(页, "编辑框_结果").Text + " | " + 控件<Label>(页, "标签_投注成本").Text);
+            };
+            依次运行(窗口, 20000, 做(() =>
+            {
+                // 三星组选: 组六 ×3, 组三 ×2, 豹子 dropped
+                控件<ComboBox>(页, "组合框_类型").SelectedIndex = 2;
+                控件<TextBox>(页, "编辑框_单注成本").Text = "2";
+                控件<TextBox>(页, "编辑框_倍数_三星_组选6").Text = "3";
+                控件<TextBox>(页, "编辑框_倍数_三星_组选3").Text = "2";
+                控件<RichTextBoxEX>(页, "编辑框_号码").Text = "321 112 111 123";
+                翻倍();
+                // 单式翻倍 ×2 without 豹子
+                控件<ComboBox>(页, "组合框_类型").SelectedIndex = 4;
+                控件<TextBox>(页, "编辑框_倍数_单式翻倍").Text = "2";
+                控件<CheckBox>(页, "选择框_删除豹子_单式翻倍").Checked = true;
+                控件<RichTextBoxEX>(页, "编辑框_号码").Text = "111 123 123 45";
+                翻倍();
+            }));
+            Assert.Equal(new[]
+            {
+                "112 112 123 123 123 | 原来号码：3 注 * 2 = 6 元  ❖  翻倍号码：5 注 * 2 = 10 元  ❖  删除豹子：1",
+                "123 45 123 45 | 原来号码：3 注 * 2 = 6 元  ❖  翻倍号码：4 注 * 2 = 8 元  ❖  删除豹子：1",
+            }, 结果);
+            // the multiples and the type are kept in 配置\格式号码.xml
+            var 再开 = 控件<组件_格式号码_翻倍>(new 窗口_格式号码(), "组件_格式号码_翻倍");
+            Assert.Equal("3", 控件<TextBox>(再开, "编辑框_倍数_三星_组选6").Text);
+            Assert.Equal(4, 控件<ComboBox>(再开, "组合框_类型").SelectedIndex);
+        }
+
+        [Fact]
+        public void 格式号码压缩网页文本并解压()
+        {
+            var 原文 = string.Join(" ", Enumerable.Repeat("12345 67890", 200));
+            本机服务.写入("格式号码/长文本.txt", 原文);
+            var 窗口 = new 窗口_格式号码();
+            var 页 = 控件<组件_格式号码_压缩>(窗口, "组件_格式号码_压缩");
+            var 输入 = 控件<RichTextBoxEX>(页, "编辑框_号码");
+            var 输出 = 控件<RichTextBoxEX>(页, "编辑框_结果");
+            string 压缩后 = null, 载入 = null, 还原 = null, 长度 = null;
+            依次运行(窗口, 20000,
+                做(() =>
+                {
+                    // a web address is fetched first, then its text compressed
+                    输入.Text = 本机服务.网址("格式号码/长文本.txt");
+                    点击(控件<Button>(页, "按钮_压缩"));
+                }),
+                () => 控件<Button>(页, "按钮_压缩").Enabled && 输出.Text != "",
+                做(() =>
+                {
+                    载入 = 输入.Text;
+                    压缩后 = 输出.Text;
+                    长度 = 控件<Label>(页, "标签_文本长度").Text;
+                    输入.Text = 压缩后;
+                    点击(控件<Button>(页, "按钮_解压"));
+                    还原 = 输出.Text;
+                }));
+            Assert.Equal(原文, 载入);
+            Assert.True(压缩后.Length < 原文.Length / 10, 长度);
+            Assert.Equal($"{原文.Length} -> {压缩后.Length}", 长度);
+            Assert.Equal(原文, 还原);
         }
 
         [Fact]
@@ -756,7 +865,7 @@ namespace Belvato.Tests
         {
             var 彩种 = 本地彩种(20094);
             if (File.Exists(彩种.备份文件)) File.Delete(彩种.备份文件);
-            // the package: a zipped draw database of three draws (with LiteDB's -log file, which Mono leaves beside it)
+            // the package: a zipped draw database of three draws
             var 包目录 = Path.Combine(Path.GetTempPath(), "ttools-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(包目录);
             var 包库 = new 数据库_开奖数据(20094, Path.Combine(包目录, "开奖数据.db4"));

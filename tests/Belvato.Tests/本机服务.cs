@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 
 namespace Belvato.Tests
 {
@@ -26,8 +27,8 @@ namespace Belvato.Tests
             监听.Stop();
             var 设置 = "http://127.0.0.1:18080";
             var 映射 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "网址映射.txt");
-            var 行 = (File.Exists(映射) ? File.ReadAllLines(映射) : new string[0]).Where(l => !l.StartsWith(设置))
-                .Select(l => l.Replace(设置, "http://127.0.0.1:" + 端口)).ToList();
+            var 行 = (File.Exists(映射) ? File.ReadAllLines(映射) : new string[0]).Where(l => !l.StartsWith("http://127.0.0.1:"))
+                .Select(l => Regex.Replace(l, @"http://127\.0\.0\.1:\d+", "http://127.0.0.1:" + 端口)).ToList();
             行.Add($"{设置}=http://127.0.0.1:{端口}");
             File.WriteAllLines(映射, 行);
             服务器 = new StubServer.本机服务器(端口, 根目录);

@@ -161,7 +161,7 @@ namespace Belvato.Alone
            {
              // Any failure to open removes this button from the panel.
              面板.删除控件(标签);
-             MessageBox.Show($"名称：【{链接名称}】\r\n原因：无效文件或路径不存在\r\n操作：已从面板移除其快捷方式", "打开出错");
+             MessageBox.Show($"名称：【{键值.Key}】\r\n原因：无效文件或路径不存在\r\n操作：已从面板移除其快捷方式", "打开出错");
            }
          }, 9);
 

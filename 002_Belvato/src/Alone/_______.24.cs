@@ -22,7 +22,6 @@ namespace Belvato.Alone
         {
             return HTTP = new HTTP()
             {
-                保留异常 = true,
                 超时毫秒 = 10000
             };
         }

@@ -381,7 +381,7 @@ namespace Belvato.Plugins
                     // then carries text plus 2.
                     if(上一段.详情.Count == 2)
                     {
-                        界面.同步更新(() => 表格_开奖.Rows[表格_开奖.RowCount - 1].Cells[2].Value = 中挂文字 + "1");
+                        界面.同步更新(() => 中挂记录[中挂记录.Count - 1] = new 中挂详情(上一段.开始期号, 上一段.开始号码, 中挂文字 + "1", 上一段.中奖));
                     }
                 }
                 else

@@ -27,6 +27,8 @@ namespace Belvato.Common
         private const int 显示期数 = 1000;
         private 彩种信息 彩种信息 { get; }
         private bool 正在监控 { get; set; }
+        /// <summary>Which loop is current: a loop of an earlier 监控开奖 ends even if 正在监控 is set again.</summary>
+        private int 监控序号;
 
         public 开奖管理(彩种信息 彩种信息)
         {
@@ -97,11 +99,12 @@ namespace Belvato.Common
         {
             if (正在监控 || 当前彩种 == null) { return; }
             正在监控 = true;
+            var 序号 = ++监控序号;
             当前彩种.停止采集 = false;
             var 彩种 = 当前彩种;
             Core.Base.任务.开始任务(() =>
             {
-                while (正在监控)
+                while (正在监控 && 序号 == 监控序号)
                 {
                     var 等待 = 彩种.等待开奖();
                     剩余时间?.Invoke(等待.剩余时间);
@@ -110,7 +113,7 @@ namespace Belvato.Common
                     开奖数据 最新一期;
                     try { 最新一期 = 彩种.获取最新开奖(); }
                     catch { 最新一期 = null; }
-                    if (!正在监控) { break; }
+                    if (!正在监控 || 序号 != 监控序号) { break; }
                     // A local type reports nothing until its file has a new first line.
                     if (最新一期 == null) { continue; }
 

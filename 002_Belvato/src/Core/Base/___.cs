@@ -16,7 +16,7 @@ namespace Belvato.Core.Base
         public XmlDocument 文档对象 { get; } = new XmlDocument();
         public int 配置版本 { get { return 读配置项("版本", 0); } set { 写配置项("版本", value); } }
         public bool 自动保存 { get { return _自动保存; } set { _自动保存 = value; 存到文件(); } }
-        public string 配置文本 { get { return 文档对象.XmlSerializeToString(); } }
+        public string 配置文本 { get { return 文档对象.OuterXml; } }
         public XmlNode 配置节点 { get; }
         #endregion
         #region 构造函数

@@ -141,6 +141,7 @@ namespace Belvato.Core.Base
         /// <summary>目录中扩展名为 扩展名 或 其他扩展名 之一的文件（不含子目录），按名称排序</summary>
         public static string[] 文件(string 目录路径, string 扩展名, string[] 其他扩展名)
         {
+            目录路径 = 目录路径.Replace('\\', Path.DirectorySeparatorChar);
             if (!Directory.Exists(目录路径)) return new string[0];
             var 扩展名表 = new[] { 扩展名 }.Concat(其他扩展名 ?? new string[0]).ToList();
             return Directory.GetFiles(目录路径)
@@ -151,6 +152,7 @@ namespace Belvato.Core.Base
         /// <summary>目录中的子目录</summary>
         public static string[] 枚举(string 目录路径)
         {
+            目录路径 = 目录路径.Replace('\\', Path.DirectorySeparatorChar);
             if (!Directory.Exists(目录路径)) return new string[0];
             return Directory.GetDirectories(目录路径).OrderBy(子目录 => 子目录, StringComparer.Ordinal).ToArray();
         }

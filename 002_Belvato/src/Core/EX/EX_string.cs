@@ -104,6 +104,9 @@ namespace Belvato.Core
         public static string 四舍五入(this decimal 数值, int 位数) =>
             Math.Round(数值, 位数, MidpointRounding.AwayFromZero).ToString("F" + 位数);
 
+        /// <summary>四舍五入为整数，例如 20.4 → 20，20.5 → 21</summary>
+        public static int 舍入取整(this decimal 数值) => (int)Math.Round(数值, MidpointRounding.AwayFromZero);
+
         /// <summary>数值 占 总数 的百分比（不带 %），四舍五入到 位数 位；总数为 0 时为 0</summary>
         public static string 求百分比(this decimal 数值, int 总数, int 位数) =>
             (总数 == 0 ? 0m : 数值 / 总数 * 100).四舍五入(位数);

@@ -62,6 +62,10 @@ namespace Belvato.Core
                     {
                         打开文件.Remove(文件路径);
                         已打开.Key.Dispose();
+                        // Under Mono LiteDB leaves new writes in the -log file when it closes (its checkpoint
+                        // fails there) but folds them in when it opens: reopen once, so that the .db4 alone
+                        // holds every draw when it is copied or zipped (模拟开奖, 打包备份)
+                        new LiteDatabase(new ConnectionString { Filename = 文件路径, Connection = ConnectionType.Direct }).Dispose();
                     }
                     else { 打开文件[文件路径] = new KeyValuePair<LiteDatabase, int>(已打开.Key, 已打开.Value - 1); }
                 }

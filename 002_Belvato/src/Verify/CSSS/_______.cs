@@ -422,13 +422,15 @@ namespace Belvato.Verify.CSSS
             GC.Collect();
         }
         /// <summary>
-        /// Sets the virtual row count from the number of combinations for the star level. Clearing
-        /// to 0 first removes every row, so all cells are requested anew. The extra last row is
-        /// hidden and skipped by 表格_CellValueNeeded.
+        /// Sets the virtual row count from the number of combinations for the star level once; the
+        /// count never changes for a window, so later refreshes only repaint, which requests all
+        /// visible cells anew (dropping 100 000 five-star rows one by one is very slow). The extra
+        /// last row is hidden and skipped by 表格_CellValueNeeded.
         /// </summary>
         private void 表格刷新()
         {
             int count = 号码判断.注数(this.次数搜索.号码星级);
+            if (表格.RowCount == count + 1) { 表格.Invalidate(); return; }
             表格.RowCount = 0;
             表格.RowCount = count + 1;
             表格.Rows[count].Visible = false;
