@@ -3,11 +3,11 @@
  * Its server and wire format are lost, so this stand-in talks to no account server: any non-empty account
  * name signs in as an unpaid free account (免费用户; no VIP, admin, upload, export or offline role, no
  * permission entries), 刷新功能 answers the same, 换绑功能 always refuses, and there is no key, trial or
- * paid list that a paid check would accept. Free accounts get the online types the program implements,
- * each without expiry.
+ * paid list that a paid check would accept. 软件配置 (addresses of the local stand-in server, contact texts,
+ * the free types with their free-until dates) is read from the data file 软件配置.json beside the program.
  *
  * Draw history comes from the local stand-in server through HTTP, at {接口地址}/history/{code}.txt, where
- * 接口地址 is the resource setting 服务器_接口地址 (http://127.0.0.1:18080/api) and {code} is the type's
+ * 接口地址 is 软件配置.接口地址 (http://127.0.0.1:18080/api) and {code} is the type's
  * five-digit code (重庆时时彩 → 00021). The file is UTF-8 text, one draw a line, oldest first:
  *     期号 号码 [数据]          e.g. "240101-0877 12345" or "240101-0877 12345 229361437"
  * fields separated by spaces or tabs; 期号 is "yyMMdd-N…", 号码 the drawn digits, the optional 数据 the raw
@@ -19,27 +19,15 @@ using System.IO;
 using System.Linq;
 using Belvato.Core;
 using Belvato.Core.Base;
-using 资源 = Belvato.Alone.Properties.Resources;
 
 namespace Belvato.Common
 {
     public static class 骑士平台
     {
-        private static string 本机服务 => new Uri(new Uri(资源.服务器_接口地址), "/").ToString();
-
-        /// <summary>The online types (all have a lottery class), in the catalogue's order.</summary>
-        private static readonly 彩种类型[] 联网彩种 =
-        {
-            彩种类型.重庆时时彩, 彩种类型.新疆时时彩, 彩种类型.天津时时彩, 彩种类型.北京时时彩, 彩种类型.极速分分彩,
-            彩种类型.凤凰腾讯分分彩, 彩种类型.柚子分分彩, 彩种类型.蒸汽分分彩, 彩种类型.支付宝分分彩, 彩种类型.奇趣QQ分分彩,
-            彩种类型.奇趣腾讯分分彩, 彩种类型.国际腾讯分分彩, 彩种类型.奇趣QQ五分彩, 彩种类型.奇趣腾讯五分彩, 彩种类型.国际腾讯五分彩,
-            彩种类型.奇虎分分彩, 彩种类型.河内分分彩, 彩种类型.谷歌分分彩, 彩种类型.奇虎五分彩, 彩种类型.河内五分彩,
-            彩种类型.谷歌五分彩, 彩种类型.阿里云分分彩, 彩种类型.阿里云五分彩, 彩种类型.支付宝五分彩, 彩种类型.奇趣腾讯分分彩_LF,
-            彩种类型.老河内分分彩, 彩种类型.老河内五分彩, 彩种类型.USDT分分彩, 彩种类型.以太坊分分彩, 彩种类型.TW腾讯分分彩, 彩种类型.波场分分彩,
-        };
-
         public static 帐号权限信息 帐号权限 { get; private set; } = new 帐号权限信息();
-        public static 软件配置信息 软件配置 { get; } = new 软件配置信息();
+        /// <summary>The platform's settings, from 软件配置.json beside the program.</summary>
+        public static 软件配置信息 软件配置 { get; } = Newtonsoft.Json.JsonConvert.DeserializeObject<软件配置信息>(
+            File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "软件配置.json")));
         public static string 接口文件 { get; set; } = string.Empty;
         public static string 超级密码 { get; set; } = string.Empty;
         /// <summary>Unknown here, so always empty.</summary>
@@ -147,28 +135,29 @@ namespace Belvato.Common
 
         public class 软件配置信息
         {
-            public string 骑士主页 => 本机服务 + "骑士主页";
-            public string 在线客服_地址 => 资源.在线客服_地址;
-            public string QQ群_群号 => 资源.QQ群_群号;
-            public string QQ客服_号码 => 资源.QQ客服_号码;
-            public string QQ群_链接 => 资源.QQ群_链接;
-            public string 更新日志 => 本机服务 + "更新日志";
-            public string 扫码提示 => 资源.扫码提示;
-            public string 扫码图片 => 资源.扫码图片;
-            public string 忘记密码 => 本机服务 + "忘记密码";
-            public string 数据地址 => 资源.服务器_数据地址;
-            public string 接口地址 => 资源.服务器_接口地址;
-            /// <summary>No lower bound for gap checks.</summary>
-            public DateTime 开奖数据_修正日期 => DateTime.MinValue;
-            public 彩种权限信息 彩种权限 { get; } = new 彩种权限信息();
+            public string 骑士主页 { get; set; }
+            public string 在线客服_地址 { get; set; }
+            public string QQ群_群号 { get; set; }
+            public string QQ客服_号码 { get; set; }
+            public string QQ群_链接 { get; set; }
+            public string 更新日志 { get; set; }
+            public string 扫码提示 { get; set; }
+            public string 扫码图片 { get; set; }
+            public string 忘记密码 { get; set; }
+            public string 数据地址 { get; set; }
+            public string 接口地址 { get; set; }
+            /// <summary>The earliest date the gap checks look at.</summary>
+            public DateTime 开奖数据_修正日期 { get; set; }
+            public 彩种权限信息 彩种权限 { get; set; }
         }
 
+        /// <summary>The free list and its free-until dates come from the file; the platform offers no trial.</summary>
         public class 彩种权限信息
         {
             public bool 试用开启 => false;
             public DateTime 试用截止 => DateTime.MinValue;
-            public List<int> 收费排序 { get; } = 联网彩种.Select(彩种 => (int)彩种).ToList();
-            public Dictionary<int, DateTime> 免费排序 { get; } = 联网彩种.ToDictionary(彩种 => (int)彩种, 彩种 => DateTime.MaxValue);
+            public List<int> 收费排序 { get; set; }
+            public Dictionary<int, DateTime> 免费排序 { get; set; }
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Belvato.Core
         /// </summary>
         private static readonly Dictionary<号码星级, string[]> 位置名称 = new Dictionary<号码星级, string[]>
         {
-            { 号码星级.一星, Enum.GetNames(typeof(一星位置)) },
+            { 号码星级.一星, Array.ConvertAll(Enum.GetNames(typeof(一星位置)), 名称 => 名称.Replace("位", "")) },
             { 号码星级.二星, Enum.GetNames(typeof(二星位置)) },
             { 号码星级.三星, Enum.GetNames(typeof(三星位置)) },
             { 号码星级.四星, Enum.GetNames(typeof(四星位置)) },
