@@ -58,10 +58,13 @@ namespace Belvato.Tests
         public void 平台历史开奖存入开奖库()
         {
             var 彩种 = 联网彩种(彩种类型.重庆时时彩);
+            var 之前 = 骑士平台.历史开奖数据(彩种类型.重庆时时彩, null);
             var 结果 = 彩种.开奖管理.历史开奖(进度 => { });
             Assert.True(结果.加载成功);
             Assert.IsType<彩种_00021>(彩种.开奖管理.当前彩种);
             var 平台 = 骑士平台.历史开奖数据(彩种类型.重庆时时彩, null);
+            // a draw may come out between the two requests: compare with the platform's answer of the same moment
+            if (平台.Count != 结果.开奖数据.Count) 平台 = 之前;
             // two days and today so far, oldest first, as the platform gives them; issues "yyMMdd-NN" (59 a day)
             Assert.True(平台.Count >= 2 * 59);
             Assert.Equal(平台.Select(一期 => 一期.开奖期号), 结果.开奖数据.Select(一期 => 一期.开奖期号));
@@ -75,8 +78,8 @@ namespace Belvato.Tests
             彩种.新开奖库(库 => { 库.移除数据(平台.Last().开奖期号); 库中 = 库.最新开奖().开奖期号; });
             Assert.Equal(平台[平台.Count - 2].开奖期号, 库中);
             var 再次 = 彩种.开奖管理.历史开奖(进度 => { });
-            Assert.Equal(平台.Count, 再次.开奖数据.Count);
-            Assert.Equal(平台.Last().开奖期号, 再次.开奖数据.Last().开奖期号);
+            Assert.Contains(再次.开奖数据.Count, new[] { 平台.Count, 平台.Count + 1 });
+            Assert.Equal(平台.Last().开奖期号, 再次.开奖数据[平台.Count - 1].开奖期号);
         }
 
         [Fact]
