@@ -20,7 +20,7 @@ namespace Belvato.Tests
     /// </summary>
     sealed class 插件宿主
     {
-        public const int 类型 = (int)彩种类型.重庆时时彩;
+        public const int 类型 = (int)彩种类型.阿里云五分彩;
         public 彩种信息 信息 { get; }
         public List<一期开奖> 开奖 { get; } = new List<一期开奖>();
         public Form 窗口 { get; } = new Form { Width = 1100, Height = 720 };
@@ -42,7 +42,7 @@ namespace Belvato.Tests
 
         public 插件宿主(IEnumerable<string> 号码 = null)
         {
-            var 属性 = new 彩种属性(彩种父类.时时彩, 彩种类型.重庆时时彩, 59, 60, false, "插件测试彩");
+            var 属性 = new 彩种属性(彩种父类.时时彩, 彩种类型.阿里云五分彩, 59, 60, false, "插件测试彩");
             try { Directory.Delete(属性.配置目录.Replace('\\', '/'), true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
             for (int 标记 = 10001; 标记 <= 10004; 标记++)
             {

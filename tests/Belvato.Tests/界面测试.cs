@@ -18,7 +18,8 @@ namespace Belvato.Tests
             计时.Tick += (s, e) =>
             {
                 结果 = 完成();
-                if (结果 || (DateTime.Now - 开始).TotalMilliseconds > 超时毫秒) { 计时.Stop(); 窗口.Close(); }
+                // ExitThread too: a form that closed its own way (hidden, disposed) may not end the loop
+                if (结果 || (DateTime.Now - 开始).TotalMilliseconds > 超时毫秒) { 计时.Stop(); 窗口.Close(); Application.ExitThread(); }
             };
             计时.Start();
             Application.Run(窗口);
