@@ -489,7 +489,7 @@ namespace Belvato.Tests
                 做(() => 再开统计 = 统计行(再开表格, 2)));
             Assert.Equal("甲", 再开操作.查询遗漏[0].配置.方案名称);
             Assert.Equal(期望(0).统计, 取(再开统计, 1, 2, 3, 4, 5, 6));
-            File.Delete(文件);
+            Directory.Delete(Path.GetDirectoryName(文件), true);   // the chart folder too: the lottery window lists it
         }
 
         [Fact]
