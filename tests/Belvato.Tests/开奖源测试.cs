@@ -64,7 +64,7 @@ namespace Belvato.Tests
             Assert.IsType<彩种_00021>(彩种.开奖管理.当前彩种);
             var 平台 = 骑士平台.历史开奖数据(彩种类型.重庆时时彩, null);
             // a draw may come out between the two requests: compare with the platform's answer of the same moment
-            if (平台.Count != 结果.开奖数据.Count) 平台 = 之前;
+            if (平台.Last().开奖期号 != 结果.最新期号) 平台 = 之前;
             // two days and today so far, oldest first, as the platform gives them; issues "yyMMdd-NN" (59 a day)
             Assert.True(平台.Count >= 2 * 59);
             Assert.Equal(平台.Select(一期 => 一期.开奖期号), 结果.开奖数据.Select(一期 => 一期.开奖期号));

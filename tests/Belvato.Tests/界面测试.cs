@@ -18,8 +18,9 @@ namespace Belvato.Tests
             计时.Tick += (s, e) =>
             {
                 结果 = 完成();
-                // ExitThread too: a form that closed its own way (hidden, disposed) may not end the loop
-                if (结果 || (DateTime.Now - 开始).TotalMilliseconds > 超时毫秒) { 计时.Stop(); 窗口.Close(); Application.ExitThread(); }
+                if (结果) { 计时.Stop(); 窗口.Close(); }
+                // on time-out end the loop whatever state its forms are in, so a failing test cannot hang the run
+                else if ((DateTime.Now - 开始).TotalMilliseconds > 超时毫秒) { 计时.Stop(); 窗口.Close(); Application.ExitThread(); }
             };
             计时.Start();
             Application.Run(窗口);
