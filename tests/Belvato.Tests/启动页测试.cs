@@ -319,14 +319,10 @@ namespace Belvato.Tests
         }
 
         [Fact]
-        public void 开通VIP后重新登录仍为免费帐号()
+        public void 开通VIP不授予权限()
         {
-            using (var 应答 = new 弹窗应答())
-            using (var 点击重登 = new System.Windows.Forms.Timer { Interval = 100 })
+            using (var 应答 = new 弹窗应答("窗口_开通功能"))
             {
-                // the purchase window: "重新登录" after paying
-                点击重登.Tick += (s, e) => Application.OpenForms.OfType<窗口_开通功能>().FirstOrDefault()?.Controls.OfType<Button>().Single().PerformClick();
-                点击重登.Start();
                 var 窗口 = new 窗口_启动页();
                 string 登录时间 = null, 之后 = null;
                 Assert.True(依次运行(窗口, 30000, 登录(窗口, "用户戊", "密码"), () => 已登录(窗口), () =>
@@ -335,9 +331,10 @@ namespace Belvato.Tests
                     System.Threading.Thread.Sleep(1100);
                     调用(窗口, "链接框_开通VIP_LinkClicked", null, null);
                     return true;
-                }, () => 已登录(窗口) && 字段<Label>(窗口, "标签_提示行二").Text != 登录时间, () => { 之后 = 字段<Label>(窗口, "标签_提示行二").Text; return true; }));
-                // signed in again, and the platform still answers the unpaid free account
-                Assert.NotEqual(登录时间, 之后);
+                }, () => { 之后 = 字段<Label>(窗口, "标签_提示行二").Text; return true; }));
+                Assert.Equal("开通功能：窗口_开通功能", 应答.全部);
+                // no re-login, and still the free account
+                Assert.Equal(登录时间, 之后);
                 Assert.True(骑士平台.帐号权限.免费用户 && !骑士平台.帐号权限.VIP会员);
                 Assert.Equal("开通VIP", 字段<LinkLabel>(窗口, "链接框_开通VIP").Text);
             }
