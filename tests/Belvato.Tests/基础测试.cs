@@ -17,25 +17,8 @@ namespace Belvato.Tests
     /// <summary>
     /// Issue 3: the helper rules the jobs rest on, driven through the first commit's code that uses them.
     /// </summary>
-    public class 基础测试 : IDisposable
+    public class 基础测试 : 临时测试
     {
-        private readonly string 临时 = Path.Combine(Path.GetTempPath(), "tfound-base-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-        private readonly List<(string 文件, byte[] 内容)> 备份 = new List<(string, byte[])>();
-
-        public 基础测试() => Directory.CreateDirectory(临时);
-
-        public void Dispose()
-        {
-            foreach (var (文件, 内容) in 备份)
-            {
-                if (内容 == null) { if (File.Exists(文件)) File.Delete(文件); }
-                else File.WriteAllBytes(文件, 内容);
-            }
-            Directory.Delete(临时, true);
-        }
-
-        private void 保留(string 文件) => 备份.Add((文件, File.Exists(文件) ? File.ReadAllBytes(文件) : null));
-
         private static void 点击(object 控件, string 处理方法) =>
             控件.GetType().GetMethod(处理方法, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(控件, new object[] { null, EventArgs.Empty });
 

@@ -19,23 +19,8 @@ namespace Belvato.Tests
     /// history, the third-party feeds) or from a text file, through the type's 开奖管理; the schedule rules
     /// give the next issue and the countdown.
     /// </summary>
-    public class 开奖源测试 : IDisposable
+    public class 开奖源测试 : 临时测试
     {
-        private readonly string 临时 = Path.Combine(Path.GetTempPath(), "tstart-draw-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-        private readonly List<string> 清理 = new List<string>();
-
-        public 开奖源测试() => Directory.CreateDirectory(临时);
-
-        public void Dispose()
-        {
-            foreach (var 路径 in 清理)
-            {
-                try { if (Directory.Exists(路径)) Directory.Delete(路径, true); else if (File.Exists(路径)) File.Delete(路径); }
-                catch (IOException) { }
-            }
-            Directory.Delete(临时, true);
-        }
-
         /// <summary>An online type as the start window's catalogue makes it, with its draw folder removed afterwards.</summary>
         private 彩种信息 联网彩种(彩种类型 类型)
         {

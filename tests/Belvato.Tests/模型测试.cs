@@ -14,23 +14,8 @@ namespace Belvato.Tests
     /// Issue 4: draws, the draw database, a type's draw management (a local type, read from a text
     /// file) and the selection settings.
     /// </summary>
-    public class 模型测试 : IDisposable
+    public class 模型测试 : 临时测试
     {
-        private readonly string 临时 = Path.Combine(Path.GetTempPath(), "tfound-model-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-        private readonly List<string> 清理 = new List<string>();
-
-        public 模型测试() => Directory.CreateDirectory(临时);
-
-        public void Dispose()
-        {
-            foreach (var 路径 in 清理)
-            {
-                try { if (Directory.Exists(路径)) Directory.Delete(路径, true); else if (File.Exists(路径)) File.Delete(路径); }
-                catch (IOException) { }
-            }
-            Directory.Delete(临时, true);
-        }
-
         private static List<string> 期号(IEnumerable<一期开奖> 开奖) => 开奖.Select(一期 => 一期.开奖期号).ToList();
 
         [Fact]

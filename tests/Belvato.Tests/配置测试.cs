@@ -15,26 +15,8 @@ namespace Belvato.Tests
     /// Issue 7: each settings class whose blank keys were mended keeps every value it is given through a
     /// new instance on the same file (a restart of the program).
     /// </summary>
-    public class 配置测试 : IDisposable
+    public class 配置测试 : 临时测试
     {
-        private readonly string 临时 = Path.Combine(Path.GetTempPath(), "tfound-cfg-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-        private readonly List<(string 文件, byte[] 内容)> 备份 = new List<(string, byte[])>();
-
-        public 配置测试() => Directory.CreateDirectory(临时);
-
-        public void Dispose()
-        {
-            foreach (var (文件, 内容) in 备份)
-            {
-                if (内容 == null) { if (File.Exists(文件)) File.Delete(文件); }
-                else File.WriteAllBytes(文件, 内容);
-            }
-            Directory.Delete(临时, true);
-        }
-
-        /// <summary>a file of the program's own folders that the test changes: put back as it was afterwards</summary>
-        private void 保留(string 文件) => 备份.Add((文件, File.Exists(文件) ? File.ReadAllBytes(文件) : null));
-
         private static bool 自动属性(PropertyInfo 属性) =>
             属性.DeclaringType.GetField($"<{属性.Name}>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic) != null;
 
