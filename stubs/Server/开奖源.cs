@@ -52,7 +52,7 @@ namespace StubServer
         private class 一期
         {
             public DateTime 时间;
-            public string 日期, 序号, 号码, 在线人数;
+            public string 日期, 序号, 号码, 在线人数, 数据二, 数据三;
 
             public 一期(int 类型, DateTime 日, int 序号, int 宽度, DateTime 时间)
             {
@@ -69,6 +69,9 @@ namespace StubServer
                 var 中间 = "2" + 随机.Next(1000).ToString("000") + 号码.Substring(1);
                 var 补位 = ((号码[0] - '0') - 中间.Sum(字 => 字 - '0') % 10 + 10) % 10;
                 在线人数 = 中间.Insert(1, 补位.ToString());
+                // 奇虎's code2 and code3 (the history's 数据 is "code2,code3"): two nine-digit values.
+                数据二 = 随机.Next(100000000, 1000000000).ToString();
+                数据三 = 随机.Next(100000000, 1000000000).ToString();
             }
 
             public string 号码逗号 => string.Join(",", 号码.ToCharArray());
@@ -106,7 +109,7 @@ namespace StubServer
             if (路径.StartsWith("/api/history/") && 路径.EndsWith(".txt")
                 && int.TryParse(路径.Substring(13, 路径.Length - 17), out var 类型) && 彩种代码.ContainsValue(类型))
                 文本 = string.Concat(开奖(类型, 2).Select(期 => $"{期.日期.Substring(2)}-{期.序号} {期.号码}"
-                    + (类型 == 26 || 类型 == 44 || 类型 == 62 ? " " + 期.在线人数 : "") + "\n"));
+                    + (类型 == 26 || 类型 == 44 || 类型 == 62 ? " " + 期.在线人数 : 类型 == 32 || 类型 == 33 ? $" {期.数据二},{期.数据三}" : "") + "\n"));
             else if (路径 == "/kaijiang/api/trial/drawResult" || 路径 == "/kaicai/api/trial/drawResult")
             {
                 var 代码 = (参数["code"] ?? "").Split(',').Where(彩种代码.ContainsKey).ToList();
@@ -124,8 +127,8 @@ namespace StubServer
                 var 类 = 参数["loname"] == "ffc360" ? 32 : 参数["loname"] == "f5c360" ? 33 : 0;
                 if (类 == 0) return null;
                 文本 = 数组(最新(类, 路径.EndsWith("defense") ? 200 : 5).Select(期 =>
-                    $"{{\"issue\":\"{期.日期}-{期.序号}\",\"code\":\"{期.号码逗号}\",\"code2\":\"{期.号码.Sum(字 => 字 - '0')}\","
-                    + $"\"code3\":\"{期.号码.Max() - 期.号码.Min()}\"}}"));
+                    $"{{\"issue\":\"{期.日期}-{期.序号}\",\"code\":\"{期.号码逗号}\",\"code2\":\"{期.数据二}\","
+                    + $"\"code3\":\"{期.数据三}\"}}"));
             }
             else if (路径.StartsWith("/77tj/api/tencent/online"))
             {

@@ -644,13 +644,18 @@ namespace Belvato.Tests
             var 目录 = Path.Combine(Path.GetTempPath(), "胆码测试" + Guid.NewGuid().ToString("N"));
             var 单式 = Enumerable.Range(0, 1000).Select(i => i.ToString("D3")).ToList();
             List<(string, string)> 行 = null;
+            using var 应答 = new 弹窗应答();
             依次运行(窗口,
                 做(() =>
                 {
-                    控件<Control>(窗口, "编辑框_胆组").Text = "3 1,5 3";
+                    // without repeats 2 key digits are needed: "1 1" gives one
+                    控件<Control>(窗口, "编辑框_胆组").Text = "1 1";
                     控件<NumericUpDown>(窗口, "数字框_数量").Value = 2;
                     控件<CheckBox>(窗口, "选择框_组合计重").Checked = false;
                     控件<CheckBox>(窗口, "选择框_自动导出").Checked = false;
+                    点击(控件<Button>(窗口, "按钮_生成组合"));
+                    Assert.Equal("参数错误：发现【胆组号码】数量不足", 应答.全部);
+                    控件<Control>(窗口, "编辑框_胆组").Text = "3 1,5 3";
                     点击(控件<Button>(窗口, "按钮_生成组合"));
                 }),
                 () => 控件<Button>(窗口, "按钮_生成组合").Enabled && 表格.RowCount == 4,

@@ -589,10 +589,21 @@ namespace Belvato.Tests
                 Assert.Contains("监控测试", 本地列表.Items.Cast<object>().Select(项 => 项.ToString()));
                 Assert.Equal(临时 + "开奖.txt", new 配置_监控彩种_彩种配置(标记.ToString()).文件_文件路径);
 
-                // and a new start window lists it from the saved table
+                // and a new start window lists it from the saved table; a new name there is saved (never opened, the type
+                // has no draw file to rename)
                 var 新窗口 = new 窗口_启动页();
                 Assert.Contains("监控测试", 彩种按钮(字段<组件_彩种选择>(新窗口, "组件_彩种选择_本地")));
-                Assert.True(依次运行(新窗口, 5000, () => true));
+                var 新监控 = 字段<组件_监控彩种>(新窗口, "组件_监控彩种");
+                Assert.True(依次运行(新窗口, 5000, () =>
+                {
+                    字段<DataGridView>(新监控, "表格_彩种").Rows.Cast<DataGridViewRow>().Single(行 => 行.Cells[0].Value.ToString() == 标记.ToString()).Selected = true;
+                    调用(新监控, "表格_彩种_MouseDoubleClick", null, null);
+                    字段<TextBox>(新监控, "编辑框_彩种名称").Text = "监控改名";
+                    调用(新监控, "按钮_编辑_Click", null, EventArgs.Empty);
+                    return true;
+                }));
+                Assert.Equal("监控改名", new 配置_监控彩种_彩种配置(标记.ToString()).彩种名称);
+                Assert.Contains("监控改名", 彩种按钮(字段<组件_彩种选择>(新窗口, "组件_彩种选择_本地")));
             }
             finally
             {
@@ -609,6 +620,7 @@ namespace Belvato.Tests
                 // newest first, as draw files are written, with a line that is no draw
                 File.WriteAllLines(临时 + "北京.txt", new[] { "20240102-001 13579", "20240101-179 24680", "这一行不是开奖", "20240101-178 11111" });
                 File.WriteAllLines(临时 + "追加.txt", new[] { "20240102-003 33333", "20240102-002 22222", "20240102-001 13579" });
+                File.WriteAllLines(临时 + "旧序.txt", new[] { "20240101-178 11111", "20240101-179 24680", "20240102-001 13579" });
                 using (var 应答 = new 弹窗应答())
                 {
                     var 窗口 = new 窗口_启动页();
@@ -634,23 +646,29 @@ namespace Belvato.Tests
                     }, 等到(3), () =>
                     {
                         已打包 = File.Exists(彩种.备份文件);
-                        // with a backup, an import restores it and adds only the newer draws
-                        文件路径.Text = 临时 + "追加.txt";
+                        // with a backup, an import restores it and adds only the newer draws: none of an oldest-first file
+                        文件路径.Text = 临时 + "旧序.txt";
                         点击(导入);
                         return true;
                     }, 等到(4), () =>
                     {
+                        文件路径.Text = 临时 + "追加.txt";
+                        点击(导入);
+                        return true;
+                    }, 等到(5), () =>
+                    {
                         点击(字段<Button>(组件, "按钮_备份文件_删除_联网彩种"));
                         return true;
-                    }, 等到(6)));
+                    }, 等到(7)));
                     Assert.StartsWith("导入完成：", 应答.记录[0]);
                     Assert.EndsWith("总共数据期数：3 期", 应答.记录[0]);
                     Assert.Equal($"{彩种.彩种名称}：开奖数据期数：3", 应答.记录[1]);
                     Assert.False(可导出);   // a free account may not export an online type
                     Assert.Equal($"打包成功：【{彩种.彩种名称}】的备份文件( 00053.bak ) 已打包", 应答.记录[2]);
                     Assert.True(已打包);
-                    Assert.EndsWith("总共数据期数：5 期", 应答.记录[3]);
-                    Assert.Equal($"删除成功：【{彩种.彩种名称}】的备份文件( 00053.bak ) 已删除", 应答.记录[5]);
+                    Assert.EndsWith("总共数据期数：3 期", 应答.记录[3]);
+                    Assert.EndsWith("总共数据期数：5 期", 应答.记录[4]);
+                    Assert.Equal($"删除成功：【{彩种.彩种名称}】的备份文件( 00053.bak ) 已删除", 应答.记录[6]);
                     Assert.False(File.Exists(彩种.备份文件));
                 }
                 var 库 = 彩种.新开奖库();
@@ -703,7 +721,18 @@ namespace Belvato.Tests
                         格式.Text = "(QH) (HM)";   // no date mark: refused
                         点击(字段<Button>(组件, "按钮_格式导出_从新到旧"));
                         return true;
-                    }) && 应答.记录.Count == 4 && 应答.记录[3] == "参数错误：没有找到日期标记");
+                    }, () =>
+                    {
+                        if (应答.记录.Count != 4 || 应答.记录[3] != "参数错误：没有找到日期标记") return false;
+                        // an admin (given by the test) may export SQL
+                        var 权限 = 骑士平台.帐号权限信息.免费帐号();
+                        typeof(骑士平台.帐号权限信息).GetProperty("管理员").SetValue(权限, true);
+                        typeof(骑士平台).GetProperty("帐号权限").SetValue(null, 权限);
+                        组件.用户权限_刷新权限();
+                        类型.SelectedItem = "SQL";
+                        点击(字段<Button>(组件, "按钮_格式导出_从新到旧"));
+                        return true;
+                    }) && 应答.记录.Count == 5);
                 Assert.True(可导出);
                 Assert.False(有SQL);   // SQL only for admins
                 Assert.Equal(new[] { "第240101期1440：24680", "第240102期0001：13579" }, File.ReadAllLines(导出 + ".txt"));
@@ -714,10 +743,13 @@ namespace Belvato.Tests
                     Assert.Equal(("240102-0001 ", "13579"), (表.GetRow(1).GetCell(0).StringCellValue, 表.GetRow(1).GetCell(1).StringCellValue));
                     Assert.Equal(2, 表.LastRowNum);
                 }
+                var 行尾 = Environment.NewLine;
+                Assert.Equal($"INSERT INTO kaijiang (qh,hm,sj,cz) VALUES {行尾}('240101-1440','24680','',{彩种.彩种类型}),{行尾}('240102-0001','13579','',{彩种.彩种类型})",
+                    File.ReadAllText(导出 + ".sql"));
             }
             finally
             {
-                foreach (var 文件 in new[] { 导出 + ".txt", 导出 + ".xls" }) if (File.Exists(文件)) File.Delete(文件);
+                foreach (var 文件 in new[] { 导出 + ".txt", 导出 + ".xls", 导出 + ".sql" }) if (File.Exists(文件)) File.Delete(文件);
                 if (Directory.Exists(彩种.配置目录)) Directory.Delete(彩种.配置目录, true);
             }
         }

@@ -456,8 +456,8 @@ namespace Belvato.Alone
                         {
                             // Oldest-first files are scanned for the first line whose period is
                             // newer than the stored latest, and every matching line from there to
-                            // the end is taken.
-                            var 位置序列 = 0;
+                            // the end is taken; with no such line nothing is.
+                            var 位置序列 = 开奖文本.Length;
                             for (int i = 0; i < 开奖文本.Length; i++)
                             {
                                 if (匹配开奖.一期数据(开奖文本[i], out var 期号, out var 号码))
@@ -661,9 +661,9 @@ namespace Belvato.Alone
                 }
                 数据行 = 文本.ToString();
                 导出文件 = 环境配置.临时目录 + 彩种属性.彩种名称 + ".sql";
-                // Every row ends with a comma and AppendLine's "\r\n", so cutting the last 3
-                // characters removes the final ",\r\n".
-                文件.写出数据(导出文件, 数据行.Substring(0, 数据行.Length - 3));
+                // Every row ends with a comma and AppendLine's line end, both cut from the last
+                // row whatever the line end is.
+                文件.写出数据(导出文件, 数据行.TrimEnd('\r', '\n', ','));
             }
             else
             {

@@ -202,11 +202,6 @@ namespace Belvato.Alone
             }
             List<string> 组合胆码 = new List<string>(胆码集合.Count);
             int 设置数量 = (int)数字框_数量.Value;
-            if (!计重 && 组合胆码.Count > 设置数量)
-            {
-                MessageBox.Show("发现【胆组号码】数量不足", "参数错误");
-                return;
-            }
 
             foreach (Match 胆码 in 胆码集合)
             {
@@ -217,6 +212,11 @@ namespace Belvato.Alone
             组合胆码 = 组合胆码.Distinct().ToList();
             组合胆码.Sort();
             编辑框_胆组.Text = 组合胆码.转为文本("");
+            if (!计重 && 组合胆码.Count < 设置数量)
+            {
+                MessageBox.Show("发现【胆组号码】数量不足", "参数错误");
+                return;
+            }
             // The button stays disabled until the worker's UI callback turns it back on. This
             // stops a second run from starting while the first one is still filling the list.
             按钮_生成组合.Enabled = false;

@@ -49,10 +49,10 @@ namespace Belvato.Core.Base
             File.Copy(源文件, 目标文件, true);
         }
 
-        /// <summary>在同一目录下改名，保留扩展名：更名(@"开奖\旧.txt", "新") → 开奖\新.txt</summary>
+        /// <summary>在同一目录下改名，保留扩展名：更名(@"开奖\旧.txt", "新") → 开奖\新.txt；不存在时什么也不做</summary>
         public static void 更名(string 文件路径, string 新名称)
         {
-            File.Move(文件路径, 路径.取目录名(文件路径) + 新名称 + Path.GetExtension(路径.取文件名(文件路径, true)));
+            if (File.Exists(文件路径)) File.Move(文件路径, 路径.取目录名(文件路径) + 新名称 + Path.GetExtension(路径.取文件名(文件路径, true)));
         }
 
         /// <summary>文件内容的 MD5，小写十六进制</summary>
