@@ -227,9 +227,9 @@ namespace StarUp
         #region 解压方式
         private void 解压升级包(string 文件路径)
         {
-            var 替换目录 = Path.GetDirectoryName(this.主程路径) + @"\";
+            var 替换目录 = Path.GetDirectoryName(this.主程路径);
 
-            var 临时目录 = 运行目录 + @"\" + Guid.NewGuid().ToString("N").ToUpper() + @"\";
+            var 临时目录 = Path.Combine(运行目录, Guid.NewGuid().ToString("N").ToUpper());
             _ = Directory.CreateDirectory(临时目录);
             using (var zip = ZipFile.OpenRead(文件路径))
             {
@@ -266,7 +266,7 @@ namespace StarUp
             删除目录(临时目录);
             this.Invoke(new Action(() => { this.标签_下载进度.Text = $"更新包已经解压完成，即将重启骑士计划软件..."; }));
             string 主应用 = Assembly.GetExecutingAssembly().GetName().Name;
-            _ = Process.Start(替换目录 + $"{主应用}.exe");
+            _ = Process.Start(Path.Combine(替换目录, $"{主应用}.exe"));
         }
         private static string 目录内路径(string 基目录, string 相对路径)
         {

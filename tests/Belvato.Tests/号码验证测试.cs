@@ -479,8 +479,14 @@ namespace Belvato.Tests
             Assert.Equal(期望(0).管理, 取(管理行, 1, 4, 5, 6, 7, 8, 9, 10, 11));
             Assert.StartsWith("中", 管理行[11]);
 
-            // the saved chart opens again with its scheme and query count
-            var 再开 = new 窗口_遗漏图表_展示(彩.信息, 图名);
+            // the saved chart opens again from the lottery window's chart menu, with its scheme and query count
+            var 菜单 = new ToolStripMenuItem("遗漏图表");
+            菜单.DropDownItems.Add("新建图表");
+            配置_号码验证_遗漏图表_全局.绑定图表菜单(彩.信息, 菜单);
+            调用(菜单, "OnDropDownShow", EventArgs.Empty);   // the menu fills itself as it opens
+            var 文件夹 = 菜单.DropDownItems.OfType<ToolStripMenuItem>().Single(项 => 项.Text == "验证测试");
+            文件夹.DropDownItems.OfType<ToolStripMenuItem>().Single(项 => 项.Text == "图" + 彩.信息.彩种标记).PerformClick();
+            var 再开 = Application.OpenForms.OfType<窗口_遗漏图表_展示>().Single();
             var 再开操作 = 控件<图表操作>(再开, "图表操作");
             var 再开表格 = 控件<DataGridView>(再开, "表格");
             List<string> 再开统计 = null;
@@ -641,7 +647,7 @@ namespace Belvato.Tests
         {
             var 窗口 = new 窗口_生成胆码(号码星级.三星);
             var 表格 = 控件<DataGridView>(窗口, "表格");
-            var 目录 = Path.Combine(Path.GetTempPath(), "胆码测试" + Guid.NewGuid().ToString("N"));
+            var 目录 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "临时", "胆码");   // the default export folder, 程序目录\临时\胆码
             var 单式 = Enumerable.Range(0, 1000).Select(i => i.ToString("D3")).ToList();
             List<(string, string)> 行 = null;
             依次运行(窗口,
@@ -660,7 +666,6 @@ namespace Belvato.Tests
                     控件<CheckBox>(窗口, "选择框_号码计重").Checked = false;
                     控件<CheckBox>(窗口, "选择框_排除").Checked = true;
                     控件<Control>(窗口, "编辑框_排除").Text = "013 103";
-                    控件<Control>(窗口, "编辑框_目录").Text = 目录;
                     控件<CheckBox>(窗口, "选择框_转为组选").Checked = false;
                     点击(控件<Button>(窗口, "按钮_生成号码"));
                 }),

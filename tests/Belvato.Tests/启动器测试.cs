@@ -1,7 +1,10 @@
 extern alias StarUp;
 using System;
-using System.CodeDom.Compiler;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Resources;
 using System.Security.Cryptography;
 using System.Windows.Forms;
@@ -12,20 +15,14 @@ using 窗口_自动升级 = StarUp::StarUp.窗口_自动升级;
 namespace Belvato.Tests
 {
     /// <summary>The launcher's two jobs against the stand-in server: the notice, and the update package.</summary>
-    public class 启动器测试
+    public class 启动器测试 : 临时测试
     {
-        private readonly string 临时 = Path.Combine(Path.GetTempPath(), "starup-" + Guid.NewGuid().ToString("N"));
+        private readonly Uri 公告地址 = new Uri(new ResourceManager("StarUp.Properties.Resources", typeof(窗口_公告信息).Assembly).GetString("骑士链接_公告地址"));
 
         public 启动器测试()
         {
-            var 资源 = new ResourceManager("StarUp.Properties.Resources", typeof(窗口_公告信息).Assembly);
-            本机服务.写入(new Uri(资源.GetString("骑士链接_公告地址")).AbsolutePath, "第一行\n第二行");
+            本机服务.写入(公告地址.AbsolutePath, "第一行\n第二行");
             本机服务.写入("update/新文件.txt", "新版本");
-            // the updater restarts StarUp.exe from the target folder: give it one that exits at once
-            var 结果 = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(
-                new CompilerParameters { GenerateExecutable = true, OutputAssembly = Path.Combine(本机服务.根目录, "update", "StarUp.exe") },
-                "class P { static void Main() { } }");
-            Assert.False(结果.Errors.HasErrors);
         }
 
         [Fact]
@@ -55,8 +52,22 @@ namespace Belvato.Tests
             string md5;
             using (var 算法 = MD5.Create()) md5 = BitConverter.ToString(算法.ComputeHash(包)).Replace("-", "").ToLower();
             var 目标 = Path.Combine(临时, "ok");
+            // the updater restarts the launcher from the target folder: a copy of it, whose notice address is a listener here
+            Directory.CreateDirectory(目标);
+            var 运行目录 = AppDomain.CurrentDomain.BaseDirectory;
+            foreach (var 文件 in Directory.GetFiles(运行目录, "StarUp.exe*").Concat(Directory.GetFiles(运行目录, "System.*.dll")))
+                File.Copy(文件, Path.Combine(目标, Path.GetFileName(文件)));
+            var 监听 = new TcpListener(IPAddress.Loopback, 0);
+            监听.Start();
+            File.WriteAllText(Path.Combine(目标, "网址映射.txt"), $"{公告地址.GetLeftPart(UriPartial.Authority)}=http://127.0.0.1:{((IPEndPoint)监听.LocalEndpoint).Port}");
             Assert.False(升级(md5, 目标));
             Assert.Equal("新版本", File.ReadAllText(Path.Combine(目标, "新文件.txt")));
+            // the restarted launcher comes up and asks for its notice
+            var 请求 = 监听.Server.Poll(60000000, SelectMode.SelectRead) ? new StreamReader(监听.AcceptTcpClient().GetStream()).ReadLine() : "（未启动）";
+            foreach (var 进程 in Process.GetProcesses())
+                try { if (File.ReadAllText($"/proc/{进程.Id}/cmdline").Contains(目标)) 进程.Kill(); } catch { }
+            监听.Stop();
+            Assert.StartsWith($"GET {公告地址.AbsolutePath} ", 请求);
         }
 
         [Fact]

@@ -126,6 +126,31 @@ namespace Belvato.Tests
             File.Delete(AppDomain.CurrentDomain.BaseDirectory + "测速/空.txt");
             Assert.Equal(期望, 打开的);
         }
+
+        [Fact]
+        public void 工具目录按钮打开当前标签的文件夹()
+        {
+            var 宿主 = new Form();
+            var 面板 = new 组件_工具软件 { Dock = DockStyle.Fill };
+            宿主.Controls.Add(面板);
+            var 导航 = 控件<组件_标签导航>(面板, "组件_标签导航");
+            var 日志 = new StringWriter();
+            var 原来 = Console.Error;
+            Console.SetError(日志);
+            try
+            {
+                // the 常用 title clicked, then the folder button: no program opens a folder here, so it logs a line
+                依次运行(宿主, 20000, 做(() =>
+                {
+                    typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(导航, new object[]
+                        { new MouseEventArgs(MouseButtons.Left, 1, 导航.开始位置 + TextRenderer.MeasureText("骑士", 导航.Font).Width + 导航.标题间隔, 5, 0) });
+                    点击(控件<CheckBox>(面板, "按钮_工具目录"));
+                }));
+            }
+            finally { Console.SetError(原来); Directory.Delete(Path.Combine(Environment.CurrentDirectory, "工具"), true); }
+            Assert.Equal("常用", 导航.标签标题);
+            Assert.Contains("打开进程：本系统没有可用的关联程序，未打开 工具\\常用", 日志.ToString());
+        }
         #endregion
 
         #region E1–E3 缩水

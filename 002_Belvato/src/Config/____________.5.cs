@@ -105,7 +105,7 @@ namespace Belvato.Config
 
                     foreach (string 下级目录名 in 下级目录)
                     {
-                        var 菜单名 = 下级目录名.Replace(Path.GetDirectoryName(下级目录名) + @"\", string.Empty);
+                        var 菜单名 = 路径.取文件名(下级目录名, true);
                         var 菜单 = new ToolStripMenuItem { Text = 菜单名 };
                         上级菜单.DropDownItems.Add(菜单);
                         最项所在菜单.Add(菜单);
@@ -119,7 +119,7 @@ namespace Belvato.Config
                 var 配置文件 = Directory.GetFiles(上级目录, "*.xml");
                 if (配置文件.Length != 0)
                 {
-                    var 菜单名 = 上级目录.Replace(Path.GetDirectoryName(上级目录) + @"\", string.Empty);
+                    var 菜单名 = 路径.取文件名(上级目录, true);
                     上级菜单.DropDownItems.AddRange(菜单枚举文件(配置文件, 菜单名));
                 }
                 return 最项所在菜单;
@@ -131,7 +131,7 @@ namespace Belvato.Config
                 for (int 序号 = 0; 序号 < 路径.Length; 序号++)
                 {
                     string 方案名称 = Path.GetFileNameWithoutExtension(路径[序号]);
-                    string 文件路径名 = 路径[序号].Replace(Path.GetDirectoryName(配置目录) + @"\", string.Empty);
+                    string 文件路径名 = 路径[序号].Substring(配置目录.Length).TrimStart('\\', '/');
                     文件路径名 = 文件路径名.Replace(".xml", string.Empty);
 
                     var 配置 = new ToolStripMenuItem { Text = 方案名称 };

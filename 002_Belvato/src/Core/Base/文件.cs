@@ -203,11 +203,11 @@ namespace Belvato.Core.Base
             return 文件路径.StartsWith(运行目录, StringComparison.OrdinalIgnoreCase) ? 文件路径.Substring(运行目录.Length) : 文件路径;
         }
 
-        /// <summary>相对路径按运行目录补全，完整路径原样返回</summary>
+        /// <summary>相对路径（及以单个 \ 开头的路径）按运行目录补全，完整路径原样返回</summary>
         public static string 绝对路径(string 文件路径)
         {
             if (string.IsNullOrEmpty(文件路径)) return 目录.运行目录;
-            if (Path.IsPathRooted(文件路径) || (文件路径.Length > 1 && 文件路径[1] == ':')) return 文件路径;
+            if (文件路径.StartsWith(@"\\") || (Path.IsPathRooted(文件路径) && 文件路径[0] != '\\') || (文件路径.Length > 1 && 文件路径[1] == ':')) return 文件路径;
             return 目录.运行目录 + 文件路径.TrimStart(分隔符);
         }
 

@@ -20,11 +20,12 @@ namespace Belvato.Core.Base
         /// </summary>
         public static void 打开进程(string 文件, string 参数 = "")
         {
+            var 本地路径 = 文件.Replace('\\', Path.DirectorySeparatorChar);
             try
             {
                 Process.Start(new ProcessStartInfo(文件, 参数 ?? string.Empty) { UseShellExecute = true })?.Dispose();
             }
-            catch (Win32Exception) when (!视窗系统 && (是网址(文件) || File.Exists(文件) || Directory.Exists(文件)))
+            catch (Win32Exception) when (!视窗系统 && (是网址(文件) || File.Exists(本地路径) || Directory.Exists(本地路径)))
             {
                 Console.Error.WriteLine("打开进程：本系统没有可用的关联程序，未打开 " + 文件);
             }
