@@ -97,7 +97,9 @@ namespace Belvato.Tests
         private static (Action, Func<bool>) 步(Action 动作, Func<bool> 直到 = null) => 插件宿主.步(动作, 直到);
 
         /// <summary>as 组件_彩种选择.彩种点击事件 opens it</summary>
-        private 窗口_主窗口 打开窗口()
+        private 窗口_主窗口 打开窗口() => 打开窗口(彩种, 历史);
+
+        private static 窗口_主窗口 打开窗口(彩种信息 彩种, (bool, string 最新期号, string 最新开奖, string 下期期号, List<一期开奖> 开奖数据) 历史)
         {
             var 窗口 = new 窗口_主窗口(彩种);
             界面.同步环境(窗口);
@@ -384,6 +386,70 @@ namespace Belvato.Tests
                 foreach (var 窗 in 打开的.Where(f => !f.IsDisposed)) 窗.Close();
                 应答.Dispose();
             }
+        }
+
+        [Fact]
+        public void 模拟开奖从菜单逐期重放裁掉的开奖()
+        {
+            // 走势分析 loads with the window too, and again with its chart when the replay starts
+            var 表格 = 插件表格();
+            环境配置.全局配置.插件加载(表格);
+            表格.Rows[0].Cells[5].Value = true;
+            环境配置.全局配置.插件保存(表格);
+            var 重庆 = new 彩种信息(窗口_启动页.联网彩种目录().Single(属性 => 属性.彩种类型 == (int)彩种类型.重庆时时彩));
+            if (Directory.Exists(重庆.配置目录)) Directory.Delete(重庆.配置目录, true);
+            var 窗口 = 打开窗口(重庆, 重庆.开奖管理.历史开奖(进度 => { }));
+            窗口_模拟开奖 模拟 = null;
+            List<期号号码> 裁掉 = null;   // the draws trimmed off, oldest first
+            int 剩余 = 0;
+            Control 走势() => 取<TabControl>(窗口, "选择夹_插件").TabPages[0].Controls[0];
+            bool 图中有(int 第) { var 表 = 取<unvell.ReoGrid.ReoGridControl>(走势(), "表格_图表").CurrentWorksheet; return Enumerable.Range(0, 表.RowCount).Any(行 => 表.GetCellData(行, 0) + "" == 裁掉[第].开奖期号); }
+            var 列表 = 取<ListView>(窗口, "列表_开奖");
+            void 点击(string 按钮) => 取<Button>(模拟, 按钮).PerformClick();
+            bool 到达(int 第) => 头(窗口, "标签_当期期号").Contains(裁掉[第].开奖期号) && 列表.Items[0].Text == 裁掉[第].开奖期号 && 图中有(第);
+            void 已到(int 第)
+            {
+                Assert.Equal(裁掉[第].开奖号码, 头(窗口, "标签_当期开奖"));
+                Assert.Equal(剩余 + 第 + 1, 列表.Items.Count);
+                if (第 < 4) Assert.False(图中有(第 + 1));
+            }
+            try
+            {
+                运行(窗口,
+                    步(() =>
+                    {
+                        var 树 = 取<TreeView>(走势(), "树形框_分析类型");
+                        树.SelectedNode = 树.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => (n.Tag as string) == "其他|-|三星号码分布");
+                    }, () => 取<Label>(走势(), "标签_分析类型").Text == "其他-三星号码分布"),
+                    步(() =>
+                    {
+                        取<ToolStripMenuItem>(窗口, "菜单_模拟开奖").PerformClick();
+                        模拟 = Application.OpenForms.OfType<窗口_模拟开奖>().Single();
+                        取<TextBox>(模拟, "编辑框_每期间隔").Text = "1000";
+                        点击("按钮_开奖数据_K2M");
+                        var 组件 = 取<Core.组件_开奖数据>(模拟, "组件_开奖数据");
+                        组件.查询方式_设置选中(查询_查询方式.最新期号);
+                        组件.查询期数 = 5;
+                        点击("按钮_裁剪数据");
+                        裁掉 = 模拟.模拟数据;
+                        剩余 = 列表.Items.Count - 5;
+                        点击("按钮_开始模拟");
+                        // back to the trimmed history before the first replayed draw
+                        Assert.Equal(剩余, 列表.Items.Count);
+                        Assert.Contains(列表.Items[0].Text, 头(窗口, "标签_当期期号"));
+                        Assert.Equal(裁掉[0].开奖期号, 重庆.开奖管理.当前彩种.计算下期期号(列表.Items[0].Text));
+                    }, () => 到达(0)),
+                    步(() => 已到(0), () => 到达(1)),
+                    步(() => 已到(1), () => 到达(2)),
+                    步(() => 已到(2), () => 到达(3)),
+                    步(() => 已到(3), () => 到达(4)),
+                    步(() => 已到(4), () => 取<Button>(模拟, "按钮_裁剪数据").Enabled),
+                    // a second run, stopped after its first draw
+                    步(() => { 点击("按钮_裁剪数据"); 点击("按钮_开始模拟"); }, () => 到达(0)),
+                    步(() => 点击("按钮_停止模拟"), () => 取<Button>(模拟, "按钮_裁剪数据").Enabled),
+                    步(() => Assert.InRange(列表.Items.Count, 剩余 + 1, 剩余 + 2)));
+            }
+            finally { Directory.Delete(重庆.配置目录, true); }
         }
     }
 }

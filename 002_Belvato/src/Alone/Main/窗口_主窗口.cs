@@ -252,7 +252,21 @@ namespace Belvato.Alone
 
         private void 菜单_校对数据_Click(object sender, EventArgs e) { 打开窗口(new 窗口_打包下载(彩种信息, 重新加载), true); }
 
-        private void 菜单_模拟开奖_Click(object sender, EventArgs e) { 打开窗口(new 窗口_模拟开奖(彩种信息), true); }
+        private void 菜单_模拟开奖_Click(object sender, EventArgs e) { 打开窗口(new 窗口_模拟开奖(彩种信息) { 清理数据 = 清理数据 }, true); }
+
+        /// <summary>
+        /// The callback of 模拟开奖, before its replay: the plugins reopen and the header and draw list show the
+        /// trimmed history, as on opening, so each replayed draw arrives as a new one.
+        /// </summary>
+        private void 清理数据()
+        {
+            插件管理.关闭全部();
+            插件管理.绑定控件(this, 选择夹_插件, 表格_插件);
+            List<一期开奖> 开奖数据 = null;
+            彩种信息.新开奖库(库 => 开奖数据 = 库.最新开奖(开奖管理.显示期数));
+            var 最新一期 = 开奖数据[开奖数据.Count - 1];
+            历史开奖(最新一期.开奖期号, 最新一期.开奖号码, 彩种信息.开奖管理.当前彩种.计算下期期号(最新一期.开奖期号), 开奖数据);
+        }
 
         /// <summary>
         /// The sync-mode golden split follows this type's pushes and draws; it handles the closing of

@@ -24,7 +24,7 @@ namespace Belvato.Common
         /// <summary>
         /// How many of the newest draws 历史开奖 hands to the main window.
         /// </summary>
-        private const int 显示期数 = 1000;
+        public const int 显示期数 = 1000;
         private 彩种信息 彩种信息 { get; }
         private bool 正在监控 { get; set; }
         /// <summary>Which loop is current: a loop of an earlier 监控开奖 ends even if 正在监控 is set again.</summary>
