@@ -427,8 +427,8 @@ namespace Belvato.Verify.YLTB
         private void 修改数据()
         {
             // Validation writes into a property copy rather than into the stored configuration.
-            // The copy is wrapped in a new 多组遗漏 for 修改数据, and Close is passed as the finish
-            // callback, so the dialog closes once the modification finishes.
+            // The copy is wrapped in a new 多组遗漏 for 修改数据, and the finish callback enables and
+            // closes the dialog once the modification finishes (Mono ignores Close on a disabled form).
             var c = 图表操作.查询遗漏[查询索引].配置.创建属性副本();
             if (!查询配置_生成配置(c)) { return; }
 
@@ -438,7 +438,7 @@ namespace Belvato.Verify.YLTB
                 {
                     按钮_添加一组.Enabled = 按钮_批量生成.Enabled = 按钮_批量导入.Enabled = false;
                     按钮_批量生成.Text = "修改中...";
-                }, Close, 查询索引, new 多组遗漏(图表操作.彩种信息, c));
+                }, () => { Enabled = true; Close(); }, 查询索引, new 多组遗漏(图表操作.彩种信息, c));
             });
         }
 
@@ -472,7 +472,8 @@ namespace Belvato.Verify.YLTB
             if (查询配置.方案名称 == string.Empty) { 查询配置.方案名称 = 查询配置.玩法星级.ToString(); }
 
             // The designer caps both alarm inputs at 100000, so the conversion to int cannot
-            // overflow.
+            // overflow. Its start value 1 is replaced on loading; under Mono that change of text
+            // is what lets a typed number reach Value.
             查询配置.连挂报警 = (int)数字框_连挂报警.Value;
             查询配置.连中报警 = (int)数字框_连中报警.Value;
             查询配置.隐藏结果 = 选择框_隐藏方案.Checked;
