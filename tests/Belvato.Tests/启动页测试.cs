@@ -23,7 +23,7 @@ namespace Belvato.Tests
     {
         public readonly List<string> 记录 = new List<string>();
         public DialogResult 回答 = DialogResult.OK;
-        private readonly HashSet<Form> 已答 = new HashSet<Form>();
+        public readonly HashSet<Form> 已答 = new HashSet<Form>();
         private readonly string[] 其他窗口;
         private readonly System.Windows.Forms.Timer 计时 = new System.Windows.Forms.Timer { Interval = 100 };
 
@@ -337,6 +337,55 @@ namespace Belvato.Tests
                 Assert.Equal(登录时间, 之后);
                 Assert.True(骑士平台.帐号权限.免费用户 && !骑士平台.帐号权限.VIP会员);
                 Assert.Equal("开通VIP", 字段<LinkLabel>(窗口, "链接框_开通VIP").Text);
+            }
+        }
+
+        /// <summary>A paid account, given by the test: machines 码甲 and 码乙 bound to feature 101, 码丙 to 102.</summary>
+        private static void 绑定机器的帐号()
+        {
+            var 权限 = 骑士平台.帐号权限信息.免费帐号();
+            foreach (var (子级, 码值, 名称) in new[] { (101, "码甲", "甲机"), (101, "码乙", "乙机"), (102, "码丙", " ") })
+                权限.所有权限.Add(new 骑士平台.功能权限 { 父级ID = 1, 父级名称 = "父", 子级ID = 子级, 子级名称 = "子" + 子级, 机器码值 = 码值, 机器名称 = 名称, 到期时间 = DateTime.Now.AddDays(9) });
+            typeof(骑士平台).GetProperty("帐号权限").SetValue(null, 权限);
+        }
+
+        [Fact]
+        public void 启动页的对话框关闭后释放()
+        {
+            // an undisposed dialog is disposed from the finalizer, where Mono's Form.Dispose kills the program
+            var 对话框 = new[] { "注册帐号", "开通VIP", "换绑功能", "查询功能" };
+            using (var 应答 = new 弹窗应答("窗口_注册帐号", "窗口_开通功能", "窗口_换绑功能", "窗口_查询功能"))
+            {
+                绑定机器的帐号();
+                var 窗口 = new 窗口_启动页();
+                Assert.True(依次运行(窗口, 30000, () =>
+                {
+                    foreach (var 链接 in 对话框) 调用(窗口, $"链接框_{链接}_LinkClicked", null, null);
+                    return true;
+                }));
+                Assert.Equal(new[] { "窗口_注册帐号", "窗口_开通功能", "窗口_换绑功能", "窗口_查询功能" }, 应答.已答.Where(窗 => 窗.IsDisposed).Select(窗 => 窗.GetType().Name));
+            }
+        }
+
+        [Fact]
+        public void 换绑与查询窗口列出每台绑定机器()
+        {
+            绑定机器的帐号();
+            foreach (var (窗口, 名称框) in new (Form, string)[] { (new 窗口_换绑功能(() => { }), "编辑框_旧机器名"), (new 窗口_查询功能(), "编辑框_机器名称") })
+            {
+                var 表格 = 字段<DataGridView>(窗口, "表格_说明");
+                var 看到 = new List<string>();
+                void 记下() => 看到.Add(string.Join(",", 表格.Rows.Cast<DataGridViewRow>().Select(行 => 行.Cells[0].Value)) + "：" + 字段<TextBox>(窗口, 名称框).Text);
+                Assert.True(依次运行(窗口, 10000, () =>
+                {
+                    记下();
+                    表格.CurrentCell = 表格.Rows[1].Cells[0];
+                    记下();
+                    字段<ComboBox>(窗口, "组合框_子级名称").SelectedIndex = 1;
+                    记下();
+                    return true;
+                }));
+                Assert.Equal(new[] { "码甲,码乙：甲机", "码甲,码乙：乙机", "码丙：该机器码在绑定时未填写机器名称" }, 看到);
             }
         }
 

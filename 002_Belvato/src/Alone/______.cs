@@ -593,8 +593,7 @@ namespace Belvato.Alone
         private void 链接框_注册帐号_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             链接框_注册帐号.Enabled = false;
-            var 窗口 = new 窗口_注册帐号() { Icon = Belvato.Core.Base.界面.主窗图标 };
-            窗口.ShowDialog();
+            using (var 窗口 = new 窗口_注册帐号() { Icon = Belvato.Core.Base.界面.主窗图标 }) 窗口.ShowDialog();
             链接框_注册帐号.Enabled = true;
         }
 
@@ -848,14 +847,12 @@ namespace Belvato.Alone
 
         private void 链接框_开通VIP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            var 窗口 = new 窗口_开通功能(重登账号);
-            程序.窗口居中(窗口).ShowDialog();
+            using (var 窗口 = new 窗口_开通功能(重登账号)) 程序.窗口居中(窗口).ShowDialog();
         }
 
         private void 链接框_换绑功能_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            var 窗口 = new Alone.窗口_换绑功能(重登账号);
-            程序.窗口居中(窗口).ShowDialog();
+            using (var 窗口 = new Alone.窗口_换绑功能(重登账号)) 程序.窗口居中(窗口).ShowDialog();
         }
 
         /// <summary>
@@ -863,8 +860,7 @@ namespace Belvato.Alone
         /// </summary>
         private void 链接框_查询功能_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            var 窗口 = new Alone.窗口_查询功能 { Icon = Belvato.Core.Base.界面.主窗图标 };
-            程序.窗口居中(窗口, this).ShowDialog();
+            using (var 窗口 = new Alone.窗口_查询功能 { Icon = Belvato.Core.Base.界面.主窗图标 }) 程序.窗口居中(窗口, this).ShowDialog();
         }
 
         /// <summary>

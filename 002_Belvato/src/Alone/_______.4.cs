@@ -75,13 +75,17 @@ namespace Belvato.Alone
             // Clearing rows can raise SelectionChanged with nothing selected, which that handler
             // ignores.
             表格_说明.Rows.Clear();
+            // Each row gets its values before it is added: Mono raises SelectionChanged inside Rows.Add(values) before setting them.
             foreach (var textValue in 权限)
             {
-                表格_说明.Rows.Add
+                var 行 = new DataGridViewRow();
+                行.CreateCells
                 (
+                    表格_说明,
                     textValue.机器码值,
                     textValue.到期时间.ToString("yyyy/MM/dd HH:mm:ss")
                 );
+                表格_说明.Rows.Add(行);
             }
         }
 

@@ -67,7 +67,13 @@ namespace Belvato.Alone
             表格_说明.Rows.Clear();
             // The formatted expiry text is parsed back by DateTime.Parse when transferring, so the
             // two formats must stay compatible.
-            foreach (var item in 权限说明) 表格_说明.Rows.Add(item.机器码值, item.到期时间.ToString("yyyy/MM/dd HH:mm:ss"));
+            // Each row gets its values before it is added: Mono raises SelectionChanged inside Rows.Add(values) before setting them.
+            foreach (var item in 权限说明)
+            {
+                var 行 = new DataGridViewRow();
+                行.CreateCells(表格_说明, item.机器码值, item.到期时间.ToString("yyyy/MM/dd HH:mm:ss"));
+                表格_说明.Rows.Add(行);
+            }
         }
         private void 表格_说明_SelectionChanged(object sender, EventArgs e)
         {
