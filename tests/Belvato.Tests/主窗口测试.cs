@@ -112,7 +112,9 @@ namespace Belvato.Tests
         /// Runs the window's message loop; each step's action runs once the step before it holds (at once when it
         /// already holds, so a step that closes the window can end the run).
         /// </summary>
-        private static void 运行(Form 窗口, params (Action 动作, Func<bool> 直到)[] 步骤)
+        private static void 运行(Form 窗口, params (Action 动作, Func<bool> 直到)[] 步骤) => 运行(窗口, 30000, 步骤);
+
+        private static void 运行(Form 窗口, int 超时, params (Action 动作, Func<bool> 直到)[] 步骤)
         {
             int 当前 = -1;
             bool 执行中 = false;
@@ -132,7 +134,7 @@ namespace Belvato.Tests
                 }
                 catch (Exception e) { 错误 = e; return true; }
                 finally { 执行中 = false; }
-            }, 30000);
+            }, 超时);
             if (错误 != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(错误).Throw();
             Assert.True(完成, $"第 {当前} 步超时");
         }
@@ -448,6 +450,60 @@ namespace Belvato.Tests
                     步(() => { 点击("按钮_裁剪数据"); 点击("按钮_开始模拟"); }, () => 到达(0)),
                     步(() => 点击("按钮_停止模拟"), () => 取<Button>(模拟, "按钮_裁剪数据").Enabled),
                     步(() => Assert.InRange(列表.Items.Count, 剩余 + 1, 剩余 + 2)));
+            }
+            finally { Directory.Delete(重庆.配置目录, true); }
+        }
+
+        [Fact]
+        public void 走势分析每个图表都从开奖画出()
+        {
+            // issue 18: the 走势分析 tab opened from the plugin table draws every chart of its tree on 重庆时时彩
+            var 重庆 = new 彩种信息(窗口_启动页.联网彩种目录().Single(属性 => 属性.彩种类型 == (int)彩种类型.重庆时时彩));
+            if (Directory.Exists(重庆.配置目录)) Directory.Delete(重庆.配置目录, true);
+            var 历史 = 重庆.开奖管理.历史开奖(进度 => { });
+            var 窗口 = 打开窗口(重庆, 历史);
+            Control 走势 = null;
+            List<TreeNode> 图表 = null;
+            int 第 = -1;
+            var 起 = DateTime.Now;
+            string 旧表 = null;
+            unvell.ReoGrid.Worksheet 表() => 取<unvell.ReoGrid.ReoGridControl>(走势, "表格_图表").CurrentWorksheet;
+            int 末行() => Enumerable.Range(0, 表().RowCount).FirstOrDefault(行 => 表().GetCellData(行, 0) + "" == 历史.最新期号);
+            // the header rows and the newest draw's row
+            string 内容() => string.Join("|", new[] { 0, 1, 末行() }.SelectMany(行 => Enumerable.Range(0, 表().ColumnCount).Select(列 => 表().GetCellData(行, 列))));
+            bool 画出()
+            {
+                if (第 >= 0)
+                {
+                    var 节点 = 图表[第];
+                    var 标题 = 取<Label>(走势, "标签_分析类型").Text;
+                    bool 已画 = 标题 == 节点.Tag.ToString().Split('|')[0] + "-" + 节点.Text;
+                    Assert.True(已画 || (DateTime.Now - 起).TotalSeconds < 10, $"未画出 {节点.Tag} ({标题})");
+                    if (!已画) return false;
+                    var 新表 = 内容();
+                    Assert.True(新表 != 旧表, "表格未变 " + 节点.Tag);
+                    旧表 = 新表;
+                    if ((string)节点.Tag == "定制|-|后三开奖形态") Assert.Equal(历史.最新开奖.Substring(2), 表().GetCellData(末行(), 1) + "");
+                }
+                if (++第 == 图表.Count) return true;
+                起 = DateTime.Now;
+                取<TreeView>(走势, "树形框_分析类型").SelectedNode = 图表[第];
+                return false;
+            }
+            try
+            {
+                运行(窗口, 180000,
+                    步(() =>
+                    {
+                        var 表格 = 取<DataGridView>(窗口, "表格_插件");
+                        表格.ClearSelection();
+                        表格.Rows[0].Selected = true;
+                        插件宿主.调用(窗口, "右键菜单_插件_打开_Click");
+                        var 选择夹 = 取<TabControl>(窗口, "选择夹_插件");
+                        走势 = 选择夹.TabPages[选择夹.TabCount - 1].Controls[0];
+                        图表 = 插件测试.全部节点(取<TreeView>(走势, "树形框_分析类型").Nodes).Where(n => n.Nodes.Count == 0 && n.Tag.ToString().Contains("|")).ToList();
+                        旧表 = 内容();
+                    }, 画出));
             }
             finally { Directory.Delete(重庆.配置目录, true); }
         }

@@ -301,7 +301,7 @@ namespace Belvato.Tests
                 步(核对末期));
         }
 
-        private static IEnumerable<TreeNode> 全部节点(TreeNodeCollection 节点们)
+        internal static IEnumerable<TreeNode> 全部节点(TreeNodeCollection 节点们)
         {
             foreach (TreeNode 节点 in 节点们)
             {

@@ -1,7 +1,7 @@
 /*
  * Which of the five digit positions (万千百十个) a play uses. The position enums 一星位置 … 四星位置 name the
  * combinations; their member names ("万位", "万千", "千百十个", …) are the 友好名称 the charts show, and
- * 转为… parse such a name back. A 号码星级 of 五星 (or any unknown level) selects all five positions.
+ * 转为… parse such a name (or 前二/后二/前三/中三/后三/前四/后四) back. A 号码星级 of 五星 (or any unknown level) selects all five positions.
  */
 using System;
 using System.Collections.Generic;
@@ -61,6 +61,7 @@ namespace Belvato.Core
         public static int 转为位置(int 星级, string 位置名称)
         {
             var 位置类型 = 枚举类型((号码星级)星级);
+            位置名称 = 本名(位置名称);
             if (位置类型 == null || !Enum.IsDefined(位置类型, 位置名称)) { return 0; }
             return (int)Enum.Parse(位置类型, 位置名称);
         }
@@ -71,9 +72,14 @@ namespace Belvato.Core
         }
 
         public static 一星位置 转为一星(string 位置名称) => (一星位置)Enum.Parse(typeof(一星位置), 位置名称);
-        public static 二星位置 转为二星(string 位置名称) => (二星位置)Enum.Parse(typeof(二星位置), 位置名称);
-        public static 三星位置 转为三星(string 位置名称) => (三星位置)Enum.Parse(typeof(三星位置), 位置名称);
-        public static 四星位置 转为四星(string 位置名称) => (四星位置)Enum.Parse(typeof(四星位置), 位置名称);
+        public static 二星位置 转为二星(string 位置名称) => (二星位置)Enum.Parse(typeof(二星位置), 本名(位置名称));
+        public static 三星位置 转为三星(string 位置名称) => (三星位置)Enum.Parse(typeof(三星位置), 本名(位置名称));
+        public static 四星位置 转为四星(string 位置名称) => (四星位置)Enum.Parse(typeof(四星位置), 本名(位置名称));
+
+        private static readonly Dictionary<string, string> 别名 = new Dictionary<string, string> {
+            { "前二", "万千" }, { "后二", "十个" }, { "前三", "万千百" }, { "中三", "千百十" }, { "后三", "百十个" }, { "前四", "万千百十" }, { "后四", "千百十个" } };
+
+        private static string 本名(string 位置名称) => 别名.TryGetValue(位置名称, out var 名称) ? 名称 : 位置名称;
 
         private static Type 枚举类型(号码星级 星级)
         {

@@ -232,11 +232,11 @@ namespace Belvato.Plugins.ZSFX
         {
             // Flattens the colours in indicator order. Example: two indicators with 10 and 4
             // statistics columns give 14 entries, the first 10 in the first indicator's colour.
-            // Each indicator's 参数字典 must contain 参数名称.
+            // An indicator that drops 参数名称 (形态_B, 零一二路) gives the plain cell colour.
             var 总色阶 = new List<Color>(this.指标集合.Count);
             for (int i = 0; i < this.指标集合.Count; i++)
             {
-                Color 颜色 = this.指标集合[i].参数字典[参数名称].颜色属性;
+                Color 颜色 = this.指标集合[i].参数字典.TryGetValue(参数名称, out var 参数) ? 参数.颜色属性 : SystemColors.ControlLight;
                 for (int j = 0; j < this.指标集合[i].统计数据.Count; j++)
                     总色阶.Add(颜色);
             }
