@@ -499,37 +499,46 @@ namespace Belvato.Tests
         }
 
         [Fact]
-        public void 遗漏图表键入的报警次数生效且修改窗口改完关闭()
+        public void 遗漏图表编辑窗口取键入的报警次数且修改后关闭()
         {
             var 彩 = new 验证彩种(20159, 60);
             var 窗口 = new 窗口_遗漏图表_展示(彩.信息, "");
             var 操作 = 控件<图表操作>(窗口, "图表操作");
-            配置_号码验证_遗漏图表_全局.编辑配置.连挂报警 = 配置_号码验证_遗漏图表_全局.编辑配置.连中报警 = 0;
-            (int, int) 添加后 = default;
+            配置_号码验证_遗漏图表_全局.编辑配置.连挂报警 = 配置_号码验证_遗漏图表_全局.编辑配置.连中报警 = 0;   // a new user's boxes load 0
+            Form 添加 = null, 修改 = null;
+            // a key typed into a number box changes the text of the box's own text box
+            void 键入(Form 编辑, string 框, string 数字) => 控件<NumericUpDown>(编辑, 框).Controls.OfType<TextBox>().Single().Text = 数字;
+            Func<bool> 添加一组(string 名称, string 连挂) => 做(() =>
+            {
+                控件<Control>(添加, "编辑框_方案名称").Text = 名称;
+                键入(添加, "数字框_连挂报警", 连挂);
+                点击(控件<Button>(添加, "按钮_添加一组"));
+            });
+            Func<bool> 已查询(int 方案) => () => 操作.查询遗漏.Count == 方案 && !窗口.管理数据 && 控件<Button>(添加, "按钮_添加一组").Enabled;
             依次运行(窗口,
                 做(() =>
                 {
+                    控件<ComboBox>(窗口, "组合框_查询方式").SelectedItem = "最新期号";
+                    控件<NumericUpDown>(窗口, "数字框_查询期数").Value = 50;
                     操作.打开窗口_添加窗口();
-                    var 编辑 = 操作.添加窗口;
-                    控件<组件_玩法类型>(编辑, "组件_玩法类型").加载配置(new 选中位置 { 玩法星级 = 号码星级.二星, 二星选中 = new 二星选中 { 十个 = true } });
-                    控件<Control>(编辑, "编辑框_号码").Text = "12 34";
-                    控件<NumericUpDown>(编辑, "数字框_连挂报警").Text = "5";   // typed, not spun
-                    点击(控件<Button>(编辑, "按钮_添加一组"));
+                    添加 = 操作.添加窗口;
+                    控件<组件_玩法类型>(添加, "组件_玩法类型").加载配置(new 选中位置 { 玩法星级 = 号码星级.二星, 二星选中 = new 二星选中 { 十个 = true } });
+                    控件<Control>(添加, "编辑框_号码").Text = "01 23 45";
                 }),
-                () => 操作.查询遗漏.Count == 1 && !窗口.管理数据,
+                添加一组("甲", "5"), 已查询(1), 添加一组("乙", "7"), 已查询(2),
                 做(() =>
                 {
-                    添加后 = (操作.查询遗漏[0].配置.连挂报警, 操作.查询遗漏[0].配置.连中报警);
-                    // 管理数据 → 修改数据 on the first row
+                    // 管理数据 → 修改数据 on the first scheme
                     操作.打开窗口_管理窗口();
                     控件<DataGridView>(操作.管理窗口, "表格").Rows[0].Selected = true;
                     点击(控件<Button>(操作.管理窗口, "按钮_修改数据"));
-                    控件<NumericUpDown>(操作.修改窗口, "数字框_连中报警").Text = "3";
-                    点击(控件<Button>(操作.修改窗口, "按钮_批量生成"));
+                    修改 = 操作.修改窗口;
+                    键入(修改, "数字框_连中报警", "3");
+                    点击(控件<Button>(修改, "按钮_批量生成"));
                 }),
                 () => 操作.修改窗口 == null && !窗口.管理数据);
-            Assert.Equal((5, 0), 添加后);
-            Assert.Equal((5, 3), (操作.查询遗漏[0].配置.连挂报警, 操作.查询遗漏[0].配置.连中报警));
+            Assert.Equal(new[] { (5, 3), (7, 0) }, 操作.查询遗漏.Select(q => (q.配置.连挂报警, q.配置.连中报警)));
+            Assert.True(修改.IsDisposed);
         }
 
         [Fact]

@@ -368,11 +368,6 @@ namespace Belvato.Verify.YLTB
             this.数字框_连中报警.Size = new System.Drawing.Size(70, 23);
             this.数字框_连中报警.TabIndex = 57;
             this.数字框_连中报警.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.数字框_连中报警.Value = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
             // 
             // 数字框_连挂报警
             // 
@@ -389,11 +384,6 @@ namespace Belvato.Verify.YLTB
             this.数字框_连挂报警.Size = new System.Drawing.Size(70, 23);
             this.数字框_连挂报警.TabIndex = 56;
             this.数字框_连挂报警.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.数字框_连挂报警.Value = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
             // 
             // 标签_方案名称
             // 

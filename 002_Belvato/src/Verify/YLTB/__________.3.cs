@@ -472,8 +472,10 @@ namespace Belvato.Verify.YLTB
             if (查询配置.方案名称 == string.Empty) { 查询配置.方案名称 = 查询配置.玩法星级.ToString(); }
 
             // The designer caps both alarm inputs at 100000, so the conversion to int cannot
-            // overflow. Its start value 1 is replaced on loading; under Mono that change of text
-            // is what lets a typed number reach Value.
+            // overflow. Each box's text is written empty and back first, so Value takes a typed number
+            // under Mono too: there a box ignores the first text change after a write of its own that
+            // left the text as it was, and Value kept the old number.
+            foreach (var 数字框 in new[] { 数字框_连挂报警, 数字框_连中报警 }) { var 文本 = 数字框.Text; 数字框.Text = string.Empty; 数字框.Text = 文本; }
             查询配置.连挂报警 = (int)数字框_连挂报警.Value;
             查询配置.连中报警 = (int)数字框_连中报警.Value;
             查询配置.隐藏结果 = 选择框_隐藏方案.Checked;
