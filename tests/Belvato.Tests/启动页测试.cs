@@ -23,7 +23,7 @@ namespace Belvato.Tests
     {
         public readonly List<string> 记录 = new List<string>();
         public DialogResult 回答 = DialogResult.OK;
-        public readonly HashSet<Form> 已答 = new HashSet<Form>();
+        private readonly HashSet<Form> 已答 = new HashSet<Form>();
         private readonly string[] 其他窗口;
         private readonly System.Windows.Forms.Timer 计时 = new System.Windows.Forms.Timer { Interval = 100 };
 
@@ -340,53 +340,59 @@ namespace Belvato.Tests
             }
         }
 
-        /// <summary>A paid account, given by the test: machines 码甲 and 码乙 bound to feature 101, 码丙 to 102.</summary>
-        private static void 绑定机器的帐号()
-        {
-            var 权限 = 骑士平台.帐号权限信息.免费帐号();
-            foreach (var (子级, 码值, 名称) in new[] { (101, "码甲", "甲机"), (101, "码乙", "乙机"), (102, "码丙", " ") })
-                权限.所有权限.Add(new 骑士平台.功能权限 { 父级ID = 1, 父级名称 = "父", 子级ID = 子级, 子级名称 = "子" + 子级, 机器码值 = 码值, 机器名称 = 名称, 到期时间 = DateTime.Now.AddDays(9) });
-            typeof(骑士平台).GetProperty("帐号权限").SetValue(null, 权限);
-        }
-
         [Fact]
-        public void 启动页的对话框关闭后释放()
+        public void 换绑与查询列出绑定机器且对话框关闭后释放()
         {
-            // an undisposed dialog is disposed from the finalizer, where Mono's Form.Dispose kills the program
-            var 对话框 = new[] { "注册帐号", "开通VIP", "换绑功能", "查询功能" };
-            using (var 应答 = new 弹窗应答("窗口_注册帐号", "窗口_开通功能", "窗口_换绑功能", "窗口_查询功能"))
+            // an account with bound machines, given to the platform stand-in here only
+            var 时间 = DateTime.Now.AddDays(10);
+            var 到期 = 时间.ToString("yyyy/MM/dd HH:mm:ss");
+            骑士平台.功能权限 权限(int 子级, string 码值, string 名称) => new 骑士平台.功能权限
+                { 父级ID = 1, 父级名称 = "会员", 子级ID = 子级, 子级名称 = "功能" + 子级, 机器码值 = 码值, 机器名称 = 名称, 到期时间 = 时间 };
+            骑士平台.帐号权限.所有权限.AddRange(new[] { 权限(11, "码甲", "电脑甲"), 权限(11, "码乙", ""), 权限(12, "码丙", "电脑丙") });
+            var 窗口 = new 窗口_启动页();
+            var 对话框 = new List<Form>();
+            var 表格 = new List<string>();   // each grid as shown, then the machine name of its selected row
+            void 读(Form 窗, string 名称框) => 表格.Add(string.Join("|", 字段<DataGridView>(窗, "表格_说明").Rows.Cast<DataGridViewRow>()
+                .Select(行 => 行.Cells[0].Value + " " + 行.Cells[1].Value).Append(字段<TextBox>(窗, 名称框).Text)));
+            // each dialog as its link opens it; a step inspects it while it is up, then closes it
+            Func<bool> 打开(string 链接) => () => { 窗口.BeginInvoke(new Action(() => 调用(窗口, 链接 + "_LinkClicked", null, null))); return true; };
+            Func<bool> 等到<T>(Func<T, bool> 操作) where T : Form => () =>
             {
-                绑定机器的帐号();
-                var 窗口 = new 窗口_启动页();
-                Assert.True(依次运行(窗口, 30000, () =>
-                {
-                    foreach (var 链接 in 对话框) 调用(窗口, $"链接框_{链接}_LinkClicked", null, null);
-                    return true;
-                }));
-                Assert.Equal(new[] { "窗口_注册帐号", "窗口_开通功能", "窗口_换绑功能", "窗口_查询功能" }, 应答.已答.Where(窗 => 窗.IsDisposed).Select(窗 => 窗.GetType().Name));
-            }
-        }
-
-        [Fact]
-        public void 换绑与查询窗口列出每台绑定机器()
-        {
-            绑定机器的帐号();
-            foreach (var (窗口, 名称框) in new (Form, string)[] { (new 窗口_换绑功能(() => { }), "编辑框_旧机器名"), (new 窗口_查询功能(), "编辑框_机器名称") })
+                var 窗 = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (窗 == null || !操作(窗)) return false;
+                对话框.Add(窗);
+                窗.Close();
+                return true;
+            };
+            using (var 应答 = new 弹窗应答())
             {
-                var 表格 = 字段<DataGridView>(窗口, "表格_说明");
-                var 看到 = new List<string>();
-                void 记下() => 看到.Add(string.Join(",", 表格.Rows.Cast<DataGridViewRow>().Select(行 => 行.Cells[0].Value)) + "：" + 字段<TextBox>(窗口, 名称框).Text);
-                Assert.True(依次运行(窗口, 10000, () =>
-                {
-                    记下();
-                    表格.CurrentCell = 表格.Rows[1].Cells[0];
-                    记下();
-                    字段<ComboBox>(窗口, "组合框_子级名称").SelectedIndex = 1;
-                    记下();
-                    return true;
-                }));
-                Assert.Equal(new[] { "码甲,码乙：甲机", "码甲,码乙：乙机", "码丙：该机器码在绑定时未填写机器名称" }, 看到);
+                Assert.True(依次运行(窗口, 30000,
+                    打开("链接框_注册帐号"), 等到<窗口_注册帐号>(窗 => 字段<Button>(窗, "按钮_注册帐号").Enabled),
+                    打开("链接框_开通VIP"), 等到<窗口_开通功能>(窗 => true),
+                    打开("链接框_查询功能"), 等到<窗口_查询功能>(窗 =>
+                    {
+                        读(窗, "编辑框_机器名称");
+                        字段<ComboBox>(窗, "组合框_子级名称").SelectedIndex = 1;
+                        读(窗, "编辑框_机器名称");
+                        return true;
+                    }),
+                    打开("链接框_换绑功能"), 等到<窗口_换绑功能>(窗 =>
+                    {
+                        读(窗, "编辑框_旧机器名");
+                        字段<TextBox>(窗, "编辑框_新机器名").Text = "新电脑";
+                        调用(窗, "按钮_换绑功能_Click", null, EventArgs.Empty);
+                        return true;
+                    }),
+                    // closing after a rebind signs in again with the login boxes, which are empty
+                    () => 应答.记录.Count == 3 && 字段<LinkLabel>(窗口, "链接框_退出帐号").Enabled));
+                Assert.Equal(new[] { $"码甲 {到期}|码乙 {到期}|电脑甲", $"码丙 {到期}|电脑丙", $"码甲 {到期}|码乙 {到期}|电脑甲" }, 表格);
+                Assert.StartsWith("换绑确认：", 应答.记录[0]);
+                Assert.Equal("换绑异常：授权平台不可用，无法换绑功能", 应答.记录[1]);
+                Assert.Equal("参数错误：帐号为空，请输入登录帐号", 应答.记录[2]);
             }
+            // each dialog is disposed once it has closed (Mono would dispose it from the finalizer thread, and die there)
+            Assert.Equal(4, 对话框.Count);
+            Assert.All(对话框, 窗 => Assert.True(窗.IsDisposed));
         }
 
         [Fact]
