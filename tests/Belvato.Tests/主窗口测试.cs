@@ -92,6 +92,14 @@ namespace Belvato.Tests
             return 表格;
         }
 
+        /// <summary>重庆时时彩 as the start window's catalogue makes it, with no draws left by an earlier run</summary>
+        private static 彩种信息 重庆时时彩()
+        {
+            var 重庆 = new 彩种信息(窗口_启动页.联网彩种目录().Single(属性 => 属性.彩种类型 == (int)彩种类型.重庆时时彩));
+            if (Directory.Exists(重庆.配置目录)) Directory.Delete(重庆.配置目录, true);
+            return 重庆;
+        }
+
         private static object 取(object 对象, string 名称) => 插件宿主.取(对象, 名称);
         private static T 取<T>(object 对象, string 名称) => 插件宿主.取<T>(对象, 名称);
         private static (Action, Func<bool>) 步(Action 动作, Func<bool> 直到 = null) => 插件宿主.步(动作, 直到);
@@ -398,8 +406,7 @@ namespace Belvato.Tests
             环境配置.全局配置.插件加载(表格);
             表格.Rows[0].Cells[5].Value = true;
             环境配置.全局配置.插件保存(表格);
-            var 重庆 = new 彩种信息(窗口_启动页.联网彩种目录().Single(属性 => 属性.彩种类型 == (int)彩种类型.重庆时时彩));
-            if (Directory.Exists(重庆.配置目录)) Directory.Delete(重庆.配置目录, true);
+            var 重庆 = 重庆时时彩();
             var 窗口 = 打开窗口(重庆, 重庆.开奖管理.历史开奖(进度 => { }));
             窗口_模拟开奖 模拟 = null;
             List<期号号码> 裁掉 = null;   // the draws trimmed off, oldest first
@@ -458,8 +465,7 @@ namespace Belvato.Tests
         public void 走势分析每个图表都从开奖画出()
         {
             // issue 18: the 走势分析 tab opened from the plugin table draws every chart of its tree on 重庆时时彩
-            var 重庆 = new 彩种信息(窗口_启动页.联网彩种目录().Single(属性 => 属性.彩种类型 == (int)彩种类型.重庆时时彩));
-            if (Directory.Exists(重庆.配置目录)) Directory.Delete(重庆.配置目录, true);
+            var 重庆 = 重庆时时彩();
             var 历史 = 重庆.开奖管理.历史开奖(进度 => { });
             var 窗口 = 打开窗口(重庆, 历史);
             Control 走势 = null;

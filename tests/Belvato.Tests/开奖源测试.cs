@@ -136,42 +136,27 @@ namespace Belvato.Tests
             var 彩种 = 联网彩种(彩种类型.奇虎分分彩);
             var 历史 = 彩种.开奖管理.历史开奖(进度 => { });
             Assert.True(历史.加载成功);
-            var 窗口 = new Form();
-            var 选择夹 = new TabControlEX { Dock = DockStyle.Fill };
-            窗口.Controls.Add(选择夹);
-            Belvato.Core.Base.界面.同步环境(窗口);
-            var 管理 = new 插件管理(彩种);
-            管理.绑定控件(窗口, 选择夹, new DataGridView());
+            var 宿主 = new 插件宿主(彩种);
             Control 插件 = null;
             组件_推荐中挂 结果() => 插件宿主.取<List<组件_脚本计划>>(插件, "打开方案").Select(方案 => 插件宿主.取<组件_推荐中挂>(方案, "组件_推荐中挂")).FirstOrDefault();
             List<string> 推荐 = null;
-            var 步骤 = new (Action 动作, Func<bool> 直到)[]
-            {
-                (() => { 管理.打开插件("2", true, false); 插件 = 选择夹.TabPages[0].Controls[0]; }, () => 插件宿主.取<DataGridView>(插件, "表格_脚本列表").RowCount > 0),
-                (() =>
+            宿主.运行(
+                插件宿主.步(() => { 宿主.打开("2"); 插件 = 宿主.插件; }, () => 插件宿主.取<DataGridView>(插件, "表格_脚本列表").RowCount > 0),
+                插件宿主.步(() =>
                 {
                     var 列表 = 插件宿主.取<DataGridView>(插件, "表格_脚本列表");
                     列表.ClearSelection();
                     列表.Rows[(int)插件宿主.调用(插件, "脚本列表_标记查找索引", "10024")].Selected = true;
                     插件宿主.调用(插件, "表格_脚本列表_MouseDoubleClick");
                 }, () => 结果() != null),
-                (() => 插件宿主.调用(插件宿主.取<List<组件_脚本计划>>(插件, "打开方案")[0], "按钮_查询_Click"), () => (推荐 = 插件宿主.推荐(结果())).Count > 0),
-                (() =>
+                插件宿主.步(() => 插件宿主.调用(插件宿主.取<List<组件_脚本计划>>(插件, "打开方案")[0], "按钮_查询_Click"), () => (推荐 = 插件宿主.推荐(结果())).Count > 0),
+                插件宿主.步(() =>
                 {
                     // the next draw, a hit (前三 by default)
                     var 一期 = new 一期开奖(历史.下期期号, 推荐[0] + "00", "123456789,987654321");
                     彩种.新开奖库(库 => 库.新增数据(一期));
-                    System.Threading.Tasks.Task.Run(() => 管理.开奖通知(new 开奖数据(开奖状态.开奖正常, "next", 一期)));
-                }, () => 插件宿主.中挂(结果()).Count == 1),
-            };
-            int 当前 = -1;
-            Assert.True(界面测试.运行(窗口, () =>
-            {
-                if (当前 >= 0 && !步骤[当前].直到()) return false;
-                if (++当前 == 步骤.Length) return true;
-                步骤[当前].动作();
-                return false;
-            }, 40000), $"第 {当前} 步超时");
+                    System.Threading.Tasks.Task.Run(() => 宿主.管理.开奖通知(new 开奖数据(开奖状态.开奖正常, "next", 一期)));
+                }, () => 插件宿主.中挂(结果()).Count == 1));
             Assert.Equal("√", 插件宿主.中挂(结果())[0].Value);
         }
 

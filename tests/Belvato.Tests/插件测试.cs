@@ -51,10 +51,23 @@ namespace Belvato.Tests
             信息 = new 彩种信息(属性);
             foreach (var 一个 in 号码 ?? 默认号码()) 开奖.Add(新一期(一个));
             信息.新开奖库(库 => { 库.清空数据(); 库.新增数据(开奖.ToList()); });
+            管理 = 绑定();
+        }
+
+        /// <summary>a host for a type whose draws are already stored (开奖 stays empty)</summary>
+        public 插件宿主(彩种信息 信息)
+        {
+            this.信息 = 信息;
+            管理 = 绑定();
+        }
+
+        private 插件管理 绑定()
+        {
             Belvato.Core.Base.界面.同步环境(窗口);
             窗口.Controls.Add(选择夹);
-            管理 = new 插件管理(信息);
+            var 管理 = new 插件管理(信息);
             管理.绑定控件(窗口, 选择夹, new DataGridView());
+            return 管理;
         }
 
         private 一期开奖 新一期(string 号码)
