@@ -490,6 +490,17 @@ namespace Belvato.Tests
                     Assert.True(新表 != 旧表, "表格未变 " + 节点.Tag);
                     旧表 = 新表;
                     if ((string)节点.Tag == "定制|-|后三开奖形态") Assert.Equal(历史.最新开奖.Substring(2), 表().GetCellData(末行(), 1) + "");
+                    // issue 25: each 万位…个位 012路 block marks, in every draw's row, the 路 of its own digit (the hit cell shows it)
+                    if ((string)节点.Tag == "定制|-|定位胆012路")
+                        for (int 位 = 0, 末 = 末行(); 位 < 5; 位++)
+                        {
+                            int 列 = Enumerable.Range(0, 表().ColumnCount).First(c => 表().GetCellData(0, c) + "" == "万千百十个"[位] + "位  012路");
+                            for (int 行 = 2; 行 <= 末; 行++)
+                            {
+                                int 路 = ((表().GetCellData(行, 1) + "")[位] - '0') % 3;
+                                Assert.Equal(路 + "", 表().GetCellData(行, 列 + 路) + "");
+                            }
+                        }
                 }
                 if (++第 == 图表.Count) return true;
                 起 = DateTime.Now;

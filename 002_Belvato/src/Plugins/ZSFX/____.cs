@@ -78,8 +78,8 @@ namespace Belvato.Plugins.ZSFX
 
         protected void 参数配置_开奖位置(Dictionary<string, 指标配置_参数对象> 参数字典, string 号码星级, string 号码位置)
         {
-            // An empty star level (the mixed charts) is the count of places named, e.g. "万千百" is 三星.
-            if (号码星级 == string.Empty) 号码星级 = ((Core.号码星级)号码位置.Length).ToString();
+            // An empty star level (the mixed charts) is the count of places named, e.g. "万千百" is 三星; a one-place name such as "万位" is 一星.
+            if (号码星级 == string.Empty) 号码星级 = (Enum.IsDefined(typeof(Core.一星位置), 号码位置) ? Core.号码星级.一星 : (Core.号码星级)号码位置.Length).ToString();
             参数字典["号码星级"].参数属性 = 号码星级;
             参数字典["号码位置"].参数属性 = 号码位置;
         }
