@@ -236,7 +236,7 @@ namespace Belvato.Plugins.ZSFX
             var 总色阶 = new List<Color>(this.指标集合.Count);
             for (int i = 0; i < this.指标集合.Count; i++)
             {
-                Color 颜色 = this.指标集合[i].参数字典.TryGetValue(参数名称, out var 参数) ? 参数.颜色属性 : SystemColors.ControlLight;
+                Color 颜色 = this.指标集合[i].参数字典.TryGetValue(参数名称, out var 参数) ? 参数.颜色属性 : 单元格色.默认_背色;
                 for (int j = 0; j < this.指标集合[i].统计数据.Count; j++)
                     总色阶.Add(颜色);
             }
