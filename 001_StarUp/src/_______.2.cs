@@ -52,6 +52,10 @@ namespace StarUp
                     string 下载地址 = $"{ 升级文件}?md5={ 校验的值}";
                     下载(下载地址, $"{ 运行目录}app.zip");
                 }
+                else
+                {
+                    _ = this.Invoke(new Action(this.FormClose));
+                }
             });
         }
         private void 图片框_Logo_Click(object sender, EventArgs e)
@@ -98,9 +102,15 @@ namespace StarUp
                 List<Process> 主线进程集合 = new List<Process>(进程表.Length);
                 for (int i = 0; i < 进程表.Length; i++)
                 {
-                    if (运行目录.Contains(System.IO.Path.GetDirectoryName(进程表[i].MainModule.FileName)))
+                    try
                     {
-                        主线进程集合.Add(进程表[i]);
+                        if (运行目录.Contains(System.IO.Path.GetDirectoryName(进程表[i].MainModule.FileName)))
+                        {
+                            主线进程集合.Add(进程表[i]);
+                        }
+                    }
+                    catch
+                    {
                     }
                 }
                 if (主线进程集合.Count == 0) return true;
@@ -200,6 +210,11 @@ namespace StarUp
         }
         private void 下载进度(下载进度 进度)
         {
+            if (this.InvokeRequired)
+            {
+                _ = this.Invoke(new Action<下载进度>(this.下载进度), 进度);
+                return;
+            }
             string 已下描述 = 进度.已经下载.ToSizeDescription();
             string 总共描述 = 进度.总共大小.ToSizeDescription();
             string 速度描述 = 进度.剩余时间.ToString(@"mm\:ss");
