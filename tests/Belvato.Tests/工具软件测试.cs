@@ -844,12 +844,12 @@ namespace Belvato.Tests
                 File.ReadAllText(环境配置.临时目录 + "工具测试彩20091.断期.txt"));
             Assert.Equal(1, 校对);
 
-            // without gaps the status rows stay
+            // without gaps the status row is replaced by the result row
             本地彩种(20091, 昨 + "-120", 今 + "-001", 今 + "-002");
             窗口 = new 窗口_检查断期(彩种, () => { });
             表格 = 控件<DataGridView>(窗口, "表格_开奖");
             object 状态 = null;
-            依次运行(窗口, 20000, () => 表格.Rows.Count == 2, 做(() => 状态 = 表格.Rows[1].Cells[3].Value));
+            依次运行(窗口, 20000, () => 表格.Rows.Count == 1 && (string)表格.Rows[0].Cells[2].Value != "正在查询...", 做(() => 状态 = 表格.Rows[0].Cells[3].Value));
             Assert.Equal("未发现断期", 状态);
         }
 

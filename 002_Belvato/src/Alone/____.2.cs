@@ -41,9 +41,9 @@ namespace Belvato.Alone
         private void 链接框_导出断期_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string text;
-            // After Shown the grid always has a row, so when no gap is found the status rows are
-            // what get exported.
-            if (this.表格_开奖.Rows.Count == 0)
+            // After Shown the grid always has a row; a status row holds "-" in its count column,
+            // so status rows are never exported.
+            if ((this.表格_开奖.Rows.Count == 0) || "-".Equals(this.表格_开奖.Rows[0].Cells[1].Value))
             {
                 MessageBox.Show("没有发现断期数据！", "导出完成");
             }
@@ -66,11 +66,12 @@ namespace Belvato.Alone
         {
             this.表格_开奖.Rows.Add(new object[] {"1", "-", "正在查询...", "请稍候..."});
             // The await resumes on the UI thread, so the grid can be changed here. With no gaps,
-            // the status row stays and a second one is added below it.
+            // the status row is replaced by a result row.
             List<断期信息> list = await this.检查断期();
             List<断期信息> list2 = list;
             if (list2.Count == 0)
             {
+                this.表格_开奖.Rows.Clear();
                 this.表格_开奖.Rows.Add(new object[] {"2", "-", "近期开奖数据", "未发现断期"});
             }
             else
@@ -147,8 +148,8 @@ namespace Belvato.Alone
                         if (下期序号 == 1)
                         {
                             // A gap ending before issue 1 ends at the previous day's last issue.
-                            // Unlike the other issue strings, 期数 is not padded here.
-                            item.结束期号 = (下期日期.AddDays(-1.0).ToString("yyMMdd") + "-" + 期数.ToString());
+                            // Like the other issue strings, 期数 is padded here.
+                            item.结束期号 = (下期日期.AddDays(-1.0).ToString("yyMMdd") + "-" + 期数.ToString().PadLeft(this.彩种信息.期号长度, '0'));
                         }
                         else
                         {
