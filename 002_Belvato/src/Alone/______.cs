@@ -378,7 +378,7 @@ namespace Belvato.Alone
 
         private void 编辑框_登录帐号_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && 按钮_登录帐号.Enabled)
             {
                 登录帐号();
             }
@@ -386,7 +386,7 @@ namespace Belvato.Alone
 
         private void 编辑框_登录密码_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && 按钮_登录帐号.Enabled)
             {
                 登录帐号();
             }
@@ -579,9 +579,9 @@ namespace Belvato.Alone
         /// Passed as a callback to the VIP and rebind dialogs; logs out, then logs in again with
         /// whatever is in the login boxes.
         /// </summary>
-        private void 重登账号()
+        async private void 重登账号()
         {
-            链接框_退出帐号_LinkClicked(null, null);
+            await 执行退出帐号();
             登录帐号();
         }
 
@@ -607,6 +607,11 @@ namespace Belvato.Alone
         /// then returns the form to the logged-out tab layout.
         /// </summary>
         async private void 链接框_退出帐号_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            await 执行退出帐号();
+        }
+
+        private async Task 执行退出帐号()
         {
             链接框_退出帐号.Enabled = false;
             链接框_退出帐号.Text = "退出中...";
@@ -1023,7 +1028,9 @@ namespace Belvato.Alone
             if (加载成功)
             {
                 标签_加载.Visible = false;
+                Image 旧图片 = 图片框_扫码图片.Image;
                 图片框_扫码图片.Image = 扫码图片;
+                旧图片?.Dispose();
             }
             else
             {
