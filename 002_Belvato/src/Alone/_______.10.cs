@@ -418,13 +418,15 @@ namespace Belvato.Alone
             this.彩种信息 = 彩种信息;
             彩种信息.推送管理.推送通知 += 推送信息_推送通知;
             彩种信息.推送管理.测试通知 += 推送信息_测试通知;
-            彩种信息.关联窗口.关闭通知 += () =>
-            {
-                if (开启同步) Close();
-                else 按钮_同步设置.Visible = false;
-            };
-            FormClosed += ( object s, FormClosedEventArgs e ) => { 彩种信息.推送管理.推送通知 -= 推送信息_推送通知; 彩种信息.推送管理.测试通知 -= 推送信息_测试通知; 彩种信息.开奖管理.准备开奖 -= 准备开奖; 开启同步 = false; };
+            彩种信息.关联窗口.关闭通知 += 主窗关闭;
+            FormClosed += ( object s, FormClosedEventArgs e ) => { 彩种信息.推送管理.推送通知 -= 推送信息_推送通知; 彩种信息.推送管理.测试通知 -= 推送信息_测试通知; 彩种信息.开奖管理.准备开奖 -= 准备开奖; 彩种信息.关联窗口.关闭通知 -= 主窗关闭; 开启同步 = false; };
             按钮_同步设置.Visible = true;
+        }
+
+        private void 主窗关闭()
+        {
+            if (开启同步) Close();
+            else 按钮_同步设置.Visible = false;
         }
 
         private bool 开启同步 { get; set; }
@@ -484,11 +486,11 @@ namespace Belvato.Alone
                 {
                     分割号码();
 
-                    界面.异步更新( () => { 按钮_同步设置.Enabled = true; } );
-
                     // The draw event is hooked only after the first split finishes. A draw can
                     // therefore not start a second split that races the first one.
                     彩种信息.开奖管理.准备开奖 += 准备开奖;
+
+                    界面.异步更新( () => { 按钮_同步设置.Enabled = true; } );
                     刷新标题();
                 }, false );
             }
