@@ -289,10 +289,10 @@ namespace Belvato.Alone
                 标签_中奖查询.BackColor = System.Drawing.Color.Blue;
                 return;
             }
-            // The query text is used as a regular expression searched anywhere in the result text.
+            // The query text is searched for literally, anywhere in the result text.
             // So 1234 counts as a hit whenever those four digits appear in the result in that
             // order.
-            if (Regex.IsMatch(编辑框_转换结果.Text, 编辑框_中奖查询.Text))
+            if (Regex.IsMatch(编辑框_转换结果.Text, Regex.Escape(编辑框_中奖查询.Text)))
             {
                 标签_中奖查询.Text = "【恭喜中奖】";
                 标签_中奖查询.ForeColor = System.Drawing.Color.White;
