@@ -94,6 +94,11 @@ namespace Belvato.Alone
             var 父级名称 = 组合框_父级名称.Text;
             var 子级名称 = 组合框_子级名称.Text;
             int 子级ID = (int)(组合框_子级名称.SelectedItem as 藏值项).藏值;
+            if (表格_说明.SelectedRows.Count == 0)
+            {
+                MessageBox.Show("请先在表格中选择一行", "参数错误");
+                return;
+            }
             string 旧码值 = 表格_说明.Rows[表格_说明.SelectedRows[0].Index].Cells[0].Value.ToString();
             string 到期时间 = 表格_说明.Rows[表格_说明.SelectedRows[0].Index].Cells[1].Value.ToString();
             string 新机器码 = 骑士平台.机器码值;
@@ -150,6 +155,11 @@ namespace Belvato.Alone
             // 准备提取功能参数
             var 父级名称 = 组合框_父级名称.Text;
             var 子级名称 = 组合框_子级名称.Text;
+            if (表格_说明.SelectedRows.Count == 0)
+            {
+                MessageBox.Show("请先在表格中选择一行", "参数错误");
+                return;
+            }
             var 机器码值 = 表格_说明.Rows[表格_说明.SelectedRows[0].Index].Cells[0].Value.ToString();
             var 新机器名 = 编辑框_新机器名.Text;
             // Unlike the transfer path the name is not trimmed, and the label part is dropped when
