@@ -119,9 +119,8 @@ namespace Belvato.Alone
             }
             时钟_一.Enabled = false;
             Opacity = 1;
-            // Fading resumes only when the cursor is both left of and above the corner, so moving
-            // out in one direction alone keeps the notice shown.
-            if (Control.MousePosition.X < Location.X && Control.MousePosition.Y < Location.Y)
+            // Fading resumes when the cursor is either left of or above the corner.
+            if (Control.MousePosition.X < Location.X || Control.MousePosition.Y < Location.Y)
             {
                 时钟_一.Enabled = true;
                 时钟_二.Enabled = false;
