@@ -134,6 +134,8 @@ namespace Belvato.Alone
         {
             if (this.模拟数据.Count == 0) { MessageBox.Show("请先正确裁剪数据再开始模拟", "缺失参数"); return; }
 
+            if (! int.TryParse(this.编辑框_每期间隔.Text.Trim(), out int 间隔毫秒)) { MessageBox.Show("请输入正确的每期间隔！", "无效参数"); return; }
+
             this.清理数据();
 
             this.停止模拟 = false;
@@ -147,8 +149,6 @@ namespace Belvato.Alone
             string 结束期号 = this.模拟数据[this.模拟数据.Count - 1].开奖期号;
 
             this.标签_模拟提示.Text = string.Format("模拟开奖 ： {0} -> {1} 开奖期数：{2}", 开始期号, 结束期号, this.模拟数据.Count);
-
-            int 间隔毫秒 = int.Parse(this.编辑框_每期间隔.Text.Trim());
 
             // 保存配置
             this.彩种信息.彩种配置.模拟开奖_查询期数 = this.组件_开奖数据.查询期数;
