@@ -79,6 +79,11 @@ namespace Belvato.Alone
                 // "999", and the offset must have exactly 3 characters.
                 int stars = 输入号码[0].Length;
                 string stars_format = "9".PadLeft(stars, '9');
+                if (输入号码.Exists(h => h.Length != stars))
+                {
+                    MessageBox.Show($"号码位数不一致\r\n应全部为{stars}星号码,如：{stars_format}", "参数错误");
+                    return;
+                }
                 if (加减号码.Length != stars)
                 {
                     MessageBox.Show($"增减数值设置错误\r\n应为{stars}星号码,如：{stars_format}", "参数错误");
