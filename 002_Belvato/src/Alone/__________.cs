@@ -823,9 +823,10 @@ namespace Belvato.Alone {
                     格式号码.格式化(输入号码组[i], out 号码列表, true, @"\d{1,5}");
                     foreach (var j in 号码列表) {
                         // A number not among the candidates, such as one with a different digit
-                        // count from the first input, makes the indexer throw
-                        // KeyNotFoundException.
-                        计数字典[j] -= 1;
+                        // count from the first input, is skipped and not counted.
+                        if (计数字典.ContainsKey(j)) {
+                            计数字典[j] -= 1;
+                        }
                     }
                 }
                 foreach (var i in 计数字典) {
