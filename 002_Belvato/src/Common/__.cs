@@ -118,18 +118,20 @@ namespace Belvato.Common
             // The stream starts at offset 0 and the combined content is longer than the old file.
             // As a result, the old bytes are fully overwritten by the new text, an optional line
             // break and then the old bytes.
-            System.IO.FileStream 写出流 = new System.IO.FileStream(文件路径, System.IO.FileMode.Open);
-            写出流.Write(新内容BYTE, 0, 新内容BYTE.Length);
-            // A CRLF is added only when the text lacks one, so the old first line always starts on
-            // its own line.
-            if (!文本内容.EndsWith("\r\n"))
+            using (System.IO.FileStream 写出流 = new System.IO.FileStream(文件路径, System.IO.FileMode.Open))
             {
-                写出流.Write(System.Text.Encoding.UTF8.GetBytes("\r\n"), 0, 2);
+                写出流.Write(新内容BYTE, 0, 新内容BYTE.Length);
+                // A CRLF is added only when the text lacks one, so the old first line always starts on
+                // its own line.
+                if (!文本内容.EndsWith("\r\n"))
+                {
+                    写出流.Write(System.Text.Encoding.UTF8.GetBytes("\r\n"), 0, 2);
+                }
+                // The old content was read into memory before the stream opened, so writing it back
+                // does not read bytes that were just overwritten.
+                写出流.Write(旧内容BYTE, 0, 旧内容BYTE.Length);
+                写出流.Close();
             }
-            // The old content was read into memory before the stream opened, so writing it back
-            // does not read bytes that were just overwritten.
-            写出流.Write(旧内容BYTE, 0, 旧内容BYTE.Length);
-            写出流.Close();
         }
         public static void ZIP压缩(string 目标路径, params string[] 文件路径)
         {
