@@ -103,7 +103,7 @@ namespace Belvato.Common
             using (StreamReader 读取 = File.OpenText(绝对路径))
             {
                 // Only the first line is tested, and File.OpenText throws if the file is missing.
-                随机一行文本 = 读取.ReadLine();
+                随机一行文本 = 读取.ReadLine() ?? string.Empty;
             }
             if (一期数据(随机一行文本, out string 日期期号, out string 开奖号码))
             {
@@ -259,7 +259,7 @@ namespace Belvato.Common
         }
         public List<一期开奖> 历史开奖数据(string 最新期号 = "")
         {
-            if (初始化值 = !this.匹配开奖.存在文件)
+            if (!初始化值 || !this.匹配开奖.存在文件)
             {
                 return null;
             }
@@ -272,7 +272,7 @@ namespace Belvato.Common
 
         public 一期开奖 最新一期开奖(string 现行日期 = "", string 开奖期号 = "")
         {
-            if (初始化值 = !this.匹配开奖.存在文件)
+            if (!初始化值 || !this.匹配开奖.存在文件)
             {
                 return null;
             }
@@ -282,7 +282,7 @@ namespace Belvato.Common
             {
                 using (StreamReader 管理流 = File.OpenText(this.匹配开奖.绝对路径))
                 {
-                    最新数据 = 管理流.ReadLine();
+                    最新数据 = 管理流.ReadLine() ?? string.Empty;
                 }
             }
             catch
