@@ -390,13 +390,15 @@ namespace Belvato.Core
                     // number, e.g. "2".
                     开始 = 结束 = int.Parse(范围);
                 }
-                // Only the low end is raised to the default minimum and only the high end lowered
-                // to the default maximum.
+                // Both ends are raised to the default minimum and lowered to the default maximum
+                // where needed.
                 分割 = 横线分割(默认的值);
                 int min = int.Parse(分割[0]);
                 if (开始 < min) { 开始 = min; }
+                if (结束 < min) { 结束 = min; }
                 int max = int.Parse(分割[1]);
                 if (结束 > max) { 结束 = max; }
+                if (开始 > max) { 开始 = max; }
             }
             catch
             {
