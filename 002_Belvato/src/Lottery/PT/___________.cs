@@ -105,7 +105,7 @@ namespace Belvato.Lottery.PT
             // through the out parameter.
             if (!HTTP.GET(网址, out string 索取文本))
             {
-                return null;
+                return new List<一期开奖>();
             }
 
             var 返回对象 = JObject.Parse(索取文本);
@@ -113,7 +113,7 @@ namespace Belvato.Lottery.PT
             // as no data.
             if (返回对象["code"].ToString() != "0")
             {
-                return null;
+                return new List<一期开奖>();
             }
 
             var 数据数组 = JArray.Parse(返回对象["data"].ToString());
@@ -165,18 +165,19 @@ namespace Belvato.Lottery.PT
             // 线程并发
             if (System.Threading.Monitor.TryEnter(并))
             {
-                // The network is hit only when the cached draw is not the requested issue; a
-                // matching cache entry is returned directly.
+                // The network is hit only when the cached draw is not the requested issue or no
+                // issue is given; a matching cache entry is returned directly.
                 var 当前开奖 = 开奖字典[彩种代码];
-                if (当前开奖.开奖期号 != 开奖期号)
+                if (当前开奖.开奖期号 != 开奖期号 || string.IsNullOrEmpty(开奖期号))
                 {
                     当前开奖 = 最新一期开奖(彩种类型);
                 }
 
                 System.Threading.Monitor.Exit(并);
                 // Even after a refresh, the draw is returned only if it is exactly the requested
-                // issue. A fresh draw of an older or newer issue still yields null.
-                if (当前开奖?.开奖期号 != 开奖期号)
+                // issue, or the newest when no issue is given. A fresh draw of an older or newer
+                // issue still yields null.
+                if (当前开奖 == null || !string.IsNullOrEmpty(开奖期号) && 当前开奖.开奖期号 != 开奖期号)
                 {
                     return null;
                 }
@@ -184,7 +185,7 @@ namespace Belvato.Lottery.PT
             }
 
             // 若合并网络先到手就要开始等待，要是不给旧数据稍微用用，那等待来的新数据也就没用了
-            if (开奖字典[彩种代码].开奖期号 != 开奖期号)
+            if (开奖字典[彩种代码].开奖期号 != 开奖期号 || string.IsNullOrEmpty(开奖期号))
             {
                 // TryEnter does not wait. While another thread holds the lock, the caller gets the
                 // cached draw only if it already matches, otherwise null, and it can ask again
@@ -257,7 +258,8 @@ namespace Belvato.Lottery.PT
                 这彩种代码 = 当前彩种["code"].ToString();
                 这彩种期号 = 当前彩种["issue"].ToString();
                 这彩种号码 = 当前彩种["drawResult"].ToString().Replace(",", "");
-                这彩种期号 = 期号转为标准期号(彩种类型, 这彩种期号);
+                var 这彩种类型 = Enum.GetValues(typeof(彩种类型)).Cast<彩种类型>().First(类型 => 生成彩种代码(类型) == 这彩种代码);
+                这彩种期号 = 期号转为标准期号(这彩种类型, 这彩种期号);
                 // Every game in the response has its cache entry replaced when its issue differs.
                 // This refreshes the sibling games as a side effect.
                 if (这彩种期号 != 开奖字典[这彩种代码].开奖期号)
