@@ -33,9 +33,9 @@ namespace Belvato.Lottery
 
         protected override TimeSpan 下期时间(TimeSpan 现在时间)
         {
-            // Exactly :30 maps to itself, so 12:00:30 gives 12:00:30, while 12:00:31 gives
-            // 12:01:00 and 12:00:00 gives 12:00:30.
-            if (现在时间.Seconds <= 30)//30秒及以前取本分钟的30秒，否则取下一分钟整
+            // Exactly :30 moves on, so 12:00:30 gives 12:01:00, as does 12:00:31, while
+            // 12:00:00 gives 12:00:30.
+            if (现在时间.Seconds < 30)//30秒以前取本分钟的30秒，否则取下一分钟整
                 return 现在时间.AddSeconds(-现在时间.Seconds).AddSeconds(30);
             else
                 return 现在时间.AddSeconds(-现在时间.Seconds).AddSeconds(60);
