@@ -1,6 +1,6 @@
 /*
  * Numbers draws by half-minutes since midnight, padded to four digits: 12:00:45 is 43245 seconds,
- * and 43245 / 30 = 1441 gives "yyMMdd-1441". The first minute after midnight counts as draw 2880
+ * and 43245 / 30 = 1441 gives "yyMMdd-1441". The first half-minute after midnight counts as draw 2880
  * of the previous day.
  */
 using System;
@@ -14,7 +14,7 @@ namespace Belvato.Lottery
         public override string 时间转为期号(DateTime 当前时间)
         {
             int miaoshu;
-            if (当前时间.Hour == 0 && 当前时间.Minute == 0)
+            if (当前时间.Hour == 0 && 当前时间.Minute == 0 && 当前时间.Second < 30)
             { miaoshu = 2880; 当前时间 = 当前时间.AddDays(-1); }
             else
             { miaoshu = (int)(当前时间.TimeOfDay.TotalSeconds / 30); }
