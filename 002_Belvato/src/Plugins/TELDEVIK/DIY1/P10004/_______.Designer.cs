@@ -207,7 +207,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10004
 
         private void 数字框_挂时追期_ValueChanged(object sender, System.EventArgs e)
         {
-            数字框_挂转对码.Enabled = 数字框_挂时追期.Value == 0M;
+            数字框_挂转对码.Enabled = 数字框_挂时追期.Value == 0M && !选择框_正反轮换.Checked;
         }
 
         private void 选择框_统计位置_万位_CheckedChanged(object sender, System.EventArgs e)
