@@ -58,6 +58,10 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10010
         private List<string> 比值杀全_全偶号码 { get; set; } = new List<string>();
         private List<string> 比值杀全_全质号码 { get; set; } = new List<string>();
         private List<string> 比值杀全_全合号码 { get; set; } = new List<string>();
+        /// <summary>
+        /// The pool instance that the all-one-kind lists were last built from.
+        /// </summary>
+        private List<string> 比值杀全_来源大底 { get; set; }
 
 
         public bool 免费插件 { get; } = true;
@@ -330,10 +334,12 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10010
                         return;
                     }
 
-                    // The lists are reused while the first one is non-empty and its first entry
-                    // has 号码星级 characters; otherwise both are rebuilt from the pool.
+                    // The lists are reused while the first one is non-empty, its first entry
+                    // has 号码星级 characters and the pool is the one they were built from;
+                    // otherwise both are rebuilt from the pool.
                     if (第一数组.Count > 0
-                        && 第一数组[0].Length == this.号码星级)
+                        && 第一数组[0].Length == this.号码星级
+                        && ReferenceEquals(this.比值杀全_来源大底, this.大底号码))
                     {
                         return;
                     }
@@ -390,6 +396,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10010
                 号码_全形态号(this.参数设置.比值杀全_大小形态, 号码资源.一星_大号, 号码资源.一星_小号, this.比值杀全_全大号码, this.比值杀全_全小号码);
                 号码_全形态号(this.参数设置.比值杀全_奇偶形态, 号码资源.一星_奇号, 号码资源.一星_偶号, this.比值杀全_全奇号码, this.比值杀全_全偶号码);
                 号码_全形态号(this.参数设置.比值杀全_质合形态, 号码资源.一星_质号, 号码资源.一星_合号, this.比值杀全_全质号码, this.比值杀全_全合号码);
+                this.比值杀全_来源大底 = this.大底号码;
             }
             else
             {
