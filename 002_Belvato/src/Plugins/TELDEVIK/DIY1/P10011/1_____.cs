@@ -49,9 +49,9 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10011
 			#region ※ 注册编辑框拖放文件功能
 			编辑框.注册拖放(编辑框_号码目录, 目录 =>
 			{
-				// Only a path whose attributes are exactly Directory is taken, so a dropped file
+				// Only a path that is an existing directory is taken, so a dropped file
 				// is ignored.
-				if (new FileInfo(目录).Attributes == FileAttributes.Directory)
+				if (Directory.Exists(目录))
 				{
 					// Counts only .txt files directly in the folder, and does so before the path
 					// is shortened for display.
