@@ -458,7 +458,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10021
             // 
             // 列_数据_遗漏期数
             // 
-            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.BottomCenter;
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.列_数据_遗漏期数.DefaultCellStyle = dataGridViewCellStyle4;
             this.列_数据_遗漏期数.HeaderText = "遗漏期数";
