@@ -324,7 +324,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY2.P10001
         }
 
         /// <summary>
-        /// UI work is wrapped in Invoke while 查询数据 runs on the calling thread.
+        /// UI work and 查询数据 are both wrapped in Invoke, so they run on the UI thread.
         /// </summary>
         public void 开奖通知(开奖消息 最新一期)
         {
@@ -333,6 +333,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY2.P10001
                 return;
             }
             开奖缓存.暂停通知();
+            string 缺失开奖 = null;
             Invoke(new Action(() =>
             {
                 按钮_查询.Enabled = false;
@@ -341,25 +342,19 @@ namespace Belvato.Plugins.TELDEVIK.DIY2.P10001
                 // before this draw.
                 string 号码 = 号码生成.保留(最新一期.开奖号码, 查询对象.开奖位置);
                 组件_中挂统计.插入记录(最新一期.开奖期号, 查询对象.单式号码.Contains(号码));
-            }));
-            this.查询结果 = this.查询对象.查询数据(out string 缺失开奖);
-            this.查询结果.Reverse();
-            if (this.查询结果.Count > 0)
-            {
-                Invoke(new Action(() =>
+                List<查询结果> 结果 = this.查询对象.查询数据(out 缺失开奖);
+                结果.Reverse();
+                if (结果.Count > 0)
                 {
+                    this.查询结果 = 结果;
                     表格刷新_开奖();
                     编辑框_推荐胆码.Text = this.查询对象.推荐胆码;
                     组件_推荐号码.推荐号码(this.查询对象.单式号码);
-                    按钮_查询.Enabled = true;
-                }));
-            }
-            else
-            {
+                }
                 // Even when the rerun yields no rows, the button is re-enabled and the old grid
                 // and recommendations stay on screen.
-                Invoke(new Action(() => 按钮_查询.Enabled = true));
-            }
+                按钮_查询.Enabled = true;
+            }));
 
             开奖缓存.恢复通知(缺失开奖);
         }
