@@ -136,6 +136,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY2.P10002
         {
             if (!执行成功) { return; }
             开奖缓存.暂停通知();
+            string 期号 = null;
             Invoke(new Action(() =>
             {
                 按钮_查询.Enabled = false;
@@ -146,30 +147,16 @@ namespace Belvato.Plugins.TELDEVIK.DIY2.P10002
                 // The hit is recorded before re-querying, so the draw is checked against the
                 // recommendation made before it arrived.
                 组件_中挂统计.插入记录(最新一期.开奖期号, 查询对象.推荐号码.Contains(当前号码));
-            }));
-            string 期号;
-
-            统计结果 统计结果;
-            List<int> 排名号码;
-            // The query runs outside Invoke, on the thread that delivered the notification; only
-            // the control updates are sent to the UI thread.
-            查询结果 = 查询对象.查询数据(out 期号, out 统计结果, out 排名号码);
-            this.统计结果 = 统计结果;
-            if (查询结果.Count > 0)
-            {
-                Invoke(new Action(() =>
+                // The query and the result fields it replaces are handled inside this Invoke, on the
+                // UI thread, so the grid never reads them midway through an update.
+                查询结果 = 查询对象.查询数据(out 期号, out 统计结果 统计结果, out List<int> 排名号码);
+                this.统计结果 = 统计结果;
+                if (查询结果.Count > 0)
                 {
                     刷新推荐(排名号码);
-                    按钮_查询.Enabled = true;
-                }));
-            }
-            else
-            {
-                Invoke(new Action(() =>
-                {
-                    按钮_查询.Enabled = true;
-                }));
-            }
+                }
+                按钮_查询.Enabled = true;
+            }));
             // Notifications resume from the period returned by this query.
             开奖缓存.恢复通知(期号);
         }
