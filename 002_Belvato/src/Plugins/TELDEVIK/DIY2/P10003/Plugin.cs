@@ -103,17 +103,20 @@ namespace Belvato.Plugins.TELDEVIK.DIY2.P10003
 
         public void 开奖通知(开奖消息 最新一期)
         {
-            if (!执行成功) { return; }
+            lock (查询锁)
+            {
+                if (!执行成功) { return; }
 
-            // The order matters: 更新统计 scores the draw against the numbers still shown before 查询遗漏
-            // takes in that draw and 更新推荐 shows the new ones, all between 暂停通知 and 恢复通知(true).
-            开奖缓存.暂停通知();
+                // The order matters: 更新统计 scores the draw against the numbers still shown before 查询遗漏
+                // takes in that draw and 更新推荐 shows the new ones, all between 暂停通知 and 恢复通知(true).
+                开奖缓存.暂停通知();
 
-            更新统计(最新一期.开奖期号, 最新一期.开奖号码);
-            查询对象.查询遗漏(最新一期.开奖号码);
-            更新推荐();
+                更新统计(最新一期.开奖期号, 最新一期.开奖号码);
+                查询对象.查询遗漏(最新一期.开奖号码);
+                更新推荐();
 
-            开奖缓存.恢复通知(true);
+                开奖缓存.恢复通知(true);
+            }
         }
 
         public bool 免费插件 { get; } = true;
@@ -157,8 +160,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY2.P10003
             // "C:\P\号码" is stored as "\号码", which 检查参数 turns back into a full path.
             编辑框.注册拖放(编辑框_目录, 目录 =>
              {
-                 var fileInfo = new FileInfo(目录);
-                 if (fileInfo.Attributes == FileAttributes.Directory)
+                 if (Directory.Exists(目录))
                  {
                      this.编辑框_文件.Text = Directory.GetFiles(目录, "*.txt").Length.ToString();
 
@@ -184,6 +186,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY2.P10003
         }
 
         private bool 执行成功 { get; set; }
+        private readonly object 查询锁 = new object();
         /// <summary>
         /// 检查参数 runs on the UI thread, while the range check, loading and query run in Task.Run.
         /// Any failing step leaves 执行成功 false, which skips the reset, redraw and save here and also
@@ -201,7 +204,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY2.P10003
             {
                 查询对象.排名模式 = 排名模式;
 
-                await Task.Run(() =>
+                await Task.Run(() => { lock (查询锁)
                 {
                     if (!this.查询对象.检测区间(当前区间))
                     {
@@ -218,7 +221,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY2.P10003
                     this.查询对象.查询遗漏(彩种类型);
 
                     执行成功 = true;
-                });
+                } });
 
                 if (!执行成功) { return; }
 
