@@ -270,7 +270,7 @@ namespace Belvato.Plugins.ZSFX
 				if (排除 >= 允许 && 表格.ColumnCount > 3)
 					表格.DeleteColumns(列, 1);
 				else
-					表格.SetColumnsWidth(列, 1, (ushort)(允许 - 排除));
+					表格.SetColumnsWidth(列, 1, (ushort)(排除 < 允许 ? 允许 - 排除 : 0));
 			}
 		}
 
