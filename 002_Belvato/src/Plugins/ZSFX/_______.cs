@@ -525,7 +525,7 @@ namespace Belvato.Plugins.ZSFX
                 // row needs no change.
                 string 图表标记 = 用户图表.图表集合[已存在索引].图表标记;
                 用户图表.图表集合[已存在索引] = new 指标配置(图表名称, 图表标记, 编辑图表.指标集合).计算哈希();
-                if (已存在索引 == 表格_用户图表.SelectedRows[0].Index)
+                if (表格_用户图表_选中索引(out int 选中索引) && 已存在索引 == 选中索引)
                 {
                     刷新图表_预览图表();
                 }
