@@ -220,14 +220,13 @@ namespace Belvato.Plugins
                 选择夹.TabPages[0].Dock = System.Windows.Forms.DockStyle.Fill;
             }
 
-            // When the global setting allows it, the plugin in the selected tab's Tag is
-            // unregistered and true is returned; otherwise the handler returns false.
+            // When the global setting allows it, the plugin in the selected tab's Tag is closed
+            // here like the tab menu's close; the handler always returns false.
             选择夹.双击标题 = () =>
             {
                 if (环境配置.全局配置.双击关闭)
                 {
-                    移除插件((插件基类)选择夹.SelectedTab.Tag);
-                    return true;
+                    关闭插件((插件基类)选择夹.SelectedTab.Tag);
                 }
                 return false;
             };
@@ -315,6 +314,7 @@ namespace Belvato.Plugins
 
             选择夹.TabPages.Remove((TabPage)选中插件.父级容器);
             移除插件(选中插件);
+            ((TabPage)选中插件.父级容器).Dispose();
         }
         /// <summary>
         /// 移除插件 changes only the lists, never 插件字典's keys, so iterating Values stays valid. For a
@@ -335,14 +335,15 @@ namespace Belvato.Plugins
                     }
 
                     选择夹.TabPages.Remove((TabPage)插件组[0].父级容器);
+                    ((TabPage)插件组[0].父级容器).Dispose();
                     移除插件(插件组[0]);
                 }
             }
         }
         /// <summary>
         /// The old name is the first instance's name up to its first space. Example: "走势分析" and
-        /// "走势分析 1" renamed to "趋势" give container texts "趋势" and "趋势 1", while every 显示名称 becomes
-        /// plain "趋势".
+        /// "走势分析 1" renamed to "趋势" give container texts "趋势" and "趋势 1", and the 显示名称 values
+        /// likewise become "趋势" and "趋势 1".
         /// </summary>
         public void 修改名称(string 插件标记, string 新的名称)
         {
@@ -369,7 +370,7 @@ namespace Belvato.Plugins
             }
             for (int i = 0; i < 组.Count; i++)
             {
-                组[i].显示名称 = 新的名称;
+                组[i].显示名称 = 组[i].显示名称.Replace(旧的名称, 新的名称);
                 控件 = (Control)组[i].父级容器;
                 控件.Text = 控件.Text.Replace(旧的名称, 新的名称);
             }
