@@ -142,8 +142,11 @@ namespace Belvato.Plugins
             if (号码波动)
             {
                 插件组件.彩种信息.新开奖库(库 => 历史开奖 = 库.最新开奖(9, true));
-                当前数值 = long.Parse(历史开奖[0].开奖号码);
-                前期数值 = long.Parse(历史开奖[1].开奖号码);
+                if (历史开奖?.Count >= 2)
+                {
+                    当前数值 = long.Parse(历史开奖[0].开奖号码);
+                    前期数值 = long.Parse(历史开奖[1].开奖号码);
+                }
 
                 界面.异步更新(() =>
                 {
@@ -475,7 +478,7 @@ namespace Belvato.Plugins
         }
 
         /// <summary>
-        /// 解析“开始-结束”格式的数值范围，空值或“-”时均返回-1
+        /// 解析“开始-结束”格式的数值范围，空值、“-”或缺少一端时均返回-1
         /// </summary>
         private void 计算配置_涨跌范围(string 数值范围, out int 开始的值, out int 结束的值)
         {
@@ -486,14 +489,10 @@ namespace Belvato.Plugins
             }
 
             限时涨跌_匹配涨跌(数值范围, out var 匹配结果);
-            if (匹配结果.Value == "-")
+            if (!int.TryParse(匹配结果.Groups[1].Value, out 开始的值) || !int.TryParse(匹配结果.Groups[2].Value, out 结束的值))
             {
                 开始的值 = 结束的值 = -1;
-                return;
             }
-
-            开始的值 = int.Parse(匹配结果.Groups[1].Value);
-            结束的值 = int.Parse(匹配结果.Groups[2].Value);
         }
 
         private bool 计算配置_杀定位号(out string[] 杀的号码, out int 最少容错, out int 最多容错)
@@ -971,9 +970,8 @@ namespace Belvato.Plugins
                 {
                     if (涨跌范围.Value != "-")
                     {
-                        var 开始 = int.Parse(涨跌范围.Groups[1].Value);
-                        var 结束 = int.Parse(涨跌范围.Groups[2].Value);
-                        错误 = 开始 > 结束;
+                        错误 = !int.TryParse(涨跌范围.Groups[1].Value, out var 开始) || !int.TryParse(涨跌范围.Groups[2].Value, out var 结束)
+                               || 开始 > 结束;
                     }
                 }
                 else
