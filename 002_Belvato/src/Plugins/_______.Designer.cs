@@ -59,12 +59,16 @@ namespace Belvato.Plugins
 					this.说明字典[this.脚本标记].Activate();
 					return;
 				}
+				string 说明标记 = this.脚本标记;
 				窗口_插件说明 窗口_插件说明 = new 窗口_插件说明(this.脚本标记, true);
 				this.说明字典[this.脚本标记] = 窗口_插件说明;
 				窗口_插件说明.修改名称 = (Action<string>)Delegate.Combine(窗口_插件说明.修改名称, new Action<string>(delegate(string 插件名称)
 				{
-					this.表格_方案列表.Columns[0].HeaderText = 插件名称;
-					int num = this.脚本列表_标记查找索引(this.脚本标记);
+					if (说明标记 == this.脚本标记)
+					{
+						this.表格_方案列表.Columns[0].HeaderText = 插件名称;
+					}
+					int num = this.脚本列表_标记查找索引(说明标记);
 					if (num != -1)
 					{
 						this.脚本列表_设置脚本名称(num, 插件名称);
@@ -72,7 +76,7 @@ namespace Belvato.Plugins
 				}));
 				窗口_插件说明.FormClosed += delegate(object S, FormClosedEventArgs E)
 				{
-					this.说明字典.Remove(this.脚本标记);
+					this.说明字典.Remove(说明标记);
 				};
 				程序.窗口居中(窗口_插件说明, this.插件组件.彩种信息.关联窗口.主窗口, null).Show();
 			};
@@ -195,6 +199,23 @@ namespace Belvato.Plugins
 			this.编辑框_方案名称.Text = 方案名称;
 		}
 
+		private void 方案操作_移除方案页(int 索引)
+		{
+			TabPage tabPage = this.选择夹_打开方案.TabPages[索引];
+			this.选择夹_打开方案.TabPages.RemoveAt(索引);
+			tabPage.Dispose();
+		}
+
+		private void 方案操作_清空方案页()
+		{
+			TabPage[] array = this.选择夹_打开方案.TabPages.Cast<TabPage>().ToArray<TabPage>();
+			this.选择夹_打开方案.TabPages.Clear();
+			foreach (TabPage tabPage in array)
+			{
+				tabPage.Dispose();
+			}
+		}
+
 		private void 脚本插件_加载插件(string 插件标记, string 插件名称, List<string> 方案名称)
 		{
 			if (方案名称.Count == 0)
@@ -228,7 +249,7 @@ namespace Belvato.Plugins
 		private bool 脚本插件_加载插件(string 插件标记, string 插件名称, string 方案名称)
 		{
 			this.打开方案.Clear();
-			this.选择夹_打开方案.TabPages.Clear();
+			this.方案操作_清空方案页();
 			this.打开方案.Clear();
 			this.脚本标记 = 插件标记;
 			脚本插件 脚本插件 = 公共.加载插件<脚本插件>(常量.脚本插件_类的名称(插件标记), true);
@@ -281,6 +302,10 @@ namespace Belvato.Plugins
 		private void 脚本插件_加载方案(string 方案名称, bool 立即布局 = true)
 		{
 			脚本插件 脚本插件 = 公共.加载插件<脚本插件>(常量.脚本插件_类的名称(this.脚本标记), true);
+			if (脚本插件 == null)
+			{
+				return;
+			}
 			脚本插件.主程属性 = new Func<int, object>(公共.主程属性);
 			脚本插件.彩种类型 = this.插件组件.彩种信息.彩种类型;
 			脚本插件.彩种名称 = this.插件组件.彩种信息.彩种名称;
@@ -647,7 +672,7 @@ namespace Belvato.Plugins
 		private void 右键菜单_方案主夹_关闭选中方案_Click(object sender, EventArgs e)
 		{
 			int selectedIndex = this.选择夹_打开方案.SelectedIndex;
-			this.选择夹_打开方案.TabPages.RemoveAt(selectedIndex);
+			this.方案操作_移除方案页(selectedIndex);
 			this.打开方案.RemoveAt(selectedIndex);
 			if (0 < this.选择夹_打开方案.TabCount)
 			{
@@ -670,12 +695,12 @@ namespace Belvato.Plugins
 			int num = selectedIndex + 1;
 			for (int i = num; i < tabCount; i++)
 			{
-				this.选择夹_打开方案.TabPages.RemoveAt(num);
+				this.方案操作_移除方案页(num);
 				this.打开方案.RemoveAt(num);
 			}
 			for (int j = 0; j < selectedIndex; j++)
 			{
-				this.选择夹_打开方案.TabPages.RemoveAt(0);
+				this.方案操作_移除方案页(0);
 				this.打开方案.RemoveAt(0);
 			}
 			this.方案操作_保存打开方案();
@@ -683,7 +708,7 @@ namespace Belvato.Plugins
 
 		private void 右键菜单_方案主夹_关闭全部方案_Click(object sender, EventArgs e)
 		{
-			this.选择夹_打开方案.TabPages.Clear();
+			this.方案操作_清空方案页();
 			this.打开方案.Clear();
 			this.方案操作_保存打开方案();
 		}
