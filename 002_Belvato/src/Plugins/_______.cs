@@ -100,6 +100,12 @@ namespace Belvato.Plugins
 			set;
 		}
 
+		private Task 刷新任务
+		{
+			get;
+			set;
+		}
+
 		private void 开奖通知(开奖消息 最新一期)
 		{
 			if (刷新推荐 == false)
@@ -123,7 +129,7 @@ namespace Belvato.Plugins
 
 			// Runs off the UI thread so the countdown doesn't block the form; controls are touched
 			// only through 界面.异步更新.
-			Task.Run(async () =>
+			刷新任务 = Task.Run(async () =>
 				{
 					string 错误信息 = await 生成推荐(后期处理.开奖等待);
 					if (错误信息 != string.Empty)
@@ -135,8 +141,11 @@ namespace Belvato.Plugins
 						{
 							组件_推荐中挂.推荐号码(推荐号码).刷新时间();
 						});
-					// An empty result is pushed as null rather than as an empty list.
-					插件组件.彩种信息.推送管理.推送数据(推送信息, 推荐号码.Count > 0 ? 推荐号码 : null);
+					if (刷新推荐)
+					{
+						// An empty result is pushed as null rather than as an empty list.
+						插件组件.彩种信息.推送管理.推送数据(推送信息, 推荐号码.Count > 0 ? 推荐号码 : null);
+					}
 					插件组件.开奖缓存.恢复通知(true);
 				});
 		}
@@ -244,6 +253,10 @@ namespace Belvato.Plugins
 
 			禁止探测操作(true);
 			按钮_自动刷新.Text = "停止刷新";
+			if (刷新任务 != null)
+			{
+				await Task.WhenAny(刷新任务);
+			}
 			if (await 自动刷新())
 			{
 				刷新推荐 = true;
@@ -392,7 +405,7 @@ namespace Belvato.Plugins
 				}
 				else
 				{
-					return $"探测到的有效计划为【{计划号码.Count}】个";
+					return $"探测到的有效计划为【{出号数量}】个";
 				}
 			}
 
