@@ -83,7 +83,7 @@ namespace Belvato.Timer
                 }
             }
             // Subscribers are notified after the attempts, whether or not any refresh succeeded.
-            刷新通知();
+            刷新通知?.Invoke();
         }
     }
 }
