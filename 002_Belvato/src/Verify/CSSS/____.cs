@@ -74,7 +74,8 @@ namespace Belvato.Verify.CSSS
         }
         public void 重置缓存()
         {
-            // Clears the count and the issue but leaves the stored key unchanged.
+            // Clears the count, the issue and the stored key.
+            缓存标记 = null;
             查询期数 = 0;
             最新期号 = string.Empty;
         }
