@@ -171,21 +171,21 @@ namespace Belvato.Verify.CSSS
                 选择框_同步排序.Checked = 配置.同步排序;
                 // Both checkboxes are disabled around the 同步排序 call so a second click cannot start
                 // another sort. The reverse box stays usable only while sync is on.
-                选择框_同步排序.CheckedChanged += (s, e) =>
+                选择框_同步排序.CheckedChanged += async (s, e) =>
                 {
                     配置.同步排序 = 选择框_同步排序.Checked;
                     选择框_同步排序.Enabled = 选择框_倒序排序.Enabled = false;
-                    同步排序();
+                    await 同步排序任务();
                     选择框_同步排序.Enabled = 选择框_倒序排序.Enabled = true;
                     选择框_倒序排序.Enabled = 配置.同步排序;
                 };
                 选择框_倒序排序.Enabled = 配置.同步排序;
                 选择框_倒序排序.Checked = 配置.倒序排序;
-                选择框_倒序排序.CheckedChanged += (s, e) =>
+                选择框_倒序排序.CheckedChanged += async (s, e) =>
                 {
                     配置.倒序排序 = 选择框_倒序排序.Checked;
                     选择框_同步排序.Enabled = 选择框_倒序排序.Enabled = false;
-                    同步排序();
+                    await 同步排序任务();
                     选择框_同步排序.Enabled = 选择框_倒序排序.Enabled = true;
                 };
                 // Choosing a fixed position asks 同步排序 to re-sort by that position's column. 同步排序
@@ -466,6 +466,10 @@ namespace Belvato.Verify.CSSS
         /// </summary>
         private async void 同步排序()
         {
+            await this.同步排序任务();
+        }
+        private async Task 同步排序任务()
+        {
             if (!选择框_同步排序.Checked) return;
             if (this.组件_玩法类型.选中位置.任选玩法)
             {
@@ -476,7 +480,9 @@ namespace Belvato.Verify.CSSS
             bool 顺序 = !选择框_倒序排序.Checked;
             int 列号 = this.组件_玩法类型.选中位置.定位选中位置 + 2;
             if (列号 == this.次数搜索.排序列号 && 顺序 == this.次数搜索.从小到大) return;
+            选择框_同步排序.Enabled = 选择框_倒序排序.Enabled = false;
             await this.排序次数(列号, 顺序);
+            选择框_同步排序.Enabled = 选择框_倒序排序.Enabled = true;
         }
         /// <summary>
         /// The old column loses its arrow before the sort. The sort runs on a pool thread while the
