@@ -15,6 +15,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using unvell.ReoGrid;
@@ -39,26 +40,36 @@ public partial class 窗口_胆码统计 : Form
     // 查询成功
     private bool 查询成功 { get; set; }
 
+    // 查询信号
+    private readonly SemaphoreSlim 查询信号 = new(1, 1);
+
     /// <summary>
-    /// Returns at once while a click query is running, because 查询成功 is false until it ends, so a
-    /// notification never overlaps it; fixed-period modes are never refreshed automatically.
+    /// Returns at once while a click query is running, because 查询成功 is false until it ends; the
+    /// re-query holds 查询信号, and a click made during it waits on 查询信号 until it is done.
+    /// Fixed-period modes are never refreshed automatically.
     /// </summary>
     private void 开奖通知(开奖消息 最新一期)
     {
-        if (!追加统计 || !查询成功){ return;}
+        if (!查询信号.Wait(0)) { return; }
 
-        // Notifications are paused around the re-query and resumed with this draw's period.
-        开奖缓存.暂停通知();
-        // Runs synchronously here, unlike the click path, and only the screen update is posted
-        // through 界面.异步更新.
-        查询数据();
-        界面.异步更新(() =>
+        try
         {
-            // Rewrites cell values only, so it relies on the sheet layout built by the last full
-            // query with the same number of statistics entries.
-            刷新界面_最新一期();
-        });
-        开奖缓存.恢复通知(最新一期.开奖期号);
+            if (!追加统计 || !查询成功){ return;}
+            // Notifications are paused around the re-query and resumed with this draw's period.
+            开奖缓存.暂停通知();
+            // Runs synchronously here, unlike the click path, and only the screen update is posted
+            // through 界面.异步更新.
+            查询数据();
+            界面.异步更新(() =>
+            {
+                // Rewrites cell values only, so it relies on the sheet layout built by the last full
+                // query with the same number of statistics entries.
+                刷新界面_最新一期();
+            });
+            开奖缓存.恢复通知(最新一期.开奖期号);
+        }
+        // 开奖缓存 catches a throwing notification and goes on, so the signal must not stay taken.
+        finally { 查询信号.Release(); }
     }
     #endregion
 
@@ -423,6 +434,9 @@ public partial class 窗口_胆码统计 : Form
         按钮_查询.Enabled = false;
         // Blocks 开奖通知 until this query completes.
         查询成功 = false;
+        // Waits for a notification's re-query to end; it is the only holder of 查询信号.
+        await 查询信号.WaitAsync();
+        查询信号.Release();
         查询方式 = 组件_开奖数据.查询方式;
         胆码统计.开奖位置 = 组件_开奖位置.开奖位置;
         胆码统计.号码计重 = 选择框_号码计重.Checked;
