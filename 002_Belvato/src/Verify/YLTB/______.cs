@@ -295,7 +295,7 @@ namespace Belvato.Verify.YLTB
                     string msg = string.Format("图表最多列数：1000 剩余可用数量：{0}\r\n新增可视方案：{1} ,该操作已被拒绝！\r\n隐藏方案不限制数量,是否转为隐藏方案？",
                         剩余数量, 配置列表.Count);
                     var 提示 = MessageBox.Show(msg, "参数出错", MessageBoxButtons.YesNo);
-                    if (提示 == DialogResult.No) { Base.界面.异步更新(查询结束); return; }
+                    if (提示 == DialogResult.No) { Base.界面.异步更新(查询结束); 开奖缓存.恢复通知(添加缓存: true); return; }
                     for (int i = 0; i < 配置列表.Count; i++) { 配置列表[i].隐藏结果 = true; }
                 }
             }
