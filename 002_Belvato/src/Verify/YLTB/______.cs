@@ -459,8 +459,9 @@ namespace Belvato.Verify.YLTB
             {
                 List<多组遗漏> 速切遗漏 = new List<多组遗漏>(查询遗漏.Count);
                 // Only schemes from 开始索引 whose star level matches are queried, all with numbers
-                // converted by the first match's config.
-                for (int i = 开始索引; i < 查询遗漏.Count; i++) { if (查询遗漏[i].配置.玩法星级 == 玩法星级) { 速切遗漏.Add(查询遗漏[i]); } }
+                // converted by the first match's config. 任选 schemes are not switched, so they keep
+                // their results.
+                for (int i = 开始索引; i < 查询遗漏.Count; i++) { if (查询遗漏[i].配置.玩法星级 == 玩法星级 && !查询遗漏[i].配置.任选玩法) { 速切遗漏.Add(查询遗漏[i]); } }
                 var 开奖号码 = 转换号码(开奖数据, 速切遗漏[0]);
                 Base.任务.并行循环(0, 速切遗漏.Count, i => {
                     速切遗漏[i].开始查询_定位玩法(开奖号码, true);

@@ -781,7 +781,7 @@ namespace Belvato.Verify.YLTB
                 // query is worth running.
                 for (int i = 0; i < 图表操作.查询遗漏.Count; i++)
                 {
-                    if (图表操作.查询遗漏[i].配置.玩法星级 == 玩法星级)
+                    if (图表操作.查询遗漏[i].配置.玩法星级 == 玩法星级 && 图表操作.速切备份[i] != null)
                     {
                         新备份.复制属性导出(图表操作.查询遗漏[i].配置);
                         ++匹配数量;
@@ -820,8 +820,8 @@ namespace Belvato.Verify.YLTB
 
         /// <summary>
         /// Columns 0 and 1 have no scheme, so the clipboard receives empty text. Otherwise the
-        /// scheme is 查询遗漏 at 选中的列 minus 方案始列 (column 2 is scheme 0); inverted numbers are joined
-        /// with spaces.
+        /// scheme is the one 列号索引 maps 选中的列 to, so hidden schemes are skipped; inverted numbers
+        /// are joined with spaces.
         /// </summary>
         private void 复制号码(bool 取反)
         {
@@ -833,11 +833,11 @@ namespace Belvato.Verify.YLTB
 
             if (取反)
             {
-                Core.Base.程序.复制文本(格式号码.取反号码(图表操作.查询遗漏[选中的列 - 方案始列].配置.号码集合).转为文本(" "));
+                Core.Base.程序.复制文本(格式号码.取反号码(图表操作.查询遗漏[图表操作.寻找索引(选中的列)].配置.号码集合).转为文本(" "));
             }
             else
             {
-                Core.Base.程序.复制文本(图表操作.查询遗漏[选中的列 - 方案始列].配置.号码文本);
+                Core.Base.程序.复制文本(图表操作.查询遗漏[图表操作.寻找索引(选中的列)].配置.号码文本);
             }
         }
 
@@ -858,11 +858,11 @@ namespace Belvato.Verify.YLTB
 
         /// <summary>
         /// The name is trimmed, "/" becomes "\" so both separators mean a subfolder, and the
-        /// two-character text backslash-t is removed.
+        /// tab characters are removed.
         /// </summary>
         private void 按钮_保存图表_Click(object sender, EventArgs e)
         {
-            string 图表名称 = 编辑框_图表名称.Text.Trim().Replace("/", "\\").Replace("\\t", "");
+            string 图表名称 = 编辑框_图表名称.Text.Trim().Replace("/", "\\").Replace("\t", "");
             // Nothing is saved without schemes or without a name.
             if (图表操作.查询遗漏.Count == 0 || 图表名称 == string.Empty)
             {
@@ -897,11 +897,10 @@ namespace Belvato.Verify.YLTB
                 当前图表配置.方案数量 = 图表操作.查询遗漏.Count;
 
                 // A name with a backslash is saved under a subfolder of the config directory; the
-                // folder for its first segment is created here.
+                // folders for all its segments are created here.
                 if (图表名称.Contains("\\"))
                 {
-                    string[] 分割 = 图表名称.分割文本("\\");
-                    Directory.CreateDirectory(配置_号码验证_遗漏图表_全局.配置目录 + 分割[0]);
+                    Directory.CreateDirectory(Path.GetDirectoryName(配置_号码验证_遗漏图表_全局.配置目录 + 图表名称));
                 }
 
                 界面.同步更新(() =>
@@ -1258,7 +1257,7 @@ namespace Belvato.Verify.YLTB
                 if (图表操作.列号索引.Count == 1)
                 {
                     KeyValuePair<int, int> 键值 = 图表操作.列号索引.ToList()[0];
-                    图表操作.列号索引 = new Dictionary<int, int> {{方案始列, 键值.Value}};
+                    图表操作.列号索引 = new Dictionary<int, int> {{方案始列, 键值.Value + (删除 && 键值.Key > 列号 ? -1 : 0)}};
                 }
             }
             else
