@@ -317,10 +317,11 @@ namespace Belvato.Verify.YLTB
             //检测是否会超过最多列数
             var 剩余 = 图表操作.剩余列数;
             // Rejects the action when more schemes would become visible than chart columns remain.
-            // For example, 5 selected with 3 remaining shows the notice and sends nothing.
-            if (索引.Count > 剩余)
+            // For example, 5 hidden schemes selected with 3 remaining shows the notice and sends nothing.
+            var 新增 = 索引.Count(i => 图表操作.查询遗漏[i].配置.隐藏结果);
+            if (新增 > 剩余)
             {
-                var 提示 = $"图表最多列数：1000 剩余可用数量：{剩余}\r\n新增可视方案：{索引.Count} ,该操作已被拒绝！";
+                var 提示 = $"图表最多列数：1000 剩余可用数量：{剩余}\r\n新增可视方案：{新增} ,该操作已被拒绝！";
                 MessageBox.Show(提示, "无效操作", MessageBoxButtons.YesNo);
                 return;
             }
