@@ -669,17 +669,20 @@ namespace Belvato.Verify.YLTB
 
             界面.异步更新(() =>
             {
-                // The average cycle is the sum divided by the scheme count, rounded to 2 places.
-                标签_循环周期_内容.Text = (循环周期 / 排序遗漏.Count).四舍五入(2);
-                // The first entry's 查询期数 is taken for every scheme. For example, 10 schemes × 100
-                // periods gives 1000, and 250 total hits shows "25.00%".
-                int 总共查询期数 = 排序遗漏[0].结果.查询期数 * 排序遗漏.Count;
-                标签_中奖比例_内容.Text = (Convert.ToDecimal(中奖次数) / Convert.ToDecimal(总共查询期数) * 100).四舍五入(2) + "%";
-                // Plain means over all schemes; 最大连中 sums of 30 over 12 schemes show 2.50.
-                标签_最大连中_内容.Text = (Convert.ToDecimal(最大连中) / Convert.ToDecimal(排序遗漏.Count)).四舍五入(2);
-                标签_最大连挂_内容.Text = (Convert.ToDecimal(最大连挂) / Convert.ToDecimal(排序遗漏.Count)).四舍五入(2);
-                // The share of schemes with 中奖计次 above zero; 3 of 12 shows "25.00%".
-                标签_最后中奖_内容.Text = (Convert.ToDecimal(最后中奖) / Convert.ToDecimal(排序遗漏.Count) * 100).四舍五入(2) + "%";
+                if (排序遗漏.Count > 0)
+                {
+                    // The average cycle is the sum divided by the scheme count, rounded to 2 places.
+                    标签_循环周期_内容.Text = (循环周期 / 排序遗漏.Count).四舍五入(2);
+                    // The first entry's 查询期数 is taken for every scheme. For example, 10 schemes × 100
+                    // periods gives 1000, and 250 total hits shows "25.00%".
+                    int 总共查询期数 = 排序遗漏[0].结果.查询期数 * 排序遗漏.Count;
+                    标签_中奖比例_内容.Text = (Convert.ToDecimal(中奖次数) / Convert.ToDecimal(总共查询期数) * 100).四舍五入(2) + "%";
+                    // Plain means over all schemes; 最大连中 sums of 30 over 12 schemes show 2.50.
+                    标签_最大连中_内容.Text = (Convert.ToDecimal(最大连中) / Convert.ToDecimal(排序遗漏.Count)).四舍五入(2);
+                    标签_最大连挂_内容.Text = (Convert.ToDecimal(最大连挂) / Convert.ToDecimal(排序遗漏.Count)).四舍五入(2);
+                    // The share of schemes with 中奖计次 above zero; 3 of 12 shows "25.00%".
+                    标签_最后中奖_内容.Text = (Convert.ToDecimal(最后中奖) / Convert.ToDecimal(排序遗漏.Count) * 100).四舍五入(2) + "%";
+                }
                 // Shown as new/older/total; 2 new out of 7 gives "2/5/7".
                 标签_报警方案_内容.Text = $"{新增报警}/{总共报警 - 新增报警}/{总共报警}";
             });
