@@ -8,6 +8,7 @@
 namespace Belvato.Verify.YLTB
 {
     using System;
+    using System.Threading;
     using System.Threading.Tasks;
     using System.Windows.Forms;
     using Belvato.Core.Base;
@@ -15,6 +16,8 @@ namespace Belvato.Verify.YLTB
 
     public partial class 窗口_遗漏图表_推荐 : Form
     {
+        private int 极限刷新序号;
+
         /// <summary>
         /// 刷新报警荐号
         /// </summary>
@@ -30,6 +33,11 @@ namespace Belvato.Verify.YLTB
             // Passes the displayed list and the optional latest draw. After the await, the boxes
             // are filled on the UI thread, string i into box i.
             var 报警荐号 = await Task.Run(() => this.报警荐号.刷新推荐(排序遗漏, 最新开奖));
+            if (!this.报警荐号.开启荐号)
+            {
+                return;
+            }
+
             for (int i = 0; i < 报警荐号_编辑框组.Count; i++)
             {
                 报警荐号_编辑框组[i].Text = 报警荐号[i];
@@ -84,12 +92,18 @@ namespace Belvato.Verify.YLTB
 
             // Item1 is a row index into 排序遗漏, and therefore a grid row; Item2 is the recommended
             // number text.
+            int 本次序号 = Interlocked.Increment(ref 极限刷新序号);
             var 返No = await Task.Run(() => this.极限荐号.刷新推荐(排序遗漏));
 
             int 推荐索引 = 返No.Item1;
             string 推荐号码 = 返No.Item2;
             界面.异步更新(() =>
             {
+                if (!this.极限荐号.开启荐号 || 本次序号 != Volatile.Read(ref 极限刷新序号))
+                {
+                    return;
+                }
+
                 // Selecting the row raises SelectionChanged, which replaces 选中索引 with this single
                 // row.
                 表格.ClearSelection();
