@@ -74,6 +74,11 @@ namespace Belvato.Verify.YLTB
             // 推荐号码 runs on the thread pool; after the await, execution resumes on the UI thread,
             // where the boxes are filled.
             var 报警荐号 = await Task.Run(this.报警荐号.推荐号码);
+            if (!this.报警荐号.开启荐号)
+            {
+                return;
+            }
+
             for (int i = 0; i < 报警荐号_编辑框组.Count; i++)
             {
                 报警荐号_编辑框组[i].Text = 报警荐号[i];
@@ -167,11 +172,11 @@ namespace Belvato.Verify.YLTB
         private void 报警荐号_编辑框组_生成新框(int 报警数量)
         {
             // Shrinking keeps the first 报警数量 pages. The rest are removed from the tab control and
-            // the list but not disposed. For example, going from 25 to 20 removes five entries,
+            // the list and disposed. For example, going from 25 to 20 removes five entries,
             // each at index 20.
             if (报警数量 < 报警荐号_编辑框组.Count)
             {
-                // 当报警数量小于 "报警荐号_编辑框组" 的数量时，缩减的不需要销毁报错页，只是不显示了。
+                // 当报警数量小于 "报警荐号_编辑框组" 的数量时，缩减的子夹连同其编辑框一并销毁。
                 // 把需要保留的子夹单独带出来，
                 List<TabPage> 子夹集合 = new List<TabPage>(报警荐号_编辑框组.Count);
                 // This copies as many pages as the list holds, relying on page count and list
@@ -187,6 +192,7 @@ namespace Belvato.Verify.YLTB
                     int 删除次数 = 报警荐号_编辑框组.Count - 报警数量;
                     for (int i = 0; i < 删除次数; i++)
                     {
+                        子夹集合[报警数量].Dispose();
                         子夹集合.RemoveAt(报警数量);
                         报警荐号_编辑框组.RemoveAt(报警数量);
                     }
