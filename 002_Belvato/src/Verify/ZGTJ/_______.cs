@@ -178,7 +178,7 @@ namespace Belvato.Verify.ZGTJ
             }
 
             //  数据绑定
-            图表.Titles[1].Text = $"最大连{(连中统计 ? "中" : "挂")}：{xValues[0]} 集合数量：{xValues.Length}";
+            图表.Titles[1].Text = $"最大连{(连中统计 ? "中" : "挂")}：{(xValues.Length > 0 ? xValues[0] : "------")} 集合数量：{xValues.Length}";
             // Rebinding replaces all earlier points, so each query fully redraws the chart.
             图表.Series[0].Points.DataBindXY(xValues, yValues);
         }
