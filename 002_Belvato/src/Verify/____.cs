@@ -198,7 +198,12 @@ namespace Belvato.Verify
             // The numerator is 10 to the power of the level's digit count, the size of the whole
             // number space; dividing by the bet count gives the theoretical draws per hit.
             // Example: 三星 with 号码注数 250 gives 1000 / 250 = 4. 号码注数 is 0 until 设置查询号码 has run, and
-            // decimal division by zero throws DivideByZeroException.
+            // the period is then reported as 0.
+            if (this.号码注数 == 0)
+            {
+                return 理论周期;
+            }
+
             switch (玩法星级)
             {
                 case 号码星级.一星:
