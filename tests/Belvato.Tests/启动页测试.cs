@@ -324,17 +324,30 @@ namespace Belvato.Tests
             using (var 应答 = new 弹窗应答("窗口_开通功能"))
             {
                 var 窗口 = new 窗口_启动页();
-                string 登录时间 = null, 之后 = null;
+                string 登录时间 = null, 之后 = null, 重登后 = null;
+                bool 同时 = true;
                 Assert.True(依次运行(窗口, 30000, 登录(窗口, "用户戊", "密码"), () => 已登录(窗口), () =>
                 {
                     登录时间 = 字段<Label>(窗口, "标签_提示行二").Text;
                     System.Threading.Thread.Sleep(1100);
                     调用(窗口, "链接框_开通VIP_LinkClicked", null, null);
                     return true;
-                }, () => { 之后 = 字段<Label>(窗口, "标签_提示行二").Text; return true; }));
+                }, () =>
+                {
+                    之后 = 字段<Label>(窗口, "标签_提示行二").Text;
+                    System.Threading.Thread.Sleep(1100);
+                    // the callback of its "重新登录": the login starts only once the logout has finished
+                    调用(窗口, "重登账号");
+                    同时 = !字段<LinkLabel>(窗口, "链接框_退出帐号").Enabled && !字段<Button>(窗口, "按钮_登录帐号").Enabled;
+                    return true;
+                }, () => 字段<LinkLabel>(窗口, "链接框_退出帐号").Enabled && 字段<Button>(窗口, "按钮_登录帐号").Enabled,
+                () => { 重登后 = 已登录(窗口) ? 字段<Label>(窗口, "标签_提示行二").Text : "未登录"; return true; }));
                 Assert.Equal("开通功能：窗口_开通功能", 应答.全部);
-                // no re-login, and still the free account
+                // closed: no re-login; its callback: signed in anew, and still the free account
                 Assert.Equal(登录时间, 之后);
+                Assert.False(同时);
+                Assert.NotEqual(之后, 重登后);
+                Assert.StartsWith("用户戊 ", 重登后);
                 Assert.True(骑士平台.帐号权限.免费用户 && !骑士平台.帐号权限.VIP会员);
                 Assert.Equal("开通VIP", 字段<LinkLabel>(窗口, "链接框_开通VIP").Text);
             }

@@ -849,8 +849,15 @@ namespace Belvato.Tests
             窗口 = new 窗口_检查断期(彩种, () => { });
             表格 = 控件<DataGridView>(窗口, "表格_开奖");
             object 状态 = null;
-            依次运行(窗口, 20000, () => 表格.Rows.Count == 1 && (string)表格.Rows[0].Cells[2].Value != "正在查询...", 做(() => 状态 = 表格.Rows[0].Cells[3].Value));
+            List<string> 消息 = null;
+            依次运行(窗口, 20000, () => 表格.Rows.Count == 1 && (string)表格.Rows[0].Cells[2].Value != "正在查询...", 做(() =>
+            {
+                状态 = 表格.Rows[0].Cells[3].Value;
+                消息 = 应答消息框(() => 点击链接(控件<LinkLabel>(窗口, "链接框_导出断期")));
+            }));
             Assert.Equal("未发现断期", 状态);
+            // and the export reports that there is nothing to export
+            Assert.Equal(new[] { "导出完成：没有发现断期数据！" }, 消息);
         }
 
         [Fact]
