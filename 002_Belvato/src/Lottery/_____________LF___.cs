@@ -75,7 +75,7 @@ namespace Belvato.Lottery
 		{
 			var 一期开奖 = 历史开奖数据();
 			if (一期开奖?.Count > 0)
-				return 一期开奖.Find(开奖 => 开奖.开奖期号 == 开奖期号);
+				return string.IsNullOrEmpty(开奖期号) ? 一期开奖[一期开奖.Count - 1] : 一期开奖.Find(开奖 => 开奖.开奖期号 == 开奖期号);
 			return null;
 		}
 	}
