@@ -56,9 +56,10 @@ namespace Belvato.Lottery
 			{
 				var 开奖列表 = Newtonsoft.Json.Linq.JArray.Parse(json);
 				// Only the first array element is read. The result is returned only if its issue
-				// equals the requested 开奖期号, and otherwise the method gives null.
+				// equals the requested 开奖期号, or if no 开奖期号 is given, and otherwise the method
+				// gives null.
 				var 一期开奖 = 生成一期开奖(开奖列表[0]);
-				if (一期开奖.开奖期号 != 开奖期号)
+				if (!string.IsNullOrEmpty(开奖期号) && 一期开奖.开奖期号 != 开奖期号)
 					return null;
 				return 一期开奖;
 			}
