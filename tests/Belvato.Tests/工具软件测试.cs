@@ -369,6 +369,9 @@ namespace Belvato.Tests
                 结果.Add(控件<Control>(窗口, "标签_中奖查询").Text);
                 控件<Control>(窗口, "编辑框_中奖查询").Text = "123";
                 结果.Add(控件<Control>(窗口, "标签_中奖查询").Text);
+                // a number of another digit count in a later set is no candidate
+                控件<组件_输入号码>(窗口, "组件_输入号码_大底交集3").输入号码 = "789 345 12";
+                点击(开始); 记下();
 
                 主夹.SelectedIndex = 1;
                 输入("大底并集", "789 123", "456 123");
@@ -380,7 +383,7 @@ namespace Belvato.Tests
             }));
             Assert.Equal(new[]
             {
-                "456 789 | 2 注", "456 789 | 2 注", "【恭喜中奖】", "【没有中奖】",
+                "456 789 | 2 注", "456 789 | 2 注", "【恭喜中奖】", "【没有中奖】", "456 789 | 2 注",
                 "123 456 789 | 3 注", "012 123 | 2 注",
             }, 结果);
         }
@@ -565,8 +568,12 @@ namespace Belvato.Tests
                 控件<CheckBox>(页, "选择框_转为组选").Checked = true;
                 点击(控件<Button>(页, "按钮_增加"));
                 结果.Add(控件<RichTextBoxEX>(页, "编辑框_结果").Text);
+                // numbers of differing digit counts are refused
+                控件<RichTextBoxEX>(页, "编辑框_号码").Text = "789 12";
+                结果.AddRange(应答消息框(() => 点击(控件<Button>(页, "按钮_增加"))));
+                结果.Add(控件<RichTextBoxEX>(页, "编辑框_结果").Text + " | " + 控件<Button>(页, "按钮_增加").Enabled);
             }));
-            Assert.Equal(new[] { "802 123 | 3 注 -> 2 注", "666 987", "028 123" }, 结果);
+            Assert.Equal(new[] { "802 123 | 3 注 -> 2 注", "666 987", "028 123", "参数错误：号码位数不一致\r\n应全部为3星号码,如：999", " | True" }, 结果);
         }
 
         [Fact]

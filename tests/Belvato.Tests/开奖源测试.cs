@@ -200,6 +200,7 @@ namespace Belvato.Tests
             Assert.Equal("231231-1440", 分分规则.时间转为期号(new DateTime(2024, 1, 1, 0, 0, 0)));
             Assert.Equal("240101-175", new 奖号_期号与号码_五分彩().时间转为期号(new DateTime(2024, 1, 1, 14, 37, 45)));
             Assert.Equal("231231-288", new 奖号_期号与号码_五分彩().时间转为期号(new DateTime(2024, 1, 1, 0, 0, 0)));
+            Assert.Equal("240101-0001", new 奖号_期号与号码_三十秒().时间转为期号(new DateTime(2024, 1, 1, 0, 0, 30)));
             Assert.Equal("80123", 分分规则.转为开奖号码("229360123"));   // 2+2+9+3+6+0+1+2+3 = 28 → 8, then 0123
             Assert.Equal("00000", 分分规则.转为开奖号码("12a45"));
 
@@ -290,6 +291,8 @@ namespace Belvato.Tests
             Assert.Null(开奖.最新一期开奖());
             File.WriteAllLines(文件, new[] { "20240102-03 13579", "20240102-0002 67890" });
             Assert.Equal("240102-0003", 开奖.最新一期开奖().开奖期号);   // the issue padded to four digits
+            File.WriteAllText(文件, "");
+            Assert.Null(开奖.最新一期开奖());   // an empty file has no newest draw
 
             // another rule: the issue from two groups joined with "+"
             new 配置_监控彩种_彩种配置(标记.ToString())
