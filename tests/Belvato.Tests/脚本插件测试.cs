@@ -126,6 +126,7 @@ namespace Belvato.Tests
             public Action<脚本插件测试, List<string>> 检查;
             public bool 先挂;
             public Func<脚本插件测试, string> 先开;
+            public string 先排除;   // a first initialisation on the pool without these numbers
         }
 
         private static readonly Dictionary<string, 用例> 用例们 = new Dictionary<string, 用例>
@@ -192,6 +193,7 @@ namespace Belvato.Tests
             ["10010"] = new 用例
             {
                 方案 = t => J("{'脚本参数':{'杀和值':{'开启':true,'期数':3},'杀跨度':{'开启':true,'期数':2},'比值杀全':{'开启':true,'大小形态':true},'杀直落码':{'开启':true,'三码':true},'挂时追期':1}}"),
+                先排除 = "999",
                 检查 = (t, 推荐) =>
                 {
                     var 末 = t.三[0];
@@ -348,14 +350,18 @@ namespace Belvato.Tests
                 if (例.方案 != null) File.WriteAllText(方案, 例.方案(this));
                 插件.加载方案配置(方案);
                 var 选 = 例.位置.Select(c => c == '1').ToArray();
-                插件.脚本参数.大底号码 = 插件.脚本参数.排除号码 = "";
-                插件.脚本参数.开奖位置 = new 开奖位置(选[0], 选[1], 选[2], 选[3], 选[4]);
-                Assert.True(插件.验证脚本参数(out var 原因), 原因);
-                string 初始化 = null;   // on a worker thread, as the host does
-                var 线程 = new Thread(() => 初始化 = 插件.异步初始化值());
-                线程.Start();
-                while (线程.IsAlive) Application.DoEvents();
-                Assert.Equal("", 初始化);
+                foreach (var 排除 in new[] { 例.先排除, "" }.Where(n => n != null))
+                {
+                    插件.脚本参数.大底号码 = "";
+                    插件.脚本参数.排除号码 = 排除;
+                    插件.脚本参数.开奖位置 = new 开奖位置(选[0], 选[1], 选[2], 选[3], 选[4]);
+                    Assert.True(插件.验证脚本参数(out var 原因), 原因);
+                    string 初始化 = null;   // on a worker thread, as the host does
+                    var 线程 = new Thread(() => 初始化 = 插件.异步初始化值());
+                    线程.Start();
+                    while (线程.IsAlive) Application.DoEvents();
+                    Assert.Equal("", 初始化);
+                }
                 插件.执行脚本代码(out var 文本, out var 注数);
                 Application.DoEvents();
                 var 推荐 = 拆(文本);
