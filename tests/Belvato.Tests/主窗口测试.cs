@@ -235,7 +235,7 @@ namespace Belvato.Tests
                 表格.EditingControl.Text = 名称;
                 表格.EndEdit();
             }
-            Form 单独窗口() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "主窗测试 跨度分析");
+            Form 单独窗口() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text.StartsWith("主窗测试 跨度"));
             运行(窗口,
                 步(() =>
                 {
@@ -259,6 +259,14 @@ namespace Belvato.Tests
                 }, () => 单独窗口()?.Visible == true),
                 步(() =>
                 {
+                    // renamed windows keep their own names, so closing the second leaves the first registered
+                    打开(7);
+                    改名(7, "跨度");
+                    Application.OpenForms.Cast<Form>().First(f => f.Text == "主窗测试 跨度 1").Close();
+                }, () => 取<插件管理>(窗口, "插件管理").多开标签("7").Count == 1),
+                步(() =>
+                {
+                    Assert.False(((Form)取<插件管理>(窗口, "插件管理").多开标签("7")[0].父级容器).IsDisposed);
                     Assert.Equal(3, 选择夹.TabCount);
                     取<ToolStripMenuItem>(窗口, "右键菜单_标签_全部关闭").PerformClick();
                 }, () => 单独窗口() == null),

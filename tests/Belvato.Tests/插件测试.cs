@@ -328,6 +328,9 @@ namespace Belvato.Tests
         [Fact]
         public void 波动预测按涨跌范围推荐号码并判断新开奖()
         {
+            // a lottery with a single stored draw: the history loads and the query stays available
+            var 单期 = new 插件宿主(new[] { "12345" });
+            单期.运行(步(() => { 单期.打开("8"); 调用(单期.插件, "历史开奖"); Assert.True(取<Button>(单期.插件, "按钮_查询").Enabled); }));
             var 宿主 = new 插件宿主();
             Control 插件 = null;
             组件_推荐中挂 结果() => 取<组件_推荐中挂>(插件, "组件_推荐中挂");
