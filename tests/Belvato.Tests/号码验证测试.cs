@@ -260,6 +260,9 @@ namespace Belvato.Tests
             Assert.Equal(new[] { 顺序[0], 顺序[2], 顺序[3], 顺序[4] }, 号码(结果));
             Assert.Equal(5, 搜索.步进号码(2, 1, out 结果));
             Assert.Equal(顺序[99], 号码(结果).Last());
+            // after a 校对 (the draws replaced) the same query loads again and gives the newest issue
+            搜索.校对通知();
+            Assert.Equal(彩.开奖.Last().开奖期号, 搜索.查询次数(40));
         }
         #endregion
 
@@ -319,7 +322,7 @@ namespace Belvato.Tests
             string 新号 = "123" + 选号[0];
             string 查询后 = null, 开奖后 = null;
             double[] 连中点 = null, 连挂点 = null;
-            string 连中题 = null;
+            string 连中题 = null, 连挂题 = null;
             依次运行(窗口,
                 做(() =>
                 {
@@ -342,7 +345,10 @@ namespace Belvato.Tests
                     连挂点 = 控件<System.Windows.Forms.DataVisualization.Charting.Chart>(窗口, "图表_连挂").Series[0].Points.Select(p => p.YValues[0]).ToArray();
                     彩.新开奖(新号);
                 }),
-                () => (开奖后 = 标签.Text) != 查询后);
+                () => (开奖后 = 标签.Text) != 查询后,
+                // every number chosen: all hits, so no miss run to chart
+                做(() => { 控件<Control>(窗口, "编辑框_号码").Text = string.Join(" ", 全部二星); 点击(控件<Button>(窗口, "按钮_查询")); }),
+                () => 标签.Text.StartsWith("有效期数：301 中奖次数：301 ") && (连挂题 = 控件<System.Windows.Forms.DataVisualization.Charting.Chart>(窗口, "图表_连挂").Titles[1].Text) != null);
             string 说明(int 期数)
             {
                 var 中挂 = 彩.开奖.Take(期数).Select(期 => 选号.Contains(后二(期.开奖号码))).ToList();
@@ -356,6 +362,7 @@ namespace Belvato.Tests
             Assert.Equal(期望.连挂.OrderByDescending(p => p.Key).Select(p => (double)p.Value), 连挂点);
             Assert.Equal($"最大连中：{期望.连中.Keys.Max()} 集合数量：{期望.连中.Count}", 连中题);
             Assert.Equal(说明(301), 开奖后);
+            Assert.Equal("最大连挂：------ 集合数量：0", 连挂题);
         }
 
         [Fact]
