@@ -459,6 +459,9 @@ namespace Belvato.Tests
                     点击(控件<Button>(窗口, "按钮_保存图表"));
                 }),
                 () => File.Exists(文件) && 控件<Button>(窗口, "按钮_保存图表").Enabled,
+                // a name two folders deep creates both folders
+                做(() => { 控件<Control>(窗口, "编辑框_图表名称").Text = @"验证测试\两层\图"; 点击(控件<Button>(窗口, "按钮_保存图表")); }),
+                () => File.Exists(Path.GetDirectoryName(文件) + "/两层/图.xml") && 控件<Button>(窗口, "按钮_保存图表").Enabled,
                 做(() =>
                 {
                     // F7: the management window lists the scheme
@@ -513,6 +516,8 @@ namespace Belvato.Tests
             var 操作 = 控件<图表操作>(窗口, "图表操作");
             配置_号码验证_遗漏图表_全局.编辑配置.连挂报警 = 配置_号码验证_遗漏图表_全局.编辑配置.连中报警 = 0;   // a new user's boxes load 0
             Form 添加 = null, 修改 = null;
+            List<(int, int)> 报警 = null;
+            string 序号 = null;
             // a key typed into a number box changes the text of the box's own text box
             void 键入(Form 编辑, string 框, string 数字) => 控件<NumericUpDown>(编辑, 框).Controls.OfType<TextBox>().Single().Text = 数字;
             Func<bool> 添加一组(string 名称, string 连挂) => 做(() =>
@@ -543,9 +548,21 @@ namespace Belvato.Tests
                     键入(修改, "数字框_连中报警", "3");
                     点击(控件<Button>(修改, "按钮_批量生成"));
                 }),
-                () => 操作.修改窗口 == null && !窗口.管理数据);
-            Assert.Equal(new[] { (5, 3), (7, 0) }, 操作.查询遗漏.Select(q => (q.配置.连挂报警, q.配置.连中报警)));
+                () => 操作.修改窗口 == null && !窗口.管理数据,
+                做(() => 报警 = 操作.查询遗漏.Select(q => (q.配置.连挂报警, q.配置.连中报警)).ToList()),
+                做(() =>
+                {
+                    // deleting the first of the two columns leaves 乙 in column 2
+                    控件<DataGridView>(操作.管理窗口, "表格").ClearSelection();
+                    控件<DataGridView>(操作.管理窗口, "表格").Rows[0].Selected = true;
+                    点击(控件<Button>(操作.管理窗口, "按钮_删除选中"));
+                }),
+                () => 操作.查询遗漏.Count == 1 && !窗口.管理数据,
+                做(() => 序号 = 统计行(控件<DataGridView>(窗口, "表格"), 2)[7]));
+            Assert.Equal(new[] { (5, 3), (7, 0) }, 报警);
             Assert.True(修改.IsDisposed);
+            Assert.Equal(new Dictionary<int, int> { { 2, 0 } }, 操作.列号索引);
+            Assert.Equal("1", 序号);
         }
 
         [Fact]
