@@ -15,7 +15,7 @@ using Xunit;
 namespace Belvato.Tests
 {
     /// <summary>
-    /// Issue 10: the lottery window 窗口_主窗口 opened as the start window opens it, for a local type whose draws
+    /// The lottery window 窗口_主窗口 opened as the start window opens it, for a local type whose draws
     /// are a text file made here (a new draw is a new first line), with its draw header, draw list, plugin host,
     /// menus and the settings it reads and saves.
     /// </summary>
@@ -472,7 +472,7 @@ namespace Belvato.Tests
         [Fact]
         public void 走势分析每个图表都从开奖画出()
         {
-            // issue 18: the 走势分析 tab opened from the plugin table draws every chart of its tree on 重庆时时彩
+            // the 走势分析 tab opened from the plugin table draws every chart of its tree on 重庆时时彩
             var 重庆 = 重庆时时彩();
             var 历史 = 重庆.开奖管理.历史开奖(进度 => { });
             var 窗口 = 打开窗口(重庆, 历史);
@@ -498,7 +498,7 @@ namespace Belvato.Tests
                     Assert.True(新表 != 旧表, "表格未变 " + 节点.Tag);
                     旧表 = 新表;
                     if ((string)节点.Tag == "定制|-|后三开奖形态") Assert.Equal(历史.最新开奖.Substring(2), 表().GetCellData(末行(), 1) + "");
-                    // issue 25: each 万位…个位 012路 block marks, in every draw's row, the 路 of its own digit (the hit cell shows it)
+                    // each 万位…个位 012路 block marks, in every draw's row, the 路 of its own digit (the hit cell shows it)
                     if ((string)节点.Tag == "定制|-|定位胆012路")
                         for (int 位 = 0, 末 = 末行(); 位 < 5; 位++)
                         {

@@ -20,7 +20,7 @@ using Xunit;
 namespace Belvato.Tests
 {
     /// <summary>
-    /// The number-verification windows (issue 15, jobs F1–F12): each window driven as a user would on a local
+    /// The number-verification windows: each window driven as a user would on a local
     /// type whose draws are made here, its grid, sheet or chart read back and checked against counts made in
     /// the test; new draws are stored and announced as the lottery window's draw loop does.
     /// </summary>
@@ -144,7 +144,7 @@ namespace Belvato.Tests
         }
         #endregion
 
-        #region F1, F2 次数搜索
+        #region 次数搜索
         [Fact]
         public void 遗漏搜索窗口按遗漏次数选号并随开奖刷新()
         {
@@ -266,7 +266,7 @@ namespace Belvato.Tests
         }
         #endregion
 
-        #region F3 胆码统计
+        #region 胆码统计
         [Fact]
         public void 胆码统计窗口统计出现次数与遗漏并随开奖刷新()
         {
@@ -311,7 +311,7 @@ namespace Belvato.Tests
         }
         #endregion
 
-        #region F4 中挂统计
+        #region 中挂统计
         [Fact]
         public void 中挂统计窗口画出连中连挂并随开奖追加()
         {
@@ -401,7 +401,7 @@ namespace Belvato.Tests
         }
         #endregion
 
-        #region F5–F10 遗漏图表
+        #region 遗漏图表
         /// <summary>后二 schemes of the chart with these numbers, as the edit window builds them.</summary>
         private static 查询配置 后二方案(string 名称, IEnumerable<string> 选号)
         {
@@ -439,7 +439,7 @@ namespace Belvato.Tests
                     控件<NumericUpDown>(窗口, "数字框_查询期数").Value = 150;
                     控件<NumericUpDown>(窗口, "数字框_显示期数").Value = 150;
                     控件<CheckBox>(窗口, "选择框_压缩方案").Checked = false;
-                    // F6: one scheme through the add window
+                    // one scheme through the add window
                     操作.打开窗口_添加窗口();
                     var 编辑 = 操作.添加窗口;
                     控件<组件_玩法类型>(编辑, "组件_玩法类型").加载配置(new 选中位置 { 玩法星级 = 号码星级.二星, 二星选中 = new 二星选中 { 十个 = true } });
@@ -464,7 +464,7 @@ namespace Belvato.Tests
                 () => File.Exists(Path.GetDirectoryName(文件) + "/两层/图.xml") && 控件<Button>(窗口, "按钮_保存图表").Enabled,
                 做(() =>
                 {
-                    // F7: the management window lists the scheme
+                    // the management window lists the scheme
                     操作.打开窗口_管理窗口();
                     管理 = 操作.管理窗口;
                     管理行前 = 管理行 = 读管理行();
@@ -638,7 +638,7 @@ namespace Belvato.Tests
                     做(() =>
                     {
                         周期 = 阈值();
-                        // F10: scheme 甲 reaches its threshold exactly on its current streak, the others have none
+                        // scheme 甲 reaches its threshold exactly on its current streak, the others have none
                         foreach (var q in 操作.查询遗漏) q.配置.连挂报警 = q.配置.连中报警 = 0;
                         var 甲 = 操作.查询遗漏[0];
                         if (甲.遗漏计次 > 0) 甲.配置.连挂报警 = 甲.遗漏计次; else 甲.配置.连中报警 = 甲.中奖计次;
@@ -677,7 +677,7 @@ namespace Belvato.Tests
         }
         #endregion
 
-        #region F11 中挂搜索, F12 生成胆码
+        #region 中挂搜索, 生成胆码
         [Fact]
         public void 中挂搜索按中挂段分组并补足注数()
         {

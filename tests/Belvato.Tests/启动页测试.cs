@@ -56,7 +56,7 @@ namespace Belvato.Tests
     }
 
     /// <summary>
-    /// Issue 8: the start window 窗口_启动页 and the windows it opens, driven as a user drives them, signed in
+    /// The start window 窗口_启动页 and the windows it opens, driven as a user drives them, signed in
     /// to the platform stand-in as its unpaid free account.
     /// </summary>
     public class 启动页测试 : IDisposable

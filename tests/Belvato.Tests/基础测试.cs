@@ -15,7 +15,7 @@ using Xunit;
 namespace Belvato.Tests
 {
     /// <summary>
-    /// Issue 3: the helper rules the jobs rest on, driven through the first commit's code that uses them.
+    /// The helper rules the windows rest on, driven through the code that uses them.
     /// </summary>
     public class 基础测试 : 临时测试
     {

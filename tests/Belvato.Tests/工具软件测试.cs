@@ -13,7 +13,7 @@ using Xunit;
 namespace Belvato.Tests
 {
     /// <summary>
-    /// The built-in tools of the start window's 骑士 tab (issue 14, jobs E1–E19): each through the window
+    /// The built-in tools of the start window's 骑士 tab: each through the window
     /// its button opens, inputs set and buttons clicked as a user would, results read from the window.
     /// </summary>
     public class 工具软件测试
@@ -92,7 +92,7 @@ namespace Belvato.Tests
         }
         #endregion
 
-        #region E1–E18 工具面板
+        #region 工具面板
         [Fact]
         public void 骑士面板的每个按钮打开对应工具()
         {
@@ -153,7 +153,7 @@ namespace Belvato.Tests
         }
         #endregion
 
-        #region E1–E3 缩水
+        #region 缩水
         private static void 设置规则(窗口_通用缩水 窗口, string 标题, string 值) =>
             窗口.Controls.Find("编辑框_" + 标题, true).Cast<TextBox>().Single().Text = 值;
 
@@ -298,7 +298,7 @@ namespace Belvato.Tests
         }
         #endregion
 
-        #region E4 黄金分割, E19 预览号码
+        #region 黄金分割, 预览号码
         [Fact]
         public void 黄金分割三中二与预览导出()
         {
@@ -341,7 +341,7 @@ namespace Belvato.Tests
         }
         #endregion
 
-        #region E5 大底集合
+        #region 大底集合
         [Fact]
         public void 大底集合交集容错并集与互斥()
         {
@@ -389,7 +389,7 @@ namespace Belvato.Tests
         }
         #endregion
 
-        #region E6–E13 格式号码
+        #region 格式号码
         [Fact]
         public void 格式号码格式化与转组选()
         {
@@ -596,7 +596,7 @@ namespace Belvato.Tests
         }
         #endregion
 
-        #region E14 计算倍投
+        #region 计算倍投
         [Fact]
         public void 计算倍投最终盈利与固定倍率方案()
         {
@@ -647,7 +647,7 @@ namespace Belvato.Tests
         }
         #endregion
 
-        #region E15 盈亏统计
+        #region 盈亏统计
         private static void 鼠标(Control 控件, string 事件) =>
             控件.GetType().GetMethod("On" + 事件, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(MouseEventArgs) }, null)
                 .Invoke(控件, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
@@ -714,7 +714,7 @@ namespace Belvato.Tests
         }
         #endregion
 
-        #region E16 网址测速
+        #region 网址测速
         [Fact]
         public void 网址测速GET与PING本机地址()
         {
@@ -796,7 +796,7 @@ namespace Belvato.Tests
             文本 != null && System.Text.RegularExpressions.Regex.IsMatch(文本, @"^\d+$") ? "N" : 文本;
         #endregion
 
-        #region E18 定时关机
+        #region 定时关机
         [Fact]
         public void 定时关机在没有cmd的系统上报告失败()
         {
@@ -809,7 +809,7 @@ namespace Belvato.Tests
         }
         #endregion
 
-        #region E20 检查断期, E21 模拟开奖, E22 校对数据, E23 审查数据 (the lottery window's tools, on a local type)
+        #region 检查断期, 模拟开奖, 校对数据, 审查数据 (the lottery window's tools, on a local type)
         /// <summary>A local type (tags from 20000 on) whose draw database holds exactly 开奖.</summary>
         private static Common.彩种信息 本地彩种(int 类型, params string[] 开奖)
         {
@@ -973,7 +973,7 @@ namespace Belvato.Tests
         }
         #endregion
 
-        #region E17 计算概率
+        #region 计算概率
         [Fact]
         public void 计算概率三种计算()
         {

@@ -16,7 +16,7 @@ using Xunit;
 namespace Belvato.Tests
 {
     /// <summary>
-    /// Issue 9: the lottery-type classes read their draws from the local draw stand-in server (the platform's
+    /// The lottery-type classes read their draws from the local draw stand-in server (the platform's
     /// history, the third-party feeds) or from a text file, through the type's 开奖管理; the schedule rules
     /// give the next issue and the countdown.
     /// </summary>

@@ -10,7 +10,7 @@ using Xunit;
 namespace Belvato.Tests
 {
     /// <summary>
-    /// Issue 5: the control rules the windows rest on.
+    /// The control rules the windows rest on.
     /// </summary>
     public class 控件测试
     {

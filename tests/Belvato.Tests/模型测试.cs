@@ -11,7 +11,7 @@ using Xunit;
 namespace Belvato.Tests
 {
     /// <summary>
-    /// Issue 4: draws, the draw database, a type's draw management (a local type, read from a text
+    /// Draws, the draw database, a type's draw management (a local type, read from a text
     /// file) and the selection settings.
     /// </summary>
     public class 模型测试 : 临时测试

@@ -12,7 +12,7 @@ using Xunit;
 namespace Belvato.Tests
 {
     /// <summary>
-    /// Issue 7: each settings class whose blank keys were mended keeps every value it is given through a
+    /// Each settings class whose blank keys were mended keeps every value it is given through a
     /// new instance on the same file (a restart of the program).
     /// </summary>
     public class 配置测试 : 临时测试
