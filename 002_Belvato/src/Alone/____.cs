@@ -50,24 +50,24 @@ namespace Belvato.Alone
 
 		private void 按钮_保存_Click(object sender, EventArgs e)
 		{
-			string text = this.编辑框_名称.Text.Trim();
-			string text2 = this.编辑框_描述.Text.Trim();
-			if (text == string.Empty)
+			string 名称 = this.编辑框_名称.Text.Trim();
+			string 描述 = this.编辑框_描述.Text.Trim();
+			if (名称 == string.Empty)
 			{
 				MessageBox.Show("插件名称，不能为空", "参数错误");
 				return;
 			}
-			if (text2 == string.Empty)
+			if (描述 == string.Empty)
 			{
 				MessageBox.Show("插件描述，不能为空", "参数错误");
 				return;
 			}
 			// Only a changed name reaches 修改名称, so the caller must assign it before a rename is
 			// saved. The callback runs before the config is updated.
-			if (text != this.配置.插件名称)
+			if (名称 != this.配置.插件名称)
 			{
-				this.修改名称(text);
-				this.配置.插件名称 = text;
+				this.修改名称(名称);
+				this.配置.插件名称 = 名称;
 			}
 			this.配置.插件描述 = this.编辑框_描述.Text.Trim();
 			base.Close();

@@ -104,21 +104,21 @@ namespace Belvato.Alone
                 // The new recommendations computed here are what the next draw will be judged
                 // against; the record file is named after this draw's issue number.
                 界面.同步更新(delegate {
-                    string str;
-                    int num;
-                    this.脚本实例.刷新推荐号码(最新一期.开奖号码, out str, out num);
-                    this.存在推荐 = num > 0;
-                    this.组件_推荐中挂.推荐号码(str, num).刷新时间();
+                    string 推荐号码;
+                    int 号码注数;
+                    this.脚本实例.刷新推荐号码(最新一期.开奖号码, out 推荐号码, out 号码注数);
+                    this.存在推荐 = 号码注数 > 0;
+                    this.组件_推荐中挂.推荐号码(推荐号码, 号码注数).刷新时间();
                     if (this.推荐记录 && this.存在推荐)
                     {
-                        this.写出推荐记录(最新一期.开奖期号, str);
+                        this.写出推荐记录(最新一期.开奖期号, 推荐号码);
                     }
                     // The statistics table is rebuilt from scratch from the plugin's dictionary on
                     // every draw.
                     this.表格_统计信息.Rows.Clear();
-                    System.Collections.Generic.Dictionary<string, string> dictionary;
-                    this.脚本实例.刷新统计信息(out dictionary);
-                    foreach (System.Collections.Generic.KeyValuePair<string, string> pair in dictionary)
+                    System.Collections.Generic.Dictionary<string, string> 统计信息;
+                    this.脚本实例.刷新统计信息(out 统计信息);
+                    foreach (System.Collections.Generic.KeyValuePair<string, string> pair in 统计信息)
                     {
                         this.表格_统计信息.Rows.Add(new object[] { pair.Key, pair.Value });
                     }
@@ -231,28 +231,28 @@ namespace Belvato.Alone
             this.脚本实例.脚本参数.大底号码 = this.编辑框_大底号码.Text.Trim();
             this.脚本实例.脚本参数.排除号码 = this.编辑框_排除号码.Text.Trim();
             this.脚本实例.脚本参数.开奖位置 = this.组件_开奖位置.开奖位置;
-            string str;
-            if (!this.脚本实例.验证脚本参数(out str))
+            string 错误原因;
+            if (!this.脚本实例.验证脚本参数(out 错误原因))
             {
-                MessageBox.Show(str, "方案：" + this.方案名称 + " 存在错误参数");
+                MessageBox.Show(错误原因, "方案：" + this.方案名称 + " 存在错误参数");
                 this.按钮_查询.Enabled = true;
             }
             else
             {
                 // Initialisation runs on the thread pool; an empty result string means success.
-                str = await Task.Run<string>(new Func<string>(this.脚本实例.异步初始化值));
-                if (str != string.Empty)
+                错误原因 = await Task.Run<string>(new Func<string>(this.脚本实例.异步初始化值));
+                if (错误原因 != string.Empty)
                 {
-                    MessageBox.Show(str, "方案：" + this.方案名称 + " 初始化值失败");
+                    MessageBox.Show(错误原因, "方案：" + this.方案名称 + " 初始化值失败");
                     this.按钮_查询.Enabled = true;
                 }
                 else
                 {
-                    string num;
-                    int num2;
-                    this.脚本实例.执行脚本代码(out num, out num2);
-                    this.存在推荐 = num2 > 0;
-                    this.组件_推荐中挂.推荐号码(num, num2).刷新时间();
+                    string 推荐号码;
+                    int 号码注数;
+                    this.脚本实例.执行脚本代码(out 推荐号码, out 号码注数);
+                    this.存在推荐 = 号码注数 > 0;
+                    this.组件_推荐中挂.推荐号码(推荐号码, 号码注数).刷新时间();
                     this.表格_统计信息.Rows.Clear();
                     // Each successful query starts a new subfolder named with the yyMMdd-HH.mm.ss
                     // pattern, so records from different queries stay apart.
@@ -261,10 +261,10 @@ namespace Belvato.Alone
                     {
                         // The first record is named after the latest issue in the draw database,
                         // because no new draw has arrived yet.
-                        数据库_开奖数据 数据库_开奖数据2 = new 数据库_开奖数据(this.脚本实例.彩种类型, "");
-                        一期开奖 一期开奖2 = 数据库_开奖数据2.最新开奖();
-                        数据库_开奖数据2.关闭连接();
-                        this.写出推荐记录(一期开奖2.开奖期号, num);
+                        数据库_开奖数据 开奖数据库 = new 数据库_开奖数据(this.脚本实例.彩种类型, "");
+                        一期开奖 最新一期 = 开奖数据库.最新开奖();
+                        开奖数据库.关闭连接();
+                        this.写出推荐记录(最新一期.开奖期号, 推荐号码);
                     }
                     // Clearing happens after the new recommendations are shown, so the hit history
                     // of the previous query is dropped.
@@ -285,13 +285,13 @@ namespace Belvato.Alone
         /// </summary>
         private void 按钮_保存文件_Click(object sender, EventArgs e)
         {
-            string str = this.编辑框_大的文本.Text.Trim();
+            string 文本内容 = this.编辑框_大的文本.Text.Trim();
             string 名称 = this.编辑框_文件名称.Text.Trim();
             if (名称 == string.Empty)
             {
                 MessageBox.Show("文件名称不能为空", "参数错误");
             }
-            else if (str == string.Empty)
+            else if (文本内容 == string.Empty)
             {
                 MessageBox.Show("文本内容不能为空", "参数错误");
             }
@@ -303,7 +303,7 @@ namespace Belvato.Alone
                     return;
                 }
                 this.按钮_保存文件.Enabled = false;
-                文件.写出数据(path, 通用.压缩文本(str));
+                文件.写出数据(path, 通用.压缩文本(文本内容));
                 程序.复制文本("#" + 名称, false);
                 this.按钮_保存文件.Enabled = true;
             }
@@ -345,8 +345,8 @@ namespace Belvato.Alone
         /// </summary>
         private string 推荐目录路径()
         {
-            string str = (this.方案名称 == string.Empty) ? "默认方案" : this.方案名称;
-            return (环境配置.临时目录 + @"推荐号码\" + this.脚本实例.彩种名称 + @"\脚本\" + this.脚本标记 + @"\" + str + @"\");
+            string 方案目录 = (this.方案名称 == string.Empty) ? "默认方案" : this.方案名称;
+            return (环境配置.临时目录 + @"推荐号码\" + this.脚本实例.彩种名称 + @"\脚本\" + this.脚本标记 + @"\" + 方案目录 + @"\");
         }
 
         protected override void Dispose(bool disposing)

@@ -380,16 +380,16 @@ namespace Belvato.Alone
                     // Clears any earlier results first, so running the step again replaces the old
                     // matches instead of adding to them.
                     生成数据[j].Value.Clear();
-                    foreach (string num in 单式号码)
+                    foreach (string 号码 in 单式号码)
                     {
-                        if (排除字典.ContainsKey(num))
+                        if (排除字典.ContainsKey(号码))
                         {
                             continue;
                         }
-                        int base_count = 计算出现(num, 生成数据[j].Key);
+                        int base_count = 计算出现(号码, 生成数据[j].Key);
                         if (出现字典.ContainsKey(base_count))
                         {
-                            生成数据[j].Value.Add(num);
+                            生成数据[j].Value.Add(号码);
                         }
                     }
                     // Each task lowers the counter when it finishes. The wait loops depend on this

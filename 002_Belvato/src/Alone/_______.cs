@@ -97,14 +97,14 @@ namespace Belvato.Alone
 
             this.模拟数据 = this.组件_开奖数据.开奖数据();
 
-            数据库_开奖数据 模拟文件 = new 数据库_开奖数据(彩种信息.彩种类型, "");
+            数据库_开奖数据 开奖数据库 = new 数据库_开奖数据(彩种信息.彩种类型, "");
 
             if (this.模拟数据.Count > 0) 
             { 
                 // The live history must keep more draws than the replay list. With 500 stored
                 // draws and 100 selected, the first replay draw's issue is passed to 移除数据. With
                 // 100 stored and 100 selected, nothing is removed and a message is shown.
-                if (模拟文件.数据期数 > this.模拟数据.Count) { 模拟文件.移除数据(this.模拟数据[0].开奖期号); }
+                if (开奖数据库.数据期数 > this.模拟数据.Count) { 开奖数据库.移除数据(this.模拟数据[0].开奖期号); }
                 else { MessageBox.Show("当前配置，历史开奖数据为零期！", "无效参数"); } 
             }
             else 
@@ -112,9 +112,9 @@ namespace Belvato.Alone
                 MessageBox.Show("当前配置，等待开奖数据为零期！", "无效参数"); 
             }
     
-            this.标签_模拟提示.Text = string.Format("开奖数据 -> 最新期号：{0} 数据期数：{1}", 模拟文件.最新开奖().开奖期号, 模拟文件.数据期数);
+            this.标签_模拟提示.Text = string.Format("开奖数据 -> 最新期号：{0} 数据期数：{1}", 开奖数据库.最新开奖().开奖期号, 开奖数据库.数据期数);
 
-            模拟文件.关闭连接();
+            开奖数据库.关闭连接();
 
             this.按钮_裁剪数据.Enabled = true;
             // Start is enabled even after a warning message, so the start handler's count check is

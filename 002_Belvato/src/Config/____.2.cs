@@ -53,7 +53,7 @@ namespace Belvato.Config
 			const int column插件标记 = 3;
 			const int column标签打开 = 4;
 			const int column默认加载 = 5;
-			var list = new List<一个插件>
+			var builtInPlugins = new List<一个插件>
 			{
 				new 一个插件("走势分析", 插件类型.免费使用, $"{0}", true, true, true),
 				new 一个插件("遗漏查询", 插件类型.免费使用, $"{1}", true, true, true),
@@ -66,12 +66,12 @@ namespace Belvato.Config
 				new 一个插件("跨度分析", 插件类型.免费使用, $"{7}", true, false, true),
 				new 一个插件("波动预测", 插件类型.免费使用, $"{8}", true, false, true),
 			};
-			var dictionary = new Dictionary<string, 一个插件>();
-			foreach (var item in list)
+			var plugins = new Dictionary<string, 一个插件>();
+			foreach (var item in builtInPlugins)
 			{
-				dictionary.Add(item.插件标记, item);
+				plugins.Add(item.插件标记, item);
 			}
-			var list2 = new List<一个插件>();
+			var userPlugins = new List<一个插件>();
 			for (var i = 10001; i <= 10004; i++)
 			{
 				var mark = $"{i}";
@@ -81,48 +81,48 @@ namespace Belvato.Config
 				{
 					name = new 配置_插件说明(descriptionFile).插件名称;
 				}
-				list2.Add(new 一个插件(name, 插件类型.用户定制, mark, true, false, true));
+				userPlugins.Add(new 一个插件(name, 插件类型.用户定制, mark, true, false, true));
 			}
-			list2.Sort((一个插件 A, 一个插件 B) => A.插件名称.CompareTo(B.插件名称));
-			foreach (var item in list2)
+			userPlugins.Sort((一个插件 A, 一个插件 B) => A.插件名称.CompareTo(B.插件名称));
+			foreach (var item in userPlugins)
 			{
-				dictionary.Add(item.插件标记, item);
+				plugins.Add(item.插件标记, item);
 			}
 			if (配置.读列表项("插件列表/表格", out List<List<string>> rows))
 			{
 				for (var i = 0; i < rows.Count; i++)
 				{
 					var key = rows[i][column插件标记];
-					if (!dictionary.ContainsKey(key))
+					if (!plugins.ContainsKey(key))
 					{
 						continue;
 					}
-					var value = rows[i][column插件名称];
-					var bool_ = bool.Parse(rows[i][column标签打开]);
-					var bool_2 = bool.Parse(rows[i][column默认加载]);
-					var bool_3 = bool.Parse(rows[i][column自动监控]);
+					var savedName = rows[i][column插件名称];
+					var tabOpen = bool.Parse(rows[i][column标签打开]);
+					var loadByDefault = bool.Parse(rows[i][column默认加载]);
+					var autoMonitor = bool.Parse(rows[i][column自动监控]);
 					if (int.Parse(key) < 10000)
 					{
-						dictionary[key] = new 一个插件(dictionary[key].插件名称, dictionary[key].插件类型, dictionary[key].插件标记, bool_, bool_2, bool_3);
+						plugins[key] = new 一个插件(plugins[key].插件名称, plugins[key].插件类型, plugins[key].插件标记, tabOpen, loadByDefault, autoMonitor);
 					}
 					else
 					{
-						dictionary[key] = new 一个插件(value, 插件类型.用户定制, key, bool_, bool_2, bool_3);
+						plugins[key] = new 一个插件(savedName, 插件类型.用户定制, key, tabOpen, loadByDefault, autoMonitor);
 					}
 				}
 			}
-			var num = 0;
+			var rowIndex = 0;
 			var style = Color.Red;
 			表格.Rows.Clear();
-			foreach (var value2 in dictionary.Values)
+			foreach (var plugin in plugins.Values)
 			{
-				var insert = $"{value2.插件类型}";
-				if (value2.插件类型 == 插件类型.用户定制)
+				var typeText = $"{plugin.插件类型}";
+				if (plugin.插件类型 == 插件类型.用户定制)
 				{
-					insert = value2.插件标记;
+					typeText = plugin.插件标记;
 				}
-				表格.Rows.Add(value2.自动监控, value2.插件名称, insert, value2.插件标记, value2.标签打开, value2.默认加载);
-				switch (value2.插件类型)
+				表格.Rows.Add(plugin.自动监控, plugin.插件名称, typeText, plugin.插件标记, plugin.标签打开, plugin.默认加载);
+				switch (plugin.插件类型)
 				{
 					case 插件类型.免费使用:
 						style = Color.Green;
@@ -140,7 +140,7 @@ namespace Belvato.Config
 						style = Color.HotPink;
 						break;
 				}
-				表格.Rows[num++].Cells[column类型显示].Style.ForeColor = style;
+				表格.Rows[rowIndex++].Cells[column类型显示].Style.ForeColor = style;
 			}
 		}
 
@@ -174,23 +174,23 @@ namespace Belvato.Config
 		public List<彩种属性> 常用彩种_快捷方式_读取配置(bool 联网彩种)
 		{
 			var suffixNetwork = 联网彩种 ? "联网彩种" : "本地彩种";
-			配置.读列表项("主界面/" + suffixNetwork + "/常用彩种/快捷方式", out List<List<string>> list);
-			if (list == null)
+			配置.读列表项("主界面/" + suffixNetwork + "/常用彩种/快捷方式", out List<List<string>> rows);
+			if (rows == null)
 			{
 				return new List<彩种属性>();
 			}
-			var list2 = new List<彩种属性>(list.Count);
-			for (var i = 0; i < list.Count; i++)
+			var 常用彩种 = new List<彩种属性>(rows.Count);
+			for (var i = 0; i < rows.Count; i++)
 			{
-				var 彩种父类 = int.Parse(list[i][0]);
-				var 彩种类型 = int.Parse(list[i][1]);
-				var 每天期数 = int.Parse(list[i][2]);
-				var 等待秒数 = int.Parse(list[i][3]);
-				var 重开无效 = bool.Parse(list[i][4]);
-				var 彩种名称 = list[i][5];
-				list2.Add(new 彩种属性(彩种父类, 彩种类型, 每天期数, 等待秒数, 重开无效, 彩种名称));
+				var 彩种父类 = int.Parse(rows[i][0]);
+				var 彩种类型 = int.Parse(rows[i][1]);
+				var 每天期数 = int.Parse(rows[i][2]);
+				var 等待秒数 = int.Parse(rows[i][3]);
+				var 重开无效 = bool.Parse(rows[i][4]);
+				var 彩种名称 = rows[i][5];
+				常用彩种.Add(new 彩种属性(彩种父类, 彩种类型, 每天期数, 等待秒数, 重开无效, 彩种名称));
 			}
-			return list2;
+			return 常用彩种;
 		}
 		public void 常用彩种_快捷方式_保存配置(bool 联网彩种, List<彩种属性> 常用彩种)
 		{
