@@ -22,10 +22,10 @@ namespace Belvato.Plugins.ZSFX
             移除参数(默认参数, "默认-背景色");
             移除参数(默认参数, "高亮-背景色");
             移除参数(默认参数, "开奖-背景色");
-            var b0102 = new 参数对象(参数类型.颜色, "零路-背景色", RGB(Color.FromArgb(0xef, 0x38, 0x5a)), 101, Color.White, Color.FromArgb(0xef, 0x38, 0x5a));
-            var b0204 = new 参数对象(参数类型.颜色, "一路-背景色", RGB(Color.FromArgb(0x08, 0xa6, 0x42)), 102, Color.White, Color.FromArgb(0x08, 0xa6, 0x42));
-            var b0303 = new 参数对象(参数类型.颜色, "二路-背景色", RGB(Color.FromArgb(0x00, 0x88, 0xff)), 103, Color.White, Color.FromArgb(0x00, 0x88, 0xff));
-            默认参数.AddRange(new List<参数对象> { b0102, b0204, b0303 });
+            var 零路背景 = new 参数对象(参数类型.颜色, "零路-背景色", RGB(Color.FromArgb(0xef, 0x38, 0x5a)), 101, Color.White, Color.FromArgb(0xef, 0x38, 0x5a));
+            var 一路背景 = new 参数对象(参数类型.颜色, "一路-背景色", RGB(Color.FromArgb(0x08, 0xa6, 0x42)), 102, Color.White, Color.FromArgb(0x08, 0xa6, 0x42));
+            var 二路背景 = new 参数对象(参数类型.颜色, "二路-背景色", RGB(Color.FromArgb(0x00, 0x88, 0xff)), 103, Color.White, Color.FromArgb(0x00, 0x88, 0xff));
+            默认参数.AddRange(new List<参数对象> { 零路背景, 一路背景, 二路背景 });
             return 默认参数;
         }
 
@@ -147,8 +147,8 @@ namespace Belvato.Plugins.ZSFX
             默认参数字典["选号-选中色"].背景颜色 = 单元格色.绿色_高亮;
 
             var 默认参数 = 转换参数(默认参数字典);
-            var fff = new 参数对象(参数类型.路数, "路数-查询值", "0", 101);
-            默认参数.Add(fff);
+            var 路数查询 = new 参数对象(参数类型.路数, "路数-查询值", "0", 101);
+            默认参数.Add(路数查询);
             return 默认参数;
         }
         private 单元格值 出现号码 { get; set; }
@@ -230,10 +230,10 @@ namespace Belvato.Plugins.ZSFX
             移除参数(默认参数, "高亮-背景色");
             移除参数(默认参数, "开奖-背景色");
             移除参数(默认参数, "开奖-背景色");
-            var b0102 = new 参数对象(参数类型.颜色, "没牛-背景色", RGB(单元格色.绿色_高亮), 101, Color.White, 单元格色.绿色_高亮);
-            var b0204 = new 参数对象(参数类型.颜色, "牛牛-背景色", RGB(单元格色.红色_高亮), 102, Color.White, 单元格色.红色_高亮);
-            var b0303 = new 参数对象(参数类型.颜色, "牛几-背景色", RGB(单元格色.蓝色_高亮), 103, Color.White, 单元格色.蓝色_高亮);
-            默认参数.AddRange(new List<参数对象> { b0102, b0204, b0303 });
+            var 没牛背景 = new 参数对象(参数类型.颜色, "没牛-背景色", RGB(单元格色.绿色_高亮), 101, Color.White, 单元格色.绿色_高亮);
+            var 牛牛背景 = new 参数对象(参数类型.颜色, "牛牛-背景色", RGB(单元格色.红色_高亮), 102, Color.White, 单元格色.红色_高亮);
+            var 牛几背景 = new 参数对象(参数类型.颜色, "牛几-背景色", RGB(单元格色.蓝色_高亮), 103, Color.White, 单元格色.蓝色_高亮);
+            默认参数.AddRange(new List<参数对象> { 没牛背景, 牛牛背景, 牛几背景 });
             return 默认参数;
         }
         private 单元格值 遗漏号码 { get; set; }
@@ -478,12 +478,12 @@ namespace Belvato.Plugins.ZSFX
 
             var 默认参数 = 转换参数(默认参数字典);
             移除参数(默认参数, "开奖-背景色");
-            参数对象 s1 = new 参数对象(参数类型.颜色, "金号-背景色", RGB(单元格色.五行_金色), 101, Color.White, 单元格色.五行_金色);
-            参数对象 s2 = new 参数对象(参数类型.颜色, "木号-背景色", RGB(单元格色.五行_木色), 102, Color.White, 单元格色.五行_木色);
-            参数对象 s3 = new 参数对象(参数类型.颜色, "水号-背景色", RGB(单元格色.五行_水色), 103, Color.White, 单元格色.五行_水色);
-            参数对象 s4 = new 参数对象(参数类型.颜色, "火号-背景色", RGB(单元格色.五行_火色), 104, Color.White, 单元格色.五行_火色);
-            参数对象 s5 = new 参数对象(参数类型.颜色, "土号-背景色", RGB(单元格色.五行_土色), 105, Color.White, 单元格色.五行_土色);
-            默认参数.AddRange(new List<参数对象> { s1, s2, s3, s4, s5 });
+            参数对象 金号背景 = new 参数对象(参数类型.颜色, "金号-背景色", RGB(单元格色.五行_金色), 101, Color.White, 单元格色.五行_金色);
+            参数对象 木号背景 = new 参数对象(参数类型.颜色, "木号-背景色", RGB(单元格色.五行_木色), 102, Color.White, 单元格色.五行_木色);
+            参数对象 水号背景 = new 参数对象(参数类型.颜色, "水号-背景色", RGB(单元格色.五行_水色), 103, Color.White, 单元格色.五行_水色);
+            参数对象 火号背景 = new 参数对象(参数类型.颜色, "火号-背景色", RGB(单元格色.五行_火色), 104, Color.White, 单元格色.五行_火色);
+            参数对象 土号背景 = new 参数对象(参数类型.颜色, "土号-背景色", RGB(单元格色.五行_土色), 105, Color.White, 单元格色.五行_土色);
+            默认参数.AddRange(new List<参数对象> { 金号背景, 木号背景, 水号背景, 火号背景, 土号背景 });
             return 默认参数;
         }
         private 单元格值 金号号码 { get; set; }

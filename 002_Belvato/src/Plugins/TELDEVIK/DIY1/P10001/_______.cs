@@ -96,17 +96,17 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10001
         /// </summary>
         public void 保存配置_全部设置(string 配置文件)
         {
-            配置_方案配置 flag1 = new 配置_方案配置(配置文件);
-            flag1.跨度位置_万位 = this.选择框_统计位置_万位.Checked;
-            flag1.跨度位置_千位 = this.选择框_统计位置_千位.Checked;
-            flag1.跨度位置_百位 = this.选择框_统计位置_百位.Checked;
-            flag1.跨度位置_十位 = this.选择框_统计位置_十位.Checked;
-            flag1.跨度位置_个位 = this.选择框_统计位置_个位.Checked;
-            flag1.胆码计重 = this.选择框_胆码计重.Checked;
-            flag1.挂时追期 = this.数字框_挂时追期.Value;
-            // flag2 refers to the same object as flag1, so the span writes below land in the same
+            配置_方案配置 方案配置 = new 配置_方案配置(配置文件);
+            方案配置.跨度位置_万位 = this.选择框_统计位置_万位.Checked;
+            方案配置.跨度位置_千位 = this.选择框_统计位置_千位.Checked;
+            方案配置.跨度位置_百位 = this.选择框_统计位置_百位.Checked;
+            方案配置.跨度位置_十位 = this.选择框_统计位置_十位.Checked;
+            方案配置.跨度位置_个位 = this.选择框_统计位置_个位.Checked;
+            方案配置.胆码计重 = this.选择框_胆码计重.Checked;
+            方案配置.挂时追期 = this.数字框_挂时追期.Value;
+            // flag2 refers to the same object as 方案配置, so the span writes below land in the same
             // scheme.
-            配置_方案配置 flag2 = flag1;
+            配置_方案配置 flag2 = 方案配置;
             // Text is trimmed but not otherwise checked, so an empty or non-numeric entry is
             // passed on unchanged.
             flag2.跨度_胆码号码_写(0, this.编辑框_0_胆码号码.Text.Trim());
@@ -172,36 +172,36 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10001
         /// </summary>
         public void 加载配置_全部设置(string 配置文件)
         {
-            配置_方案配置 flag1 = new 配置_方案配置(配置文件);
-            this.选择框_统计位置_万位.Checked = flag1.跨度位置_万位;
-            this.选择框_统计位置_千位.Checked = flag1.跨度位置_千位;
-            this.选择框_统计位置_百位.Checked = flag1.跨度位置_百位;
-            this.选择框_统计位置_十位.Checked = flag1.跨度位置_十位;
-            this.选择框_统计位置_个位.Checked = flag1.跨度位置_个位;
-            this.选择框_胆码计重.Checked = flag1.胆码计重;
+            配置_方案配置 方案配置 = new 配置_方案配置(配置文件);
+            this.选择框_统计位置_万位.Checked = 方案配置.跨度位置_万位;
+            this.选择框_统计位置_千位.Checked = 方案配置.跨度位置_千位;
+            this.选择框_统计位置_百位.Checked = 方案配置.跨度位置_百位;
+            this.选择框_统计位置_十位.Checked = 方案配置.跨度位置_十位;
+            this.选择框_统计位置_个位.Checked = 方案配置.跨度位置_个位;
+            this.选择框_胆码计重.Checked = 方案配置.胆码计重;
             // NumericUpDown.Value throws ArgumentOutOfRangeException when the stored value is
             // outside 0..Maximum.
-            this.数字框_挂时追期.Value = flag1.挂时追期;
-            this.编辑框_0_胆码号码.Text = flag1.跨度_胆码号码_读(0);
-            this.编辑框_1_胆码号码.Text = flag1.跨度_胆码号码_读(1);
-            this.编辑框_2_胆码号码.Text = flag1.跨度_胆码号码_读(2);
-            this.编辑框_3_胆码号码.Text = flag1.跨度_胆码号码_读(3);
-            this.编辑框_4_胆码号码.Text = flag1.跨度_胆码号码_读(4);
-            this.编辑框_5_胆码号码.Text = flag1.跨度_胆码号码_读(5);
-            this.编辑框_6_胆码号码.Text = flag1.跨度_胆码号码_读(6);
-            this.编辑框_7_胆码号码.Text = flag1.跨度_胆码号码_读(7);
-            this.编辑框_8_胆码号码.Text = flag1.跨度_胆码号码_读(8);
-            this.编辑框_9_胆码号码.Text = flag1.跨度_胆码号码_读(9);
-            this.编辑框_0_胆码次数.Text = flag1.跨度_胆码次数_读(0);
-            this.编辑框_1_胆码次数.Text = flag1.跨度_胆码次数_读(1);
-            this.编辑框_2_胆码次数.Text = flag1.跨度_胆码次数_读(2);
-            this.编辑框_3_胆码次数.Text = flag1.跨度_胆码次数_读(3);
-            this.编辑框_4_胆码次数.Text = flag1.跨度_胆码次数_读(4);
-            this.编辑框_5_胆码次数.Text = flag1.跨度_胆码次数_读(5);
-            this.编辑框_6_胆码次数.Text = flag1.跨度_胆码次数_读(6);
-            this.编辑框_7_胆码次数.Text = flag1.跨度_胆码次数_读(7);
-            this.编辑框_8_胆码次数.Text = flag1.跨度_胆码次数_读(8);
-            this.编辑框_9_胆码次数.Text = flag1.跨度_胆码次数_读(9);
+            this.数字框_挂时追期.Value = 方案配置.挂时追期;
+            this.编辑框_0_胆码号码.Text = 方案配置.跨度_胆码号码_读(0);
+            this.编辑框_1_胆码号码.Text = 方案配置.跨度_胆码号码_读(1);
+            this.编辑框_2_胆码号码.Text = 方案配置.跨度_胆码号码_读(2);
+            this.编辑框_3_胆码号码.Text = 方案配置.跨度_胆码号码_读(3);
+            this.编辑框_4_胆码号码.Text = 方案配置.跨度_胆码号码_读(4);
+            this.编辑框_5_胆码号码.Text = 方案配置.跨度_胆码号码_读(5);
+            this.编辑框_6_胆码号码.Text = 方案配置.跨度_胆码号码_读(6);
+            this.编辑框_7_胆码号码.Text = 方案配置.跨度_胆码号码_读(7);
+            this.编辑框_8_胆码号码.Text = 方案配置.跨度_胆码号码_读(8);
+            this.编辑框_9_胆码号码.Text = 方案配置.跨度_胆码号码_读(9);
+            this.编辑框_0_胆码次数.Text = 方案配置.跨度_胆码次数_读(0);
+            this.编辑框_1_胆码次数.Text = 方案配置.跨度_胆码次数_读(1);
+            this.编辑框_2_胆码次数.Text = 方案配置.跨度_胆码次数_读(2);
+            this.编辑框_3_胆码次数.Text = 方案配置.跨度_胆码次数_读(3);
+            this.编辑框_4_胆码次数.Text = 方案配置.跨度_胆码次数_读(4);
+            this.编辑框_5_胆码次数.Text = 方案配置.跨度_胆码次数_读(5);
+            this.编辑框_6_胆码次数.Text = 方案配置.跨度_胆码次数_读(6);
+            this.编辑框_7_胆码次数.Text = 方案配置.跨度_胆码次数_读(7);
+            this.编辑框_8_胆码次数.Text = 方案配置.跨度_胆码次数_读(8);
+            this.编辑框_9_胆码次数.Text = 方案配置.跨度_胆码次数_读(9);
         }
 
         protected override void Dispose(bool disposing)

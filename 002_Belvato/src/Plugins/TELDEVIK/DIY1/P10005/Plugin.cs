@@ -181,17 +181,17 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10005
         /// </summary>
         public bool 判断是否中奖(Core.开奖消息 最新一期)
         {
-            string gjhm = 保留(最新一期.开奖号码, 脚本参数.开奖位置);
+            string 开奖号码 = 保留(最新一期.开奖号码, 脚本参数.开奖位置);
             if (参数设置.转为组选)
             {
-                gjhm = 排序号码(gjhm);
+                开奖号码 = 排序号码(开奖号码);
             }
 
-            bool sfzj = 推荐号码.Contains(gjhm);
-            脚本参数.连中连挂.更新统计(sfzj);
-            脚本参数.挂时追期.更新统计(sfzj);
+            bool 是否中奖 = 推荐号码.Contains(开奖号码);
+            脚本参数.连中连挂.更新统计(是否中奖);
+            脚本参数.挂时追期.更新统计(是否中奖);
 
-            return sfzj;
+            return 是否中奖;
         }
 
         /// <summary>

@@ -128,8 +128,8 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10011
             开奖号码 = Core.号码生成.保留(开奖号码, 参数设置.统计位置);
             for (int i = 0; i < 开奖号码.Length; i++)
             {
-                int str = int.Parse(开奖号码.Substring(i, 1));
-                this.推荐号码 = Core.EX_Collections.并集(this.推荐号码, 查询号码[str].Value);
+                int 开出数字 = int.Parse(开奖号码.Substring(i, 1));
+                this.推荐号码 = Core.EX_Collections.并集(this.推荐号码, 查询号码[开出数字].Value);
             }
             (附加设置组件 as 组件_附加设置).开出号码 = "开出：" + 开奖号码;
 

@@ -73,14 +73,14 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10012
             }
 
             // 解析胆码次数
-            string str = 参数设置.胆码次数;
+            string 胆码次数 = 参数设置.胆码次数;
             // 去重
-            str = new string(str.ToList().Distinct().ToArray());
+            胆码次数 = new string(胆码次数.ToList().Distinct().ToArray());
             // 保存
-            参数设置.胆码次数 = str;
+            参数设置.胆码次数 = 胆码次数;
             // 验证
-            Match m = Regex.Match(str, @"[0-5]+");
-            if (!m.Success || m.Groups[0].Value != str)
+            Match m = Regex.Match(胆码次数, @"[0-5]+");
+            if (!m.Success || m.Groups[0].Value != 胆码次数)
             {
                 错误原因 = "脚本参数【胆码次数】设置值应为 0-5 的组合";
                 return false;
@@ -109,9 +109,9 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10012
                         continue;
                     }
 
-                    string num = 开奖号码.Substring(i, 1);
+                    string 开奖数字 = 开奖号码.Substring(i, 1);
                     string add = 参数设置.加值数值[i].Substring(0, 1);
-                    推荐胆码[i] = String.Format("{0}", (int.Parse(num) + int.Parse(add)) % 10);
+                    推荐胆码[i] = String.Format("{0}", (int.Parse(开奖数字) + int.Parse(add)) % 10);
 
                     // 刷新
                     参数设置.刷新赋值_推荐胆码(i, 0, add, 推荐胆码[i]);
@@ -134,7 +134,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10012
                 {
                     if (参数设置.加值位置[i])
                     {
-                        string num = 开奖号码.Substring(i, 1);
+                        string 开奖数字 = 开奖号码.Substring(i, 1);
                         if (加值索引[i] == 参数设置.加值数值[i].Length - 1)
                         {
                             加值索引[i] = 0;
@@ -145,11 +145,11 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10012
                         }
                         else
                         {
-                            加值索引[i] = (num == 推荐胆码[i]) ? 0 : 加值索引[i] + 1;
+                            加值索引[i] = (开奖数字 == 推荐胆码[i]) ? 0 : 加值索引[i] + 1;
                         }
 
                         string add = 参数设置.加值数值[i].Substring(加值索引[i], 1);
-                        推荐胆码[i] = String.Format("{0}", (int.Parse(num) + int.Parse(add)) % 10);
+                        推荐胆码[i] = String.Format("{0}", (int.Parse(开奖数字) + int.Parse(add)) % 10);
 
                         // 刷新
                         参数设置.刷新赋值_推荐胆码(i, 加值索引[i], add, 推荐胆码[i]);
@@ -219,13 +219,13 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10012
         }
         public bool 判断是否中奖(开奖消息 最新一期)
         {
-            string str = 号码生成.保留(最新一期.开奖号码, this.脚本参数.开奖位置);
+            string 开奖号码 = 号码生成.保留(最新一期.开奖号码, this.脚本参数.开奖位置);
             if (参数设置.转为组选)
             {
-                str = 格式号码.排序号码(str);
+                开奖号码 = 格式号码.排序号码(开奖号码);
             }
 
-            bool 是否中奖 = this.推荐号码.Contains(str);
+            bool 是否中奖 = this.推荐号码.Contains(开奖号码);
             this.脚本参数.连中连挂.更新统计(是否中奖);
             this.脚本参数.挂时追期.更新统计(是否中奖);
             return 是否中奖;

@@ -90,12 +90,12 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10017
         }
         public bool 判断是否中奖(开奖消息 最新一期)
         {
-            bool b = this.推荐号码.Contains(号码生成.保留(最新一期.开奖号码, this.脚本参数.开奖位置));
+            bool 是否中奖 = this.推荐号码.Contains(号码生成.保留(最新一期.开奖号码, this.脚本参数.开奖位置));
             //更新中奖统计
-            this.脚本参数.连中连挂.更新统计(b);
-            this.脚本参数.挂时追期.更新统计(b);
+            this.脚本参数.连中连挂.更新统计(是否中奖);
+            this.脚本参数.挂时追期.更新统计(是否中奖);
 
-            return b;
+            return 是否中奖;
         }
         public void 刷新推荐号码(string 开奖号码, out string 推荐号码, out int 号码注数)
         {

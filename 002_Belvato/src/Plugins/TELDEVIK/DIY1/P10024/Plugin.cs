@@ -295,10 +295,10 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10024
 		/// </summary>
 		public bool 判断是否中奖(开奖消息 最新一期)
 		{
-			var 判断是否中奖 = 推荐号码.Contains(号码生成.保留(最新一期.开奖号码, 脚本参数.开奖位置));
-			脚本参数.连中连挂.更新统计(判断是否中奖);
-			脚本参数.挂时追期.更新统计(判断是否中奖);
-			return 判断是否中奖;
+			var 是否中奖 = 推荐号码.Contains(号码生成.保留(最新一期.开奖号码, 脚本参数.开奖位置));
+			脚本参数.连中连挂.更新统计(是否中奖);
+			脚本参数.挂时追期.更新统计(是否中奖);
+			return 是否中奖;
 		}
 
 		public void 刷新推荐号码(string 开奖号码, out string 推荐号码, out int 号码注数)

@@ -130,9 +130,9 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10026
             {
                 if (开奖号码 == string.Empty)
                 {
-                    var k1 = new 数据库_开奖数据(彩种类型, "");
-                    var 开奖 = k1.最新开奖();
-                    k1.关闭连接();
+                    var 数据库 = new 数据库_开奖数据(彩种类型, "");
+                    var 开奖 = 数据库.最新开奖();
+                    数据库.关闭连接();
 
                     开奖号码 = 开奖.开奖号码;
                 }
@@ -141,9 +141,9 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10026
             }
             else
             {
-                var k1 = new 数据库_开奖数据(彩种类型, "");
-                var 开奖 = k1.最新开奖(参数设置.统计期数, false);
-                k1.关闭连接();
+                var 数据库 = new 数据库_开奖数据(彩种类型, "");
+                var 开奖 = 数据库.最新开奖(参数设置.统计期数, false);
+                数据库.关闭连接();
 
                 foreach (var 期 in 开奖)
                     取胆号码 += 号码生成.保留(期.开奖号码, 参数设置.统计位置);
