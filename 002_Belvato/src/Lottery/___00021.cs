@@ -33,32 +33,32 @@ namespace Belvato.Lottery
                 return new TimeSpan(7, 30, 0);//暂停期间直接返回第一期开奖时间 07:30
             }
 
-            TimeSpan dd = 现在时间.AddSeconds(-现在时间.Seconds);
+            TimeSpan 整分时间 = 现在时间.AddSeconds(-现在时间.Seconds);
 
             // Near midnight the target is 00:30: at 23:55 the 90 base adds 35 minutes, giving a
             // one-day span plus 00:30, and at 00:12 the 30 base adds 18 minutes.
             if (现在时间.Hours == 0 && 现在时间.Minutes < 30 || (现在时间.Hours == 23 && 现在时间.Minutes >= 50))//f_0代表下一期时间相差分钟
             {
                 int f_0 = 现在时间.Hours == 0 ? 30 : 90;
-                dd = dd.AddMinutes(f_0 - 现在时间.Minutes);
+                整分时间 = 整分时间.AddMinutes(f_0 - 现在时间.Minutes);
             }
             else if (现在时间.Minutes < 10)
             {
-                dd = dd.AddMinutes(10 - 现在时间.Minutes);
+                整分时间 = 整分时间.AddMinutes(10 - 现在时间.Minutes);
             }
             else if (现在时间.Minutes < 30)
             {
-                dd = dd.AddMinutes(30 - 现在时间.Minutes);
+                整分时间 = 整分时间.AddMinutes(30 - 现在时间.Minutes);
             }
             else if (现在时间.Minutes < 50)
             {
-                dd = dd.AddMinutes(50 - 现在时间.Minutes);
+                整分时间 = 整分时间.AddMinutes(50 - 现在时间.Minutes);
             }
             else
             {
-                dd = dd.AddMinutes(70 - 现在时间.Minutes);
+                整分时间 = 整分时间.AddMinutes(70 - 现在时间.Minutes);
             }
-            return dd;
+            return 整分时间;
         }
 
         public override (bool, List<一期开奖>) 获取历史开奖(一期开奖 最新一期, Action<string> 更新进度)
@@ -97,24 +97,24 @@ namespace Belvato.Lottery
             TimeSpan ts = new TimeSpan(dt.Hour, dt.Minute, dt.Second);
 
             string 最新期号;
-            int qishu;
+            int 已开期数;
             
             // Before 03:10 and after the pause the same helper is called with different start
             // arguments; while paused the period count is fixed at 9.
             if (ts.Hours < 3 || (ts.Hours == 3 && ts.Minutes < 10))
             {
-                最新期号 = 生成最新期号(dt, 0, 10, 10 * 120, 0, out qishu);
+                最新期号 = 生成最新期号(dt, 0, 10, 10 * 120, 0, out 已开期数);
             }
             else if (已经暂停开奖(ts))
             {
-                qishu = 9;
-                最新期号 = 生成开奖期号(dt, qishu);
+                已开期数 = 9;
+                最新期号 = 生成开奖期号(dt, 已开期数);
             }
             else
             {
-                最新期号 = 生成最新期号(dt, 7, 10, 10 * 120, 9, out qishu);
+                最新期号 = 生成最新期号(dt, 7, 10, 10 * 120, 9, out 已开期数);
             }
-            校验期号号码(上期开奖, 最新期号, qishu);
+            校验期号号码(上期开奖, 最新期号, 已开期数);
         }
 
         /// <summary>传入的时间为小于24小时的timeslap</summary>

@@ -52,11 +52,11 @@ namespace Belvato.Lottery
 			var 开奖列表 = new List<一期开奖>(10);
 			try
 			{
-				var array = Newtonsoft.Json.Linq.JArray.Parse(json);
-				for (int i = 0; i < array.Count; i++)
+				var 返回数组 = Newtonsoft.Json.Linq.JArray.Parse(json);
+				for (int i = 0; i < 返回数组.Count; i++)
 				{
-					var 开奖时间 = array[i]["onlinetime"].ToString();
-					var 开奖号码 = array[i]["onlinenumber"].ToString();
+					var 开奖时间 = 返回数组[i]["onlinetime"].ToString();
+					var 开奖号码 = 返回数组[i]["onlinenumber"].ToString();
 
 					// The issue is derived from the draw time, not read from the response, so it
 					// follows whatever rule 奖号_期号与号码_分分彩 applies.
@@ -104,12 +104,12 @@ namespace Belvato.Lottery
 			var 开奖列表 = new List<一期开奖>(10);
 			try
 			{
-				var obj = Newtonsoft.Json.Linq.JObject.Parse(json);
+				var 返回对象 = Newtonsoft.Json.Linq.JObject.Parse(json);
 				// A response whose code is anything but "0" is treated as no data.
-				if (obj["code"].ToString() != "0")
+				if (返回对象["code"].ToString() != "0")
 					return null;
-				var array = Newtonsoft.Json.Linq.JArray.Parse(obj["data"].ToString());
-				foreach (var m in array)
+				var 开奖数组 = Newtonsoft.Json.Linq.JArray.Parse(返回对象["data"].ToString());
+				foreach (var m in 开奖数组)
 				{
 					string 开奖期号 = m["issue"].ToString();
 					// Commas are removed so the digits form one unbroken number string.

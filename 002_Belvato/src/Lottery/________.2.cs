@@ -32,21 +32,21 @@ namespace Belvato.Lottery
 
         protected override TimeSpan 下期时间(TimeSpan 现在时间)
         {
-            int f = 5;
-            var dd = 现在时间.AddSeconds(-现在时间.Seconds);
+            int 间隔分钟 = 5;
+            var 整分时间 = 现在时间.AddSeconds(-现在时间.Seconds);
             // For example 14:37:45 becomes 14:37 and gains 5 - 2 = 3 minutes, giving 14:40; at
             // 14:40 itself a full 5 minutes is added, giving 14:45.
-            return dd.AddMinutes(f - 现在时间.Minutes % f);
+            return 整分时间.AddMinutes(间隔分钟 - 现在时间.Minutes % 间隔分钟);
         }
 
         protected override void 校验最新一期(一期开奖 上期开奖)
         {
             string 最新期号;
-            int qishu;
+            int 已开期数;
 
-            最新期号 = 生成最新期号(DateTime.Now, 0, 0, 5 * 60, 0, out qishu);
+            最新期号 = 生成最新期号(DateTime.Now, 0, 0, 5 * 60, 0, out 已开期数);
 
-            校验期号号码(上期开奖, 最新期号, qishu);
+            校验期号号码(上期开奖, 最新期号, 已开期数);
         }
     }
 }

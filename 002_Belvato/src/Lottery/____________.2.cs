@@ -11,12 +11,12 @@ namespace Belvato.Lottery
     {
         public override string 时间转为期号(DateTime 当前时间)
         {
-            int fenzhong;
+            int 开奖期数;
             if (当前时间.Hour == 0 && 当前时间.Minute == 0)
-            { fenzhong = 1440; 当前时间 = 当前时间.AddDays(-1); }
+            { 开奖期数 = 1440; 当前时间 = 当前时间.AddDays(-1); }
             else
-            { fenzhong = (int)(new TimeSpan(当前时间.Hour, 当前时间.Minute, 0).TotalMinutes); }
-            return 当前时间.ToString("yyMMdd") + "-" + fenzhong.ToString().PadLeft(4, '0');
+            { 开奖期数 = (int)(new TimeSpan(当前时间.Hour, 当前时间.Minute, 0).TotalMinutes); }
+            return 当前时间.ToString("yyMMdd") + "-" + 开奖期数.ToString().PadLeft(4, '0');
         }
 
         /// <summary>数字转为开奖号码</summary>
@@ -27,12 +27,12 @@ namespace Belvato.Lottery
             // or too-short input falls through to "00000".
             try
             {
-                int num = 0;
+                int 数字和 = 0;
                 for (int i = 0; i < 目标数值.Length; i++)
                 {
-                    num += int.Parse(目标数值[i].ToString());
+                    数字和 += int.Parse(目标数值[i].ToString());
                 }
-                var last = num.ToString().Substring(num.ToString().Length - 1);
+                var last = 数字和.ToString().Substring(数字和.ToString().Length - 1);
                 return last + 目标数值.Substring(目标数值.Length - 4);
             }
             catch

@@ -12,12 +12,12 @@ namespace Belvato.Lottery
     {
         public override string 时间转为期号(DateTime 当前时间)
         {
-            int fenzhong;
+            int 开奖期数;
             if (当前时间.Hour == 0 && 当前时间.Minute == 0)
-            { fenzhong = 480; 当前时间 = 当前时间.AddDays(-1); }
+            { 开奖期数 = 480; 当前时间 = 当前时间.AddDays(-1); }
             else
-            { fenzhong = (int)(new TimeSpan(当前时间.Hour, 当前时间.Minute, 0).TotalMinutes / 3d); }
-            return 当前时间.ToString("yyMMdd") + "-" + fenzhong.ToString().PadLeft(3, '0');
+            { 开奖期数 = (int)(new TimeSpan(当前时间.Hour, 当前时间.Minute, 0).TotalMinutes / 3d); }
+            return 当前时间.ToString("yyMMdd") + "-" + 开奖期数.ToString().PadLeft(3, '0');
         }
     }
 }

@@ -33,10 +33,10 @@ namespace Belvato.Lottery
 			var 开奖列表 = new List<一期开奖>(200);
 			try
 			{
-				var array = Newtonsoft.Json.Linq.JArray.Parse(json);
-				for (int i = 0; i < array.Count; i++)
+				var 返回数组 = Newtonsoft.Json.Linq.JArray.Parse(json);
+				for (int i = 0; i < 返回数组.Count; i++)
 				{
-					开奖列表.Add(生成一期开奖(array[i]));
+					开奖列表.Add(生成一期开奖(返回数组[i]));
 				}
 				开奖列表.Reverse();
 				return 开奖列表;

@@ -48,11 +48,11 @@ namespace Belvato.Lottery
 			var 开奖列表 = new List<一期开奖>(10);
 			try
 			{
-				var array = Newtonsoft.Json.Linq.JArray.Parse(json);
-				for (int i = 0; i < array.Count; i++)
+				var 返回数组 = Newtonsoft.Json.Linq.JArray.Parse(json);
+				for (int i = 0; i < 返回数组.Count; i++)
 				{
-					var 开奖时间 = array[i]["onlinetime"].ToString();
-					var 开奖号码 = array[i]["onlinenumber"].ToString();
+					var 开奖时间 = 返回数组[i]["onlinetime"].ToString();
+					var 开奖号码 = 返回数组[i]["onlinenumber"].ToString();
 
 					// Issues come from parsed draw times, so a time string DateTime.Parse rejects
 					// makes the whole fetch return null.
