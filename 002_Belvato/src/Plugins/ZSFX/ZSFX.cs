@@ -248,17 +248,17 @@ namespace Belvato.Plugins.ZSFX
             牛几号码 = new 单元格值(参数字典["牛几-背景色"].颜色属性, true);
 
             var 表头 = new List<KeyValuePair<string, int>>() {
-                new KeyValuePair<string, int>("没牛", (int)40),
-                new KeyValuePair<string, int>("牛牛", (int)40),
-                new KeyValuePair<string, int>("牛1", (int)40),
-                new KeyValuePair<string, int>("牛2", (int)40),
-                new KeyValuePair<string, int>("牛3", (int)40),
-                new KeyValuePair<string, int>("牛4", (int)40),
-                new KeyValuePair<string, int>("牛5", (int)40),
-                new KeyValuePair<string, int>("牛6", (int)40),
-                new KeyValuePair<string, int>("牛7", (int)40),
-                new KeyValuePair<string, int>("牛8", (int)40),
-                new KeyValuePair<string, int>("牛9", (int)40)};
+                new KeyValuePair<string, int>("没牛", 40),
+                new KeyValuePair<string, int>("牛牛", 40),
+                new KeyValuePair<string, int>("牛1", 40),
+                new KeyValuePair<string, int>("牛2", 40),
+                new KeyValuePair<string, int>("牛3", 40),
+                new KeyValuePair<string, int>("牛4", 40),
+                new KeyValuePair<string, int>("牛5", 40),
+                new KeyValuePair<string, int>("牛6", 40),
+                new KeyValuePair<string, int>("牛7", 40),
+                new KeyValuePair<string, int>("牛8", 40),
+                new KeyValuePair<string, int>("牛9", 40)};
 
             return 生成表头("", 表头);
         }
@@ -343,8 +343,8 @@ namespace Belvato.Plugins.ZSFX
             出现号码 = new 单元格值(参数字典["高亮-背景色"].颜色属性, true);
             遗漏号码 = new 单元格值(参数字典["默认-背景色"].颜色属性, false);
             var 表头 = new List<KeyValuePair<string, int>>() {
-                new KeyValuePair<string, int>("牛大", (int)40),
-                new KeyValuePair<string, int>("牛小", (int)40)
+                new KeyValuePair<string, int>("牛大", 40),
+                new KeyValuePair<string, int>("牛小", 40)
             };
 
             return 生成表头("", 表头);
@@ -418,8 +418,8 @@ namespace Belvato.Plugins.ZSFX
             出现号码 = new 单元格值(参数字典["高亮-背景色"].颜色属性, true);
             遗漏号码 = new 单元格值(参数字典["默认-背景色"].颜色属性, false);
             var 表头 = new List<KeyValuePair<string, int>>() {
-                new KeyValuePair<string, int>("牛单", (int)40),
-                new KeyValuePair<string, int>("牛双", (int)40)
+                new KeyValuePair<string, int>("牛单", 40),
+                new KeyValuePair<string, int>("牛双", 40)
             };
 
             return 生成表头("", 表头);

@@ -104,31 +104,28 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10001
             方案配置.跨度位置_个位 = this.选择框_统计位置_个位.Checked;
             方案配置.胆码计重 = this.选择框_胆码计重.Checked;
             方案配置.挂时追期 = this.数字框_挂时追期.Value;
-            // flag2 refers to the same object as 方案配置, so the span writes below land in the same
-            // scheme.
-            配置_方案配置 flag2 = 方案配置;
             // Text is trimmed but not otherwise checked, so an empty or non-numeric entry is
             // passed on unchanged.
-            flag2.跨度_胆码号码_写(0, this.编辑框_0_胆码号码.Text.Trim());
-            flag2.跨度_胆码号码_写(1, this.编辑框_1_胆码号码.Text.Trim());
-            flag2.跨度_胆码号码_写(2, this.编辑框_2_胆码号码.Text.Trim());
-            flag2.跨度_胆码号码_写(3, this.编辑框_3_胆码号码.Text.Trim());
-            flag2.跨度_胆码号码_写(4, this.编辑框_4_胆码号码.Text.Trim());
-            flag2.跨度_胆码号码_写(5, this.编辑框_5_胆码号码.Text.Trim());
-            flag2.跨度_胆码号码_写(6, this.编辑框_6_胆码号码.Text.Trim());
-            flag2.跨度_胆码号码_写(7, this.编辑框_7_胆码号码.Text.Trim());
-            flag2.跨度_胆码号码_写(8, this.编辑框_8_胆码号码.Text.Trim());
-            flag2.跨度_胆码号码_写(9, this.编辑框_9_胆码号码.Text.Trim());
-            flag2.跨度_胆码次数_写(0, this.编辑框_0_胆码次数.Text.Trim());
-            flag2.跨度_胆码次数_写(1, this.编辑框_1_胆码次数.Text.Trim());
-            flag2.跨度_胆码次数_写(2, this.编辑框_2_胆码次数.Text.Trim());
-            flag2.跨度_胆码次数_写(3, this.编辑框_3_胆码次数.Text.Trim());
-            flag2.跨度_胆码次数_写(4, this.编辑框_4_胆码次数.Text.Trim());
-            flag2.跨度_胆码次数_写(5, this.编辑框_5_胆码次数.Text.Trim());
-            flag2.跨度_胆码次数_写(6, this.编辑框_6_胆码次数.Text.Trim());
-            flag2.跨度_胆码次数_写(7, this.编辑框_7_胆码次数.Text.Trim());
-            flag2.跨度_胆码次数_写(8, this.编辑框_8_胆码次数.Text.Trim());
-            flag2.跨度_胆码次数_写(9, this.编辑框_9_胆码次数.Text.Trim());
+            方案配置.跨度_胆码号码_写(0, this.编辑框_0_胆码号码.Text.Trim());
+            方案配置.跨度_胆码号码_写(1, this.编辑框_1_胆码号码.Text.Trim());
+            方案配置.跨度_胆码号码_写(2, this.编辑框_2_胆码号码.Text.Trim());
+            方案配置.跨度_胆码号码_写(3, this.编辑框_3_胆码号码.Text.Trim());
+            方案配置.跨度_胆码号码_写(4, this.编辑框_4_胆码号码.Text.Trim());
+            方案配置.跨度_胆码号码_写(5, this.编辑框_5_胆码号码.Text.Trim());
+            方案配置.跨度_胆码号码_写(6, this.编辑框_6_胆码号码.Text.Trim());
+            方案配置.跨度_胆码号码_写(7, this.编辑框_7_胆码号码.Text.Trim());
+            方案配置.跨度_胆码号码_写(8, this.编辑框_8_胆码号码.Text.Trim());
+            方案配置.跨度_胆码号码_写(9, this.编辑框_9_胆码号码.Text.Trim());
+            方案配置.跨度_胆码次数_写(0, this.编辑框_0_胆码次数.Text.Trim());
+            方案配置.跨度_胆码次数_写(1, this.编辑框_1_胆码次数.Text.Trim());
+            方案配置.跨度_胆码次数_写(2, this.编辑框_2_胆码次数.Text.Trim());
+            方案配置.跨度_胆码次数_写(3, this.编辑框_3_胆码次数.Text.Trim());
+            方案配置.跨度_胆码次数_写(4, this.编辑框_4_胆码次数.Text.Trim());
+            方案配置.跨度_胆码次数_写(5, this.编辑框_5_胆码次数.Text.Trim());
+            方案配置.跨度_胆码次数_写(6, this.编辑框_6_胆码次数.Text.Trim());
+            方案配置.跨度_胆码次数_写(7, this.编辑框_7_胆码次数.Text.Trim());
+            方案配置.跨度_胆码次数_写(8, this.编辑框_8_胆码次数.Text.Trim());
+            方案配置.跨度_胆码次数_写(9, this.编辑框_9_胆码次数.Text.Trim());
         }
 
         /// <summary>

@@ -17,12 +17,12 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10002
         #region # 杀定位
         public int 杀定位_容错_最少
         {
-            get { return 配置.读配置项($@"脚本参数/杀定位/容错/最少", (int)0); }
+            get { return 配置.读配置项($@"脚本参数/杀定位/容错/最少", 0); }
             set { 配置.写配置项($@"脚本参数/杀定位/容错/最少", value); }
         }
         public int 杀定位_容错_最多
         {
-            get { return 配置.读配置项($@"脚本参数/杀定位/容错/最多", (int)0); }
+            get { return 配置.读配置项($@"脚本参数/杀定位/容错/最多", 0); }
             set { 配置.写配置项($@"脚本参数/杀定位/容错/最多", value); }
         }
 
