@@ -270,8 +270,8 @@ namespace Belvato.Alone
 
         private void 刷新常用彩种()
         {
-            // The bound 5 matches 常用数量 and the five buttons built in 加载常用面板.
-            for (int i = 0; i < 5; i++)
+            // The bound matches the buttons built in 加载常用面板.
+            for (int i = 0; i < 常用数量; i++)
             {
                 if (i < 常用彩种.Count)
                 {

@@ -55,16 +55,16 @@ namespace Belvato.Config
 			const int column默认加载 = 5;
 			var builtInPlugins = new List<一个插件>
 			{
-				new 一个插件("走势分析", 插件类型.免费使用, $"{0}", true, true, true),
-				new 一个插件("遗漏查询", 插件类型.免费使用, $"{1}", true, true, true),
-				new 一个插件("脚本计划", 插件类型.免费使用, $"{2}", true, true, true),
-				new 一个插件("外接计划", 插件类型.免费使用, $"{3}", true, false, true),
+				new 一个插件("走势分析", 插件类型.免费使用, "0", true, true, true),
+				new 一个插件("遗漏查询", 插件类型.免费使用, "1", true, true, true),
+				new 一个插件("脚本计划", 插件类型.免费使用, "2", true, true, true),
+				new 一个插件("外接计划", 插件类型.免费使用, "3", true, false, true),
 				// 分析工具
-				new 一个插件("冷热分析", 插件类型.免费使用, $"{4}", true, false, true),
-				new 一个插件("遗漏分析", 插件类型.免费使用, $"{5}", true, false, true),
-				new 一个插件("和尾分析", 插件类型.免费使用, $"{6}", true, false, true),
-				new 一个插件("跨度分析", 插件类型.免费使用, $"{7}", true, false, true),
-				new 一个插件("波动预测", 插件类型.免费使用, $"{8}", true, false, true),
+				new 一个插件("冷热分析", 插件类型.免费使用, "4", true, false, true),
+				new 一个插件("遗漏分析", 插件类型.免费使用, "5", true, false, true),
+				new 一个插件("和尾分析", 插件类型.免费使用, "6", true, false, true),
+				new 一个插件("跨度分析", 插件类型.免费使用, "7", true, false, true),
+				new 一个插件("波动预测", 插件类型.免费使用, "8", true, false, true),
 			};
 			var plugins = new Dictionary<string, 一个插件>();
 			foreach (var item in builtInPlugins)
@@ -148,8 +148,7 @@ namespace Belvato.Config
 		{
 			try
 			{
-				var dictionary = 全局工作.打开彩种;
-				dictionary?.Values.ForEach(delegate(窗口_主窗口 窗口)
+				全局工作.打开彩种?.Values.ForEach(delegate(窗口_主窗口 窗口)
 				{
 					窗口.插件通知(插件标记, 通知参数);
 				});
