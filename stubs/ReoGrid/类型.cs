@@ -1,6 +1,6 @@
 /*
  * Stand-in for the unvell.ReoGrid library (no package registry serves it), written from this
- * project's calls (Verify/DMTJ, Plugins/ZSFX, Plugins/_______.4.cs), not from the library's source.
+ * project's calls (Verify/DMTJ, Plugins/ZSFX, Plugins/插件_走势分析.cs), not from the library's source.
  * This file holds the small value types, enums, styles, cells, ranges and event arguments; the
  * sheet is in Worksheet.cs and the painting control in ReoGridControl.cs.
  * Positions are (row, column) and ranges are (row, column, rows, columns), all zero-based.
