@@ -202,8 +202,8 @@ namespace Belvato.Alone
             // re-enables it.
             按钮_转为组选.Enabled = false; 按钮_开始转换.Enabled = 按钮_反选结果.Enabled = 按钮_清空全部.Enabled = false;
             // 转为组选 rewrites 缩水结果 in place and returns the new count, which replaces the caption.
-            缩水转换.反选类型 = 反选类型.组选; int x = 缩水转换.转为组选();
-            按钮_开始转换.Text = string.Format("{0} 注", x);
+            缩水转换.反选类型 = 反选类型.组选; int 注数 = 缩水转换.转为组选();
+            按钮_开始转换.Text = string.Format("{0} 注", 注数);
             程序.复制文本(缩水转换.缩水结果, 环境配置.全局配置.复制失败弹窗);
             编辑框_转换结果.Text = 缩水转换.缩水结果;
             按钮_开始转换.Enabled = 按钮_反选结果.Enabled = 按钮_清空全部.Enabled = true;
@@ -263,10 +263,10 @@ namespace Belvato.Alone
 
         private void 编辑框_中奖查询_TextChanged(object sender, EventArgs e)
         {
-            // x is the length of the numbers in the result. With no result there is nothing to
+            // 结果长度 is the length of the numbers in the result. With no result there is nothing to
             // check against, so the label is left as it is.
-            int x = 格式号码.号码长度(编辑框_转换结果.Text);
-            if (x == 0)
+            int 结果长度 = 格式号码.号码长度(编辑框_转换结果.Text);
+            if (结果长度 == 0)
             {
                 return;
             }
@@ -282,7 +282,7 @@ namespace Belvato.Alone
             }
             // A query of the wrong length, e.g. three digits against a 4-digit result, is rejected
             // before any search.
-            if (编辑框_中奖查询.Text.Trim().Length != x)
+            if (编辑框_中奖查询.Text.Trim().Length != 结果长度)
             {
                 标签_中奖查询.Text = "【号码错误】";
                 标签_中奖查询.ForeColor = System.Drawing.Color.White;

@@ -40,7 +40,7 @@ namespace Belvato.Alone
 
         private void 链接框_导出断期_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            string text;
+            string 断期文本;
             // After Shown the grid always has a row; a status row holds "-" in its count column,
             // so status rows are never exported.
             if ((this.表格_开奖.Rows.Count == 0) || "-".Equals(this.表格_开奖.Rows[0].Cells[1].Value))
@@ -49,16 +49,16 @@ namespace Belvato.Alone
             }
             else
             {
-                text = string.Empty;
+                断期文本 = string.Empty;
 	            foreach (DataGridViewRow row in this.表格_开奖.Rows)
 	            {
 	                // Each line holds a start issue and an end issue joined by a space, ending in
 	                // CRLF.
-	                text = string.Format("{0}{1} {2}\r\n", text, row.Cells[2].Value, row.Cells[3].Value);
+	                断期文本 = string.Format("{0}{1} {2}\r\n", 断期文本, row.Cells[2].Value, row.Cells[3].Value);
 	            }
-	            string text2 = 环境配置.临时目录 + this.彩种信息.彩种名称 + ".断期.txt";
-	            文件.写出数据(text2, text);
-	            文件.打开(text2);
+	            string 文件路径 = 环境配置.临时目录 + this.彩种信息.彩种名称 + ".断期.txt";
+	            文件.写出数据(文件路径, 断期文本);
+	            文件.打开(文件路径);
             }
         }
 
@@ -67,9 +67,8 @@ namespace Belvato.Alone
             this.表格_开奖.Rows.Add(new object[] {"1", "-", "正在查询...", "请稍候..."});
             // The await resumes on the UI thread, so the grid can be changed here. With no gaps,
             // the status row is replaced by a result row.
-            List<断期信息> list = await this.检查断期();
-            List<断期信息> list2 = list;
-            if (list2.Count == 0)
+            List<断期信息> 断期列表 = await this.检查断期();
+            if (断期列表.Count == 0)
             {
                 this.表格_开奖.Rows.Clear();
                 this.表格_开奖.Rows.Add(new object[] {"2", "-", "近期开奖数据", "未发现断期"});
@@ -77,9 +76,9 @@ namespace Belvato.Alone
             else
             {
                 this.表格_开奖.Rows.Clear();
-                for (int i = 0; i < list2.Count; i++)
+                for (int i = 0; i < 断期列表.Count; i++)
                 {
-                    this.表格_开奖.Rows.Add(new object[] {i + 1, list2[i].期数, list2[i].开始期号, list2[i].结束期号});
+                    this.表格_开奖.Rows.Add(new object[] {i + 1, 断期列表[i].期数, 断期列表[i].开始期号, 断期列表[i].结束期号});
                 }
             }
         }

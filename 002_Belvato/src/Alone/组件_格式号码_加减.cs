@@ -97,32 +97,32 @@ namespace Belvato.Alone
                 }
                 // When decreasing, digits are negated and 10 is added before the modulo, so the
                 // sum stays non-negative.
-                int jy = 增加数值 ? 0 : 10;
-                List<int> jys = new List<int>(regex.Value.Length);
+                int 补十 = 增加数值 ? 0 : 10;
+                List<int> 加减数值 = new List<int>(regex.Value.Length);
                 for (int i = 0; i < regex.Value.Length; i++)
                 {
                     if (增加数值)
                     {
-                        jys.Add(int.Parse(regex.Value.Substring(i, 1)));
+                        加减数值.Add(int.Parse(regex.Value.Substring(i, 1)));
                     }
                     else
                     {
-                        jys.Add(-int.Parse(regex.Value.Substring(i, 1)));
+                        加减数值.Add(-int.Parse(regex.Value.Substring(i, 1)));
                     }
                 }
-                int newb;
+                int 新数字;
                 List<string> nums = new List<string>(输入号码.Count);
                 for (int row = 0; row < 输入号码.Count; row++)
                 {
-                    string hm = string.Empty;
-                    for (int i = 0; i < jys.Count; i++)
+                    string 新号码 = string.Empty;
+                    for (int i = 0; i < 加减数值.Count; i++)
                     {
                         // With digit 7 and offset 3, increasing gives (7+3+0)%10 = 0 and
                         // decreasing gives (7-3+10)%10 = 4.
-                        newb = (int.Parse(输入号码[row].Substring(i, 1)) + jys[i] + jy) % 10;
-                        hm += newb.ToString();
+                        新数字 = (int.Parse(输入号码[row].Substring(i, 1)) + 加减数值[i] + 补十) % 10;
+                        新号码 += 新数字.ToString();
                     }
-                    nums.Add(hm);
+                    nums.Add(新号码);
                 }
                 if (转为组选)
                 {
