@@ -59,13 +59,13 @@ namespace Belvato.Lottery
 			var 开奖列表 = new List<一期开奖>(10);
 			try
 			{
-				// A response that is not a JSON array, or an element missing onlinetime or
+				// A response that is not a JSON 返回数组, or an element missing onlinetime or
 				// onlinenumber, throws and leads to null.
-				var array = Newtonsoft.Json.Linq.JArray.Parse(json);
-				for (int i = 0; i < array.Count; i++)
+				var 返回数组 = Newtonsoft.Json.Linq.JArray.Parse(json);
+				for (int i = 0; i < 返回数组.Count; i++)
 				{
-					var 开奖时间 = array[i]["onlinetime"].ToString();
-					var 开奖号码 = array[i]["onlinenumber"].ToString();
+					var 开奖时间 = 返回数组[i]["onlinetime"].ToString();
+					var 开奖号码 = 返回数组[i]["onlinenumber"].ToString();
 
 					var 开奖期号 = 奖号_期号与号码.时间转为期号(DateTime.Parse(开奖时间));
 					var 一期开奖 = 奖号_期号与号码.转为一期开奖(开奖期号, 开奖号码);
