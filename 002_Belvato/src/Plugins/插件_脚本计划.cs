@@ -68,10 +68,10 @@ namespace Belvato.Plugins
 					{
 						this.表格_方案列表.Columns[0].HeaderText = 插件名称;
 					}
-					int num = this.脚本列表_标记查找索引(说明标记);
-					if (num != -1)
+					int 脚本索引 = this.脚本列表_标记查找索引(说明标记);
+					if (脚本索引 != -1)
 					{
-						this.脚本列表_设置脚本名称(num, 插件名称);
+						this.脚本列表_设置脚本名称(脚本索引, 插件名称);
 					}
 				}));
 				窗口_插件说明.FormClosed += delegate(object S, FormClosedEventArgs E)
@@ -89,15 +89,15 @@ namespace Belvato.Plugins
 					this.脚本列表_刷新脚本列表();
 					if (0 < this.表格_脚本列表.Rows.Count)
 					{
-						int num = this.脚本列表_标记查找索引(插件标记);
-						if (num == -1)
+						int 脚本索引 = this.脚本列表_标记查找索引(插件标记);
+						if (脚本索引 == -1)
 						{
 							return;
 						}
 						this.表格_脚本列表.ClearSelection();
-						this.表格_脚本列表.Rows[num].Selected = true;
-						this.表格_脚本列表.FirstDisplayedScrollingRowIndex = num;
-						string 插件名称 = this.脚本列表_获取脚本名称(num);
+						this.表格_脚本列表.Rows[脚本索引].Selected = true;
+						this.表格_脚本列表.FirstDisplayedScrollingRowIndex = 脚本索引;
+						string 插件名称 = this.脚本列表_获取脚本名称(脚本索引);
 						this.表格_脚本列表.Enabled = false;
 						this.脚本插件_加载插件(插件标记, 插件名称, 方案名称);
 						this.表格_脚本列表.Enabled = true;
@@ -225,8 +225,8 @@ namespace Belvato.Plugins
 			}
 			if (1 <= 方案名称.Count)
 			{
-				bool flag = this.脚本插件_加载插件(插件标记, 插件名称, 方案名称[0]);
-				if (!flag)
+				bool 加载成功 = this.脚本插件_加载插件(插件标记, 插件名称, 方案名称[0]);
+				if (!加载成功)
 				{
 					return;
 				}
@@ -238,8 +238,8 @@ namespace Belvato.Plugins
 			}
 			for (int i = 0; i < 方案名称.Count; i++)
 			{
-				int num = this.方案列表_名称查找索引(方案名称[i]);
-				if (num != -1)
+				int 方案索引 = this.方案列表_名称查找索引(方案名称[i]);
+				if (方案索引 != -1)
 				{
 					this.脚本插件_加载方案(方案名称[i], false);
 				}
@@ -258,10 +258,10 @@ namespace Belvato.Plugins
 				this.标签_方案列表.Text = "方案列表";
 				this.表格_方案列表.Columns[0].HeaderText = "方案名称";
 				this.链接框_脚本说明.Enabled = (this.按钮_保存方案.Enabled = false);
-				int num = this.脚本列表_标记查找索引(插件标记);
-				if (num != -1)
+				int 脚本索引 = this.脚本列表_标记查找索引(插件标记);
+				if (脚本索引 != -1)
 				{
-					this.表格_脚本列表.Rows.RemoveAt(num);
+					this.表格_脚本列表.Rows.RemoveAt(脚本索引);
 				}
 				return false;
 			}
@@ -280,10 +280,10 @@ namespace Belvato.Plugins
 				this.脚本插件_加载方案(string.Empty, true);
 				return true;
 			}
-			string text = this.方案列表_获取方案名称(0);
+			string 首个方案 = this.方案列表_获取方案名称(0);
 			if (方案名称 == string.Empty)
 			{
-				this.脚本插件_加载方案(text, true);
+				this.脚本插件_加载方案(首个方案, true);
 				return true;
 			}
 			int i = this.方案列表_名称查找索引(方案名称);
@@ -295,7 +295,7 @@ namespace Belvato.Plugins
 				this.脚本插件_加载方案(方案名称, true);
 				return true;
 			}
-			this.脚本插件_加载方案(text, true);
+			this.脚本插件_加载方案(首个方案, true);
 			return true;
 		}
 
@@ -423,14 +423,14 @@ namespace Belvato.Plugins
 			List<KeyValuePair<string, string>> list = new List<KeyValuePair<string, string>>();
 			for (int i = 10001; i <= 10026; i++)
 			{
-				string text = i.ToString();
-				string text2 = text;
-				string path = 环境配置.脚本目录 + text + "\\说明.xml";
+				string 插件标记 = i.ToString();
+				string 插件名称 = 插件标记;
+				string path = 环境配置.脚本目录 + 插件标记 + "\\说明.xml";
 				if (文件.存在(path))
 				{
-					text2 = new 配置_脚本说明(path).插件名称;
+					插件名称 = new 配置_脚本说明(path).插件名称;
 				}
-				list.Add(new KeyValuePair<string, string>(text, text2));
+				list.Add(new KeyValuePair<string, string>(插件标记, 插件名称));
 			}
 			list.Sort((KeyValuePair<string, string> A, KeyValuePair<string, string> B) => A.Value.CompareTo(B.Value));
 			this.表格_脚本列表.Rows.Clear();
@@ -484,12 +484,12 @@ namespace Belvato.Plugins
 
 		private void 右键菜单_方案列表_Opening(object sender, CancelEventArgs e)
 		{
-			bool flag = this.表格_方案列表.SelectedRows.Count > 0;
-			this.右键菜单_方案列表_打开方案.Visible = flag;
-			this.右键菜单_方案列表_分隔条1.Visible = flag;
-			this.右键菜单_方案列表_删除方案.Visible = flag;
-			this.右键菜单_方案列表_清空方案.Visible = flag;
-			this.右键菜单_方案列表_分隔条2.Visible = flag;
+			bool 选中方案 = this.表格_方案列表.SelectedRows.Count > 0;
+			this.右键菜单_方案列表_打开方案.Visible = 选中方案;
+			this.右键菜单_方案列表_分隔条1.Visible = 选中方案;
+			this.右键菜单_方案列表_删除方案.Visible = 选中方案;
+			this.右键菜单_方案列表_清空方案.Visible = 选中方案;
+			this.右键菜单_方案列表_分隔条2.Visible = 选中方案;
 		}
 
 		private void 右键菜单_方案列表_打开方案_Click(object sender, EventArgs e)
@@ -505,46 +505,46 @@ namespace Belvato.Plugins
 			}
 			for (int i = this.表格_方案列表.SelectedRows.Count - 1; i >= 0; i--)
 			{
-				string text = this.方案列表_获取方案名称(this.表格_方案列表.SelectedRows[i].Index);
-				this.脚本插件_加载方案(text, false);
+				string 方案名称 = this.方案列表_获取方案名称(this.表格_方案列表.SelectedRows[i].Index);
+				this.脚本插件_加载方案(方案名称, false);
 			}
 			this.方案操作_保存打开方案();
 		}
 
 		private void 右键菜单_方案列表_删除方案_Click(object sender, EventArgs e)
 		{
-			int num = this.表格_方案列表.SelectedRows.Count;
-			if (num == 0)
+			int 选中数量 = this.表格_方案列表.SelectedRows.Count;
+			if (选中数量 == 0)
 			{
 				return;
 			}
-			List<int> list = new List<int>(num);
-			for (int i = 0; i < num; i++)
+			List<int> list = new List<int>(选中数量);
+			for (int i = 0; i < 选中数量; i++)
 			{
 				list.Add(this.表格_方案列表.SelectedRows[i].Index);
 			}
-			if (num == 1)
+			if (选中数量 == 1)
 			{
-				string text = this.方案列表_获取方案名称(list[0]);
-				if (MessageBox.Show("是否删除方案【" + text + "】", "删除确认", MessageBoxButtons.YesNo) == DialogResult.No)
+				string 方案名称 = this.方案列表_获取方案名称(list[0]);
+				if (MessageBox.Show("是否删除方案【" + 方案名称 + "】", "删除确认", MessageBoxButtons.YesNo) == DialogResult.No)
 				{
 					return;
 				}
-				文件.删除(this.方案目录 + text + ".xml");
+				文件.删除(this.方案目录 + 方案名称 + ".xml");
 				this.表格_方案列表.Rows.RemoveAt(list[0]);
 				return;
 			}
 			else
 			{
-				if (MessageBox.Show(string.Format("是否删除选中的【{0}】个方案", num), "删除确认", MessageBoxButtons.YesNo) == DialogResult.No)
+				if (MessageBox.Show(string.Format("是否删除选中的【{0}】个方案", 选中数量), "删除确认", MessageBoxButtons.YesNo) == DialogResult.No)
 				{
 					return;
 				}
 				list.Sort((int A, int B) => B.CompareTo(A));
-				for (int j = 0; j < num; j++)
+				for (int j = 0; j < 选中数量; j++)
 				{
-					string text = this.方案列表_获取方案名称(list[j]);
-					文件.删除(this.方案目录 + text + ".xml");
+					string 方案名称 = this.方案列表_获取方案名称(list[j]);
+					文件.删除(this.方案目录 + 方案名称 + ".xml");
 					this.表格_方案列表.Rows.RemoveAt(list[j]);
 				}
 				return;
@@ -553,10 +553,9 @@ namespace Belvato.Plugins
 
 		private void 右键菜单_方案列表_清空方案_Click(object sender, EventArgs e)
 		{
-			string text = new 配置_脚本说明(this.说明文件).插件名称;
-			text = ((text == string.Empty) ? this.脚本标记 : text);
-			string text2 = "是否清空脚本【" + text + "】下面的方案";
-			if (MessageBox.Show(text2, "清空确认", MessageBoxButtons.YesNo) == DialogResult.Yes)
+			string 插件名称 = new 配置_脚本说明(this.说明文件).插件名称;
+			插件名称 = ((插件名称 == string.Empty) ? this.脚本标记 : 插件名称);
+			if (MessageBox.Show("是否清空脚本【" + 插件名称 + "】下面的方案", "清空确认", MessageBoxButtons.YesNo) == DialogResult.Yes)
 			{
 				目录.清空(this.方案目录);
 				this.表格_方案列表.Rows.Clear();
@@ -587,11 +586,10 @@ namespace Belvato.Plugins
 
 		private void 按钮_保存方案_Click(object sender, EventArgs e)
 		{
-			string text = this.编辑框_方案名称.Text.Trim();
-			if (text == string.Empty)
+			string 方案名称 = this.编辑框_方案名称.Text.Trim();
+			if (方案名称 == string.Empty)
 			{
-				string text2 = "方案名称为空，保存为默认方案？";
-				DialogResult dialogResult = MessageBox.Show(text2, "操作确认", MessageBoxButtons.YesNo);
+				DialogResult dialogResult = MessageBox.Show("方案名称为空，保存为默认方案？", "操作确认", MessageBoxButtons.YesNo);
 				if (dialogResult != DialogResult.Yes)
 				{
 					return;
@@ -603,25 +601,25 @@ namespace Belvato.Plugins
 			}
 			else
 			{
-				string text3 = this.方案目录 + text + ".xml";
-				bool flag = false;
-				if (文件.存在(text3))
+				string 方案文件 = this.方案目录 + 方案名称 + ".xml";
+				bool 已经存在 = false;
+				if (文件.存在(方案文件))
 				{
 					if (MessageBox.Show("方案名称已存在，是否覆盖？", "操作确认", MessageBoxButtons.YesNo) != DialogResult.Yes)
 					{
 						this.编辑框_方案名称.Focus();
 						return;
 					}
-					flag = true;
+					已经存在 = true;
 				}
 				this.按钮_保存方案.Enabled = false;
-				this.方案操作_保存方案配置(text);
+				this.方案操作_保存方案配置(方案名称);
 				this.编辑框_方案名称.Text = string.Empty;
-				if (!flag)
+				if (!已经存在)
 				{
 					this.表格_方案列表.Rows.Add(new object[]
 					{
-					text
+					方案名称
 					});
 				}
 				this.按钮_保存方案.Enabled = true;
@@ -692,11 +690,11 @@ namespace Belvato.Plugins
 		{
 			int tabCount = this.选择夹_打开方案.TabCount;
 			int selectedIndex = this.选择夹_打开方案.SelectedIndex;
-			int num = selectedIndex + 1;
-			for (int i = num; i < tabCount; i++)
+			int 移除索引 = selectedIndex + 1;
+			for (int i = 移除索引; i < tabCount; i++)
 			{
-				this.方案操作_移除方案页(num);
-				this.打开方案.RemoveAt(num);
+				this.方案操作_移除方案页(移除索引);
+				this.打开方案.RemoveAt(移除索引);
 			}
 			for (int j = 0; j < selectedIndex; j++)
 			{

@@ -143,8 +143,7 @@ namespace Belvato.Plugins
         bool 生成插件(string 插件标记, int 多开索引, out 插件基类 插件组件)
         {
             插件组件 = new 插件基类(彩种信息);
-            object obj = Enum.Parse(typeof(插件标记), 插件标记);
-            if (obj is 插件标记 _插件标记)
+            if (Enum.Parse(typeof(插件标记), 插件标记) is 插件标记 _插件标记)
             {
                 switch (_插件标记)
                 {
