@@ -89,11 +89,7 @@ namespace Belvato.Lottery
 			// The list is fetched again on every call, and 现行日期 is ignored.
 			var 一期开奖 = 历史开奖数据();
 			if (一期开奖?.Count > 0)
-			{
-				if (string.IsNullOrEmpty(开奖期号))
-					return 一期开奖[一期开奖.Count - 1];
-				return 一期开奖.Find(开奖 => 开奖.开奖期号 == 开奖期号);
-			}
+				return string.IsNullOrEmpty(开奖期号) ? 一期开奖[一期开奖.Count - 1] : 一期开奖.Find(开奖 => 开奖.开奖期号 == 开奖期号);
 			return null;
 		}
 	}
