@@ -208,9 +208,9 @@ namespace Belvato.Plugins
 
 		private void 方案操作_清空方案页()
 		{
-			TabPage[] array = this.选择夹_打开方案.TabPages.Cast<TabPage>().ToArray<TabPage>();
+			TabPage[] 方案页 = this.选择夹_打开方案.TabPages.Cast<TabPage>().ToArray();
 			this.选择夹_打开方案.TabPages.Clear();
-			foreach (TabPage tabPage in array)
+			foreach (TabPage tabPage in 方案页)
 			{
 				tabPage.Dispose();
 			}
