@@ -655,7 +655,7 @@ namespace Belvato.Alone
                 文本.AppendLine(数据行);
                 foreach (var 一期开奖 in 开奖数据)
                 {
-                    // Single quotes are doubled for SQL string literals; the game type name is
+                    // Single quotes are doubled for SQL string literals; the game type, a number, is
                     // written unquoted as the fourth value.
                     文本.AppendLine($@"('{一期开奖.开奖期号?.Replace("'", "''")}','{一期开奖.开奖号码?.Replace("'", "''")}','{一期开奖.开奖数据?.Replace("'", "''")}',{彩种属性文本}),");
                 }
