@@ -509,6 +509,31 @@ namespace Belvato.Tests
         }
 
         [Fact]
+        public void 遗漏图表菜单列出每个文件夹下两层的图表()
+        {
+            var 彩 = new 验证彩种(20156, 0);
+            var 文件夹们 = new[] { "验证测试甲", "验证测试乙" };
+            foreach (var 名 in 文件夹们)
+            {
+                Directory.CreateDirectory((配置_号码验证_遗漏图表_全局.配置目录 + 名 + @"\子").Replace('\\', '/'));
+                File.WriteAllText((配置_号码验证_遗漏图表_全局.配置目录 + 名 + @"\子\图.xml").Replace('\\', '/'), "");
+            }
+            try
+            {
+                var 菜单 = new ToolStripMenuItem("遗漏图表");
+                配置_号码验证_遗漏图表_全局.绑定图表菜单(彩.信息, 菜单);
+                调用(菜单, "OnDropDownShow", EventArgs.Empty);
+                ToolStripMenuItem 项(ToolStripMenuItem 上级, string 文字) => 上级.DropDownItems.OfType<ToolStripMenuItem>().Single(x => x.Text == 文字);
+                // each first-level folder lists the chart in its own subfolder
+                foreach (var 名 in 文件夹们) 项(项(项(菜单, 名), "子"), "图");
+            }
+            finally
+            {
+                foreach (var 名 in 文件夹们) Directory.Delete((配置_号码验证_遗漏图表_全局.配置目录 + 名).Replace('\\', '/'), true);
+            }
+        }
+
+        [Fact]
         public void 遗漏图表编辑窗口取键入的报警次数且修改后关闭()
         {
             var 彩 = new 验证彩种(20159, 60);
