@@ -208,6 +208,24 @@ namespace Belvato.Tests
                 }));
         }
 
+        [Fact]
+        public void 遗漏查询无开奖数据时照样保存设置()
+        {
+            var 宿主 = new 插件宿主(new string[0]);
+            Control 插件 = null;
+            宿主.运行(
+                步(() => { 宿主.打开("1"); 插件 = 宿主.插件; }),
+                步(() =>
+                {
+                    插件宿主.文本(插件, "编辑框_号码", "123,456,789");
+                    调用(插件, "查询数据", true);   // as automatic monitoring does: no dialog
+                    // the UI thread is busy until the worker has found no draws and dropped the query
+                    var 开始 = DateTime.Now;
+                    while (取(插件, "查询遗漏") != null && (DateTime.Now - 开始).TotalSeconds < 10) System.Threading.Thread.Sleep(10);
+                }, () => 取<Button>(插件, "按钮_查询").Enabled),
+                步(() => Assert.Equal(3, 取<int>(取(插件, "配置"), "号码注数"))));
+        }
+
         // ---------------------------------------------------------------- 统计分析
 
         public static IEnumerable<object[]> 统计类型们() => new[] { "4", "5", "6", "7" }.Select(t => new object[] { t });

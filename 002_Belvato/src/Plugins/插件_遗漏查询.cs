@@ -179,7 +179,7 @@ namespace Belvato.Plugins
         }
 
         /// <summary> 保存配置文件 </summary>
-        private void 保存配置文件()
+        private void 保存配置文件(查询配置 查询配置)
         {
             组件_玩法类型.保存设置(配置);
 
@@ -196,8 +196,9 @@ namespace Belvato.Plugins
             配置.追号模式_一注成本 = 编辑框_一注成本.Text.Trim();
             配置.追号模式_中奖奖金 = 编辑框_中奖奖金.Text.Trim();
             配置.追号模式_倍率数组 = 编辑框_倍率数组.Text.Trim();
-            // Reads the bet count from the current 查询遗漏, so this must run while one is set.
-            配置.号码注数 = 查询遗漏.配置.号码注数;
+            // Reads the bet count from the config of the query that posted this save, not from 查询遗漏,
+            // which may not be set yet or already dropped by a worker that found no draws.
+            配置.号码注数 = 查询配置.号码注数;
         }
 
         #endregion
@@ -256,7 +257,7 @@ namespace Belvato.Plugins
             // with false.
             插件组件.开奖缓存.暂停通知();
 
-            界面.异步更新(保存配置文件);
+            界面.异步更新(() => 保存配置文件(查询配置));
             查询遗漏 = new 单组遗漏(插件组件.彩种信息, 查询配置);
 
             // The draws are fetched and checked on the worker task; 查询完成 then moves the display
