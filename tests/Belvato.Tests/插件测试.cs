@@ -811,5 +811,44 @@ namespace Belvato.Tests
                     Assert.All(三星, c => Assert.Equal(c.ToString(), 表格.GetCellData(行, 2 + (c - '0')) + ""));
                 }));
         }
+
+        [Fact]
+        public void 走势分析刷新图表时指标从头重算()
+        {
+            var 宿主 = new 插件宿主();
+            Control 插件 = null;
+            string 标题() => 取<Label>(插件, "标签_分析类型").Text;
+            List<string> 全表()
+            {
+                var 表格 = 取<unvell.ReoGrid.ReoGridControl>(插件, "表格_图表").CurrentWorksheet;
+                return Enumerable.Range(0, 表格.RowCount).SelectMany(r => Enumerable.Range(0, 表格.ColumnCount).Select(c => 表格.GetCellData(r, c) + "")).ToList();
+            }
+            List<string> 首次 = null;
+            宿主.诊断 = () => 标题();
+            宿主.运行(
+                步(() => { 宿主.打开("0"); 插件 = 宿主.插件; }),
+                步(() =>
+                {
+                    // 龙虎连中 (二星/全部 and 二星/后二) and 定位振幅: each cell carries on from the draw before it
+                    var 指标们 = new[] { "EC1E9D218175401B9C025C72C029EB85", "68965365D1C7488D9C88C4FE406F44EA", "1AF5045B7F2446928662D90204D08B50" }
+                        .Select(标记 => Belvato.Plugins.ZSFX.指标管理.创建指标(标记)).ToList();
+                    var 图表 = new Belvato.Plugins.ZSFX.指标配置("我的图表", 指标们).计算哈希();
+                    调用(插件, "用户图表_保存配置", new List<Belvato.Plugins.ZSFX.指标配置> { 图表 });
+                    宿主.管理.关闭全部();
+                    宿主.打开("0");
+                    插件 = 宿主.插件;
+                }),
+                步(() =>
+                {
+                    // 95 draws: the first (80652) and the last (29731) are both 龙 at 后二
+                    插件宿主.数值(插件, "数字框_统计期数", 95);
+                    插件宿主.数值(插件, "数字框_显示期数", 95);
+                    var 树 = 取<TreeView>(插件, "树形框_分析类型");
+                    树.SelectedNode = 全部节点(树.Nodes).Single(n => (n.Tag as string ?? "").StartsWith("用户|-|"));
+                }, () => 标题() == "用户-我的图表"),
+                // the same indicators query the same draws again: the sheet must not change
+                步(() => { 首次 = 全表(); 调用(插件, "右键菜单_图表_刷新分析图表_Click"); }, () => 取<Control>(插件, "面板_选择").Enabled),
+                步(() => Assert.Equal(首次, 全表())));
+        }
     }
 }

@@ -571,6 +571,7 @@ namespace Belvato.Plugins.ZSFX
         {
             重置统计(10);
             循环周期(this.统计数据, 10, 1);
+            上期号码 = "0";
 
             var 开奖数据 = new List<List<单元格值>>(开奖号码.Count);
             for (int ix = 0; ix < 开奖号码.Count; ++ix)

@@ -62,6 +62,8 @@ namespace Belvato.Plugins.ZSFX {
 
         public override List<List<单元格值>> 查询数据(IReadOnlyList<string> 开奖号码) {
             this.重置统计(1);
+            this.龙虎代码 = -1;
+            this.龙虎连中 = 0;
             // 初始化所有统计对象的周期
             this.循环周期(this.统计数据, 1 * 100, 90);
 

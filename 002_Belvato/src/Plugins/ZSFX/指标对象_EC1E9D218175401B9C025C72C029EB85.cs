@@ -85,6 +85,8 @@ namespace Belvato.Plugins.ZSFX {
             this.循环周期(this.统计数据, 周期, 45 * 2);
 
             // 初始化
+            this.统计_龙虎代码 = new List<int>(10);
+            this.统计_龙虎连中 = new List<int>(10);
             for (int i = 0; i < 10; i++) {
                 this.统计_龙虎代码.Add(-1);
                 this.统计_龙虎连中.Add(0);
