@@ -386,5 +386,23 @@ namespace Belvato.Tests
                 Assert.Equal(new[] { "1", "1" }, new[] { 统计["最大连中"], 统计["最大连挂"] });
             }
         }
+
+        [Theory]
+        [InlineData("10007"), InlineData("10011"), InlineData("10021")]
+        public void 号码目录在载入无目录的方案后回到提示并存为空(string 标记)
+        {
+            var 插件 = 公共.加载插件<脚本插件>(常量.脚本插件_类的名称(标记), true);
+            插件.初始化值(目录);
+            var 框 = 插件宿主.取<TextBox>(插件.脚本参数组件, "编辑框_号码目录");
+            var 提示 = (框.Text, 框.ForeColor, 框.TextAlign);
+            File.WriteAllText(目录 + "有.xml", J($"{{'脚本参数':{{'号码目录':'{目录}号码7'}}}}"));
+            File.WriteAllText(目录 + "无.xml", "{}");
+            插件.加载方案配置(目录 + "有.xml");
+            Assert.Equal(目录 + "号码7", 框.Text);
+            插件.加载方案配置(目录 + "无.xml");
+            Assert.Equal(提示, (框.Text, 框.ForeColor, 框.TextAlign));
+            插件.保存方案配置(目录 + "无.xml");
+            Assert.Equal("", new Json配置(目录 + "无.xml").读配置项("脚本参数/号码目录", "x"));
+        }
     }
 }

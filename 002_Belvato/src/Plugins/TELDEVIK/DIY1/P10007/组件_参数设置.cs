@@ -142,6 +142,12 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10007
                 this.编辑框_号码目录.ForeColor = Color.Black;
                 this.编辑框_号码目录.TextAlign = HorizontalAlignment.Left;
             }
+            else
+            {
+                this.编辑框_号码目录.Text = "请拖动存放号码的文件夹到这里";
+                this.编辑框_号码目录.ForeColor = Color.Gray;
+                this.编辑框_号码目录.TextAlign = HorizontalAlignment.Center;
+            }
             this.数字框_遗漏次数.Value = 方案配置.遗漏次数;
             this.数字框_挂时追期.Value = 方案配置.挂时追期;
             this.选择框_胆码计重.Checked = 方案配置.胆码计重;

@@ -152,11 +152,17 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10011
 			// 设置参数
 			if (当前配置.号码目录 != string.Empty)
 			{
-				// Only a non-empty saved path replaces the placeholder. The file count box is not
-				// refreshed here.
+				// A non-empty saved path replaces the placeholder, an empty one puts it back. The
+				// file count box is not refreshed here.
 				编辑框_号码目录.Text = 当前配置.号码目录;
 				编辑框_号码目录.ForeColor = System.Drawing.Color.Black;
 				编辑框_号码目录.TextAlign = HorizontalAlignment.Left;
+			}
+			else
+			{
+				编辑框_号码目录.Text = "请拖动存放号码的文件夹到这里";
+				编辑框_号码目录.ForeColor = System.Drawing.Color.Gray;
+				编辑框_号码目录.TextAlign = HorizontalAlignment.Center;
 			}
 			选择框_统计位置_万位.Checked = 当前配置.统计位置_万位;
 			选择框_统计位置_千位.Checked = 当前配置.统计位置_千位;

@@ -105,12 +105,18 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10021
         public void 加载配置_全部设置(String 配置文件)
         {
             var c = new 配置_方案配置(配置文件);
-            // An empty stored folder leaves the placeholder in place.
+            // An empty stored folder puts the placeholder back.
             if (c.号码目录 != String.Empty)
             {
                 this.编辑框_号码目录.Text = c.号码目录;
                 this.编辑框_号码目录.ForeColor = Color.Black;
                 this.编辑框_号码目录.TextAlign = HorizontalAlignment.Left;
+            }
+            else
+            {
+                this.编辑框_号码目录.Text = "请拖动存放号码的文件夹到这里";
+                this.编辑框_号码目录.ForeColor = Color.Gray;
+                this.编辑框_号码目录.TextAlign = HorizontalAlignment.Center;
             }
             this.选择框_随机生成.Checked = c.随机生成;
             // Assigning a NumericUpDown a value outside its Minimum and Maximum throws. For
