@@ -404,5 +404,26 @@ namespace Belvato.Tests
             插件.保存方案配置(目录 + "无.xml");
             Assert.Equal("", new Json配置(目录 + "无.xml").读配置项("脚本参数/号码目录", "x"));
         }
+
+        [Fact]
+        public void 模板脚本推荐大底号码并判断中奖()
+        {
+            var 插件 = 公共.加载插件<脚本插件>("Belvato.Plugins.TELDEVIK.DIY1.Plugin", true);
+            插件.主程属性 = 公共.主程属性;
+            插件.彩种类型 = 脚本开奖.类型;
+            插件.初始化值(目录);
+            插件.加载方案配置(目录 + "默认.xml");
+            插件.脚本参数.大底号码 = "";
+            插件.脚本参数.排除号码 = "000";
+            插件.脚本参数.开奖位置 = new 开奖位置(false, false, true, true, true);
+            Assert.True(插件.验证脚本参数(out var 原因), 原因);
+            Assert.Equal("", 插件.异步初始化值());
+            插件.执行脚本代码(out var 文本, out var 注数);
+            var 推荐 = 拆(文本);
+            Assert.Equal(注数, 推荐.Count);
+            同集(三星.Where(n => n != "000"), 推荐);
+            Assert.Equal(true, 开奖(插件, "00123", true, ref 推荐));
+            Assert.Equal(false, 开奖(插件, "00000", true, ref 推荐));
+        }
     }
 }

@@ -35,6 +35,7 @@ namespace Belvato.Plugins.TELDEVIK.DIY1
         }
         private void 新的推荐(string 开奖号码, out string 推荐号码, out int 号码注数)
         {
+            this.推荐号码 = new List<string>(this.大底号码);
             推荐号码 = EX_Collections.转为文本(this.推荐号码, " ");
             号码注数 = this.推荐号码.Count;
         }
