@@ -33,7 +33,7 @@ namespace Belvato.Alone
       if (!int.TryParse(编辑框_临界期数_总共注数.Text, out int 总共注数) || 总共注数 < 1) { 计算结果_异常(标签_临界期数_计算结果, ""); return; }
       if (!int.TryParse(编辑框_临界期数_投注注数.Text, out int 投注注数) || 投注注数 < 1) { 计算结果_异常(标签_临界期数_计算结果, ""); return; }
       if (!double.TryParse(编辑框_临界期数_目标概率.Text, out double 目标概率) || 目标概率 <= 0 || 目标概率 > 1) { 计算结果_异常(标签_临界期数_计算结果, ""); return; }
-      else if (投注注数 > 总共注数) { 计算结果_异常(标签_临界期数_计算结果, ""); return; }
+      else if (投注注数 > 总共注数 || (目标概率 == 1 && 投注注数 < 总共注数)) { 计算结果_异常(标签_临界期数_计算结果, ""); return; }
       //计算概率
       double 概率_1注 = (double)投注注数 / (double)总共注数;
       int 期数 = 0;
