@@ -772,7 +772,15 @@ namespace Belvato.Tests
                     行 = Enumerable.Range(0, 3).Select(i => (Convert.ToString(表格.Rows[i].Cells[1].Value), Convert.ToString(表格.Rows[i].Cells[2].Value))).ToList();
                     点击(控件<Button>(窗口, "按钮_导出"));
                 }),
-                () => 控件<Button>(窗口, "按钮_导出").Enabled && File.Exists(Path.Combine(目录, "35.txt")));
+                () => 控件<Button>(窗口, "按钮_导出").Enabled && File.Exists(Path.Combine(目录, "35.txt")),
+                做(() =>
+                {
+                    // fewer groups than before: until the grid is refreshed its old rows show nothing
+                    控件<NumericUpDown>(窗口, "数字框_数量").Value = 3;
+                    点击(控件<Button>(窗口, "按钮_生成组合"));
+                    for (var 到 = DateTime.Now.AddMilliseconds(300); DateTime.Now < 到;) Assert.Null(表格.Rows[2].Cells[1].Value);
+                }),
+                () => 控件<Button>(窗口, "按钮_生成组合").Enabled && 表格.RowCount == 2 && Convert.ToString(表格.Rows[0].Cells[1].Value) == "135");
             try
             {
                 List<string> 含(string a, string b) => 单式.Where(n => n.Contains(a) && n.Contains(b) && n != "013" && n != "103").ToList();

@@ -221,10 +221,10 @@ namespace Belvato.Alone
             // stops a second run from starting while the first one is still filling the list.
             按钮_生成组合.Enabled = false;
             标签_组合组数.Text = "------ 组";
+            正在生成 = true;
             生成数据 = new List<KeyValuePair<List<string>, List<string>>>();
             任务.开始任务(() =>
             {
-                正在生成 = true;
                 Action 生成组合 = () =>
                 {
                     // In repeat mode, 一组位置[k] holds how many copies of digit k the group contains.
@@ -295,9 +295,9 @@ namespace Belvato.Alone
                     }
                 };
                 生成组合();
-                正在生成 = false;
                 界面.同步更新(() =>
                 {
+                    正在生成 = false;
                     表格刷新();
                     按钮_生成组合.Enabled = true;
                     标签_组合组数.Text = $"{生成数据.Count} 组";
