@@ -765,6 +765,8 @@ namespace Belvato.Tests
                     控件<Control>(窗口, "编辑框_排除").Text = "013 103";
                     控件<CheckBox>(窗口, "选择框_转为组选").Checked = false;
                     点击(控件<Button>(窗口, "按钮_生成号码"));
+                    // the groups the numbers are matched against cannot be replaced meanwhile
+                    Assert.False(控件<Button>(窗口, "按钮_生成组合").Enabled);
                 }),
                 () => 控件<Button>(窗口, "按钮_生成号码").Enabled && 控件<Button>(窗口, "按钮_生成号码").Text == "生成号码",
                 做(() =>

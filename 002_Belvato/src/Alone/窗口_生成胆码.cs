@@ -346,6 +346,7 @@ namespace Belvato.Alone
             出现集合.Sort();
             编辑框_出现.Text = 出现集合.转为文本(string.Empty);
             按钮_生成号码.Enabled = false;
+            按钮_生成组合.Enabled = false;
             bool 号码计重 = 选择框_号码计重.Checked;
             List<string> 单式号码 = 号码生成.单式号码(号码星级);
             // Used as a set, so each number can be looked up quickly by its match count.
@@ -422,6 +423,7 @@ namespace Belvato.Alone
                     表格刷新();
                     按钮_生成号码.Text = "生成号码";
                     按钮_生成号码.Enabled = true;
+                    按钮_生成组合.Enabled = true;
                     // The warning is shown only when there is exactly one group and it produced no
                     // numbers.
                     if (生成数据.Count == 1)
