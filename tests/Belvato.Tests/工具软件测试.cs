@@ -460,6 +460,16 @@ namespace Belvato.Tests
             };
             依次运行(窗口, 20000, 做(() =>
             {
+                // a cost or multiple that is no number fails that click only: the button stays usable
+                控件<ComboBox>(页, "组合框_类型").SelectedIndex = 2;
+                控件<RichTextBoxEX>(页, "编辑框_号码").Text = "321";
+                foreach (var 框 in new[] { "编辑框_单注成本", "编辑框_倍数_三星_组选6" })
+                {
+                    控件<TextBox>(页, 框).Text = "x";
+                    Assert.ThrowsAny<Exception>(() => 点击(控件<Button>(页, "按钮_翻倍")));
+                    Assert.True(控件<Button>(页, "按钮_翻倍").Enabled, 框);
+                    控件<TextBox>(页, 框).Text = "2";
+                }
                 // 三星组选: 组六 ×3, 组三 ×2, 豹子 dropped
                 控件<ComboBox>(页, "组合框_类型").SelectedIndex = 2;
                 控件<TextBox>(页, "编辑框_单注成本").Text = "2";
