@@ -801,6 +801,36 @@ namespace Belvato.Tests
             Assert.Equal(new[] { "PING,127.0.0.1,N,N,N", "PING,127.0.0.1,N,N,N", "PING,127.0.0.1,N,N,N", ",备注.行,,," }, 结果["PING"]);
         }
 
+        [Fact]
+        public void 网址测速次数不是整数时提示且不开始()
+        {
+            var 目录 = AppDomain.CurrentDomain.BaseDirectory + "测速/";
+            Directory.CreateDirectory(目录);
+            File.WriteAllText(目录 + "次数.txt", "http://127.0.0.1:9/\r\n");
+            var 窗口 = new 窗口_网址测速();
+            var 开始 = 控件<Button>(窗口, "按钮_开始测速");
+            List<string> 消息 = null;
+            try
+            {
+                依次运行(窗口, 10000,
+                    做(() =>
+                    {
+                        控件<ComboBox>(窗口, "组合框_文件").SelectedItem = "次数";
+                        消息 = 应答消息框(() =>
+                        {
+                            控件<TextBox>(窗口, "编辑框_次数").Text = "";
+                            点击(开始);
+                            控件<TextBox>(窗口, "编辑框_次数").Text = "两";
+                            点击(开始);
+                        });
+                    }),
+                    // no run was started, so the button can start one (and the window closes)
+                    () => 开始.Text == "开始测速" && 开始.Enabled);
+            }
+            finally { File.Delete(目录 + "次数.txt"); }
+            Assert.Equal(new[] { "发生错误：测速次数不是整数", "发生错误：测速次数不是整数" }, 消息);
+        }
+
         /// <summary>A measured time (a whole number of milliseconds) as "N".</summary>
         private static string Regex数字(string 文本) =>
             文本 != null && System.Text.RegularExpressions.Regex.IsMatch(文本, @"^\d+$") ? "N" : 文本;

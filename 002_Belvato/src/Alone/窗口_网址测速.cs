@@ -160,6 +160,13 @@ namespace Belvato.Alone
                 MessageBox.Show("文件不存在地址", "发生错误"); return;
             }
 
+            // The count is read here, before the run starts. A count of zero or less runs no
+            // attempts, so every measured row shows "---".
+            if (!int.TryParse(编辑框_次数.Text, out var 测速次数))
+            {
+                MessageBox.Show("测速次数不是整数", "发生错误"); return;
+            }
+
             for (int i = 0; i < 测速地址.Length; i++)
                 测速地址[i] = 测速地址[i].Trim();
 
@@ -173,7 +180,7 @@ namespace Belvato.Alone
                         if (!测速地址[i].ToLower().StartsWith("http"))
                             测速地址[i] = "http://" + 测速地址[i];
                 }
-                网址测速_启动(测速类型.GET, 测速地址);
+                网址测速_启动(测速类型.GET, 测速地址, 测速次数);
             }
             else
             {
@@ -183,7 +190,7 @@ namespace Belvato.Alone
                 {
                     MessageBox.Show("文件无有效域名", "发生错误"); return;
                 }
-                网址测速_启动(测速类型.PING, 测速地址, 原来地址);
+                网址测速_启动(测速类型.PING, 测速地址, 测速次数, 原来地址);
             }
         }
 
@@ -260,7 +267,7 @@ namespace Belvato.Alone
              });
         }
 
-        private void 网址测速_启动(测速类型 测速类型, string[] 测速地址, string[] 原来地址 = null)
+        private void 网址测速_启动(测速类型 测速类型, string[] 测速地址, int 测速次数, string[] 原来地址 = null)
         {
             测速完成 = false;
             var 类型文本 = 测速类型.ToString();
@@ -287,7 +294,7 @@ namespace Belvato.Alone
             // back to it.
             任务.开始任务(() =>//做成双任务,防止内部独立非托管消耗时间过长,导致窗口卡顿
             {
-                网址测速_任务(测速地址, 网址测速_类型(测速类型));
+                网址测速_任务(测速地址, 测速次数, 网址测速_类型(测速类型));
 
                 界面.异步更新(() =>
                 {
@@ -303,13 +310,11 @@ namespace Belvato.Alone
         /// 启动任务
         /// </summary>
         /// <param name="测速地址">要遍历的地址数组</param>
+        /// <param name="测速次数">每个地址的测速次数</param>
         /// <param name="耗时计算">根据测速类型,确定如何计算地址,返回耗时</param>
-        private void 网址测速_任务(string[] 测速地址, Func<string, int, int> 耗时计算)
+        private void 网址测速_任务(string[] 测速地址, int 测速次数, Func<string, int, int> 耗时计算)
         {
             var 超时毫秒 = 5000;
-            // int.Parse throws on non-numeric text. A count of zero or less runs no attempts, so
-            // every measured row shows "---".
-            var 测速次数 = int.Parse(编辑框_次数.Text);
             // A fresh group per run, stored in the field so that 按钮_停止测速 cancels this run's jobs.
             测速任务 = new Belvato.Core.Base.任务组(测速地址.Length, true);
 
