@@ -763,6 +763,9 @@ namespace Belvato.Tests
             var 窗口 = new 窗口_网址测速();
             var 开始 = 控件<Button>(窗口, "按钮_开始测速");
             var 表格 = 控件<DataGridView>(窗口, "表格_测速");
+            // the results are written on the window's thread, not on the threads of the jobs
+            int 界面线程 = System.Threading.Thread.CurrentThread.ManagedThreadId, 别处写入 = 0;
+            表格.CellValueChanged += (s, e) => { if (System.Threading.Thread.CurrentThread.ManagedThreadId != 界面线程) 别处写入++; };
             var 结果 = new Dictionary<string, string[]>();
             Func<string[]> 读表 = () => 表格.Rows.Cast<DataGridViewRow>()
                 .Select(行 => string.Join(",", 行.Cells.Cast<DataGridViewCell>().Take(5).Select(格 => Regex数字(格.Value?.ToString())))).ToArray();
@@ -799,6 +802,7 @@ namespace Belvato.Tests
             }, 结果["GET"]);
             Assert.Equal(4, 请求次数);
             Assert.Equal(new[] { "PING,127.0.0.1,N,N,N", "PING,127.0.0.1,N,N,N", "PING,127.0.0.1,N,N,N", ",备注.行,,," }, 结果["PING"]);
+            Assert.Equal(0, 别处写入);
         }
 
         [Fact]

@@ -290,8 +290,8 @@ namespace Belvato.Alone
                 表格_测速.Rows.Add(a);
             }
 
-            // The whole batch runs off the UI thread, and only the final state reset is posted
-            // back to it.
+            // The whole batch runs off the UI thread; each job posts its results back to it, and
+            // the final state reset is posted after them.
             任务.开始任务(() =>//做成双任务,防止内部独立非托管消耗时间过长,导致窗口卡顿
             {
                 网址测速_任务(测速地址, 测速次数, 网址测速_类型(测速类型));
@@ -353,9 +353,12 @@ namespace Belvato.Alone
 
                 // The results are written as strings, so sorting these columns goes through
                 // 表格_测速_SortCompare.
-                表格_测速.Rows[索引].Cells[2].Value = 耗时.平均耗时;
-                表格_测速.Rows[索引].Cells[3].Value = 耗时.最短耗时;
-                表格_测速.Rows[索引].Cells[4].Value = 耗时.最长耗时;
+                界面.异步更新(() =>
+                {
+                    表格_测速.Rows[索引].Cells[2].Value = 耗时.平均耗时;
+                    表格_测速.Rows[索引].Cells[3].Value = 耗时.最短耗时;
+                    表格_测速.Rows[索引].Cells[4].Value = 耗时.最长耗时;
+                });
             }
 
             for (int i = 0; i < 测速地址.Length; i++)
