@@ -632,6 +632,69 @@ namespace Belvato.Tests
         }
 
         [Fact]
+        public void 彩种采集下载中停止或重开后只监控最后开始的采集()
+        {
+            // the collector an upload account sees in place of the online selector, here on its own
+            var 重庆 = 窗口_启动页.联网彩种目录().Single(类型 => 类型.彩种类型 == (int)彩种类型.重庆时时彩);
+            var 配置目录 = new 彩种信息(重庆).配置目录;
+            if (Directory.Exists(配置目录)) Directory.Delete(配置目录, true);
+            var 宿主 = new Form();
+            var 采集 = new 组件_彩种采集 { Dock = DockStyle.Fill };
+            宿主.Controls.Add(采集);
+            采集.添加采集彩种(new List<彩种属性> { 重庆 });
+            界面.同步环境(宿主);
+            var 表格 = 字段<DataGridView>(采集, "表格_采集");
+            var 行 = (List<彩种信息>)采集.GetType().GetProperty("采集彩种", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(采集);
+            表格.Rows[0].Cells[0].Value = true;   // ticked, not saved
+            // the row's menu item: 开始采集, or 停止采集 while the row collects
+            void 菜单()
+            {
+                表格.Rows[0].Selected = true;
+                调用(采集, "右键菜单_采集_Opening", null, new System.ComponentModel.CancelEventArgs());
+                调用(采集, "右键菜单_采集_开始采集_Click", null, EventArgs.Empty);
+            }
+            // a second after the history download of 彩种 has its newest draw: its callback has run by then
+            var 下载完 = DateTime.MaxValue;
+            Func<bool> 下载之后(Func<彩种信息> 彩种) => () =>
+            {
+                var 当前 = 彩种().开奖管理.当前彩种;
+                if (当前 == null || 当前.最新期号 == string.Empty) return false;
+                if (下载完 == DateTime.MaxValue) 下载完 = DateTime.Now;
+                if ((DateTime.Now - 下载完).TotalSeconds < 1) return false;
+                下载完 = DateTime.MaxValue;
+                return true;
+            };
+            彩种信息 停止的 = null, 重开前 = null, 重开的 = null;
+            object 停止后剩余时间 = null;
+            try
+            {
+                Assert.True(依次运行(宿主, 30000,
+                    // started and stopped at once, before the download ends (its callback waits for this thread)
+                    () => { 菜单(); 停止的 = 行[0]; 菜单(); return true; },
+                    下载之后(() => 停止的),
+                    () =>
+                    {
+                        停止后剩余时间 = 表格.Rows[0].Cells[6].Value;
+                        // started, stopped and started again before the first download ends
+                        菜单(); 重开前 = 行[0]; 菜单(); 菜单(); 重开的 = 行[0];
+                        return true;
+                    },
+                    () => 重开的.开奖管理.剩余时间 != null,
+                    下载之后(() => 重开前)));
+                Assert.Null(停止的.开奖管理.剩余时间);
+                Assert.Equal("", 停止后剩余时间);
+                Assert.Null(重开前.开奖管理.剩余时间);
+                Assert.Single(重开的.开奖管理.剩余时间.GetInvocationList());
+            }
+            finally
+            {
+                foreach (var 彩种 in new[] { 停止的, 重开前, 重开的 }) 彩种?.开奖管理.退出监控();
+                System.Threading.Thread.Sleep(1500);
+                if (Directory.Exists(配置目录)) Directory.Delete(配置目录, true);
+            }
+        }
+
+        [Fact]
         public void 监控彩种添加后出现在本地列表与开奖数据()
         {
             int 标记 = 28000 + new Random().Next(0, 900);
