@@ -666,6 +666,18 @@ namespace Belvato.Tests
                     Assert.Equal(new[] { "挂1", "挂3", "中", "挂1", "挂2", "中1", "中3", "挂1", "挂2", "中1" }, 标签());
                     var 表格 = 取<DataGridView>(插件, "表格_开奖");
                     Assert.Equal(标签(), Enumerable.Range(0, 10).Select(r => 表格.Rows[r].Cells[2].Value + ""));
+                }),
+                // two more hits leave the run's middle draw a row of its own; its details are the whole run
+                步(() => 宿主.新开奖("99123"), () => 标签().Count == 11),
+                步(() => 宿主.新开奖("99123"), () => 标签().Count == 12),
+                步(() =>
+                {
+                    Assert.Equal("中2", 标签()[10]);
+                    var 表格 = 取<DataGridView>(插件, "表格_开奖");
+                    表格.ClearSelection();
+                    表格.Rows[10].Selected = true;
+                    调用(插件, "表格_开奖_MouseDoubleClick", null, null);
+                    Assert.Equal(3 + 1, 取<DataGridView>(插件, "表格_范围").RowCount);
                 }));
         }
 

@@ -753,9 +753,9 @@ namespace Belvato.Plugins
             var 行索引 = 表格_开奖.SelectedRows[0].Index;
             var 开奖期号 = 表格_开奖.Rows[行索引].Cells[0].Value.ToString();
 
-            // Each merged run has rows only at its start and end periods, so matching either
-            // period finds the run of any selected row.
-            范围详情 = 中挂范围.Find(中挂 => 中挂.开始期号 == 开奖期号 || 中挂.结束期号 == 开奖期号);
+            // A run's 详情 holds every period it spans, so this finds the run of any selected row,
+            // also a middle row left by draws that extended the run.
+            范围详情 = 中挂范围.Find(中挂 => 中挂.详情.Exists(详情 => 详情.期号 == 开奖期号));
 
             表格_范围.RowCount = 0;
             // The trailing hidden row follows the same pattern as the main grid and is skipped in
