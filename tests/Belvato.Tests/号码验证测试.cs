@@ -742,6 +742,7 @@ namespace Belvato.Tests
             var 目录 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "临时", "胆码");   // the default export folder, 程序目录\临时\胆码
             var 单式 = Enumerable.Range(0, 1000).Select(i => i.ToString("D3")).ToList();
             List<(string, string)> 行 = null;
+            List<string> 首次 = null;
             using var 应答 = new 弹窗应答();
             依次运行(窗口,
                 做(() =>
@@ -777,6 +778,17 @@ namespace Belvato.Tests
                 () => 控件<Button>(窗口, "按钮_导出").Enabled && File.Exists(Path.Combine(目录, "35.txt")),
                 做(() =>
                 {
+                    // the first group matching nothing still leaves the others to export
+                    首次 = new[] { "13.txt", "35.txt" }.Select(文件 => File.ReadAllText(Path.Combine(目录, 文件))).ToList();
+                    File.Delete(Path.Combine(目录, "13.txt"));
+                    控件<Control>(窗口, "编辑框_排除").Text = string.Join(" ", 单式.Where(n => n.Contains("1") && n.Contains("3")));
+                    点击(控件<Button>(窗口, "按钮_生成号码"));
+                }),
+                () => 控件<Button>(窗口, "按钮_生成号码").Enabled && 控件<Button>(窗口, "按钮_生成号码").Text == "生成号码",
+                做(() => 点击(控件<Button>(窗口, "按钮_导出"))),
+                () => 控件<Button>(窗口, "按钮_导出").Enabled && File.Exists(Path.Combine(目录, "13.txt")),
+                做(() =>
+                {
                     // fewer groups than before: until the grid is refreshed its old rows show nothing
                     控件<NumericUpDown>(窗口, "数字框_数量").Value = 3;
                     点击(控件<Button>(窗口, "按钮_生成组合"));
@@ -788,8 +800,9 @@ namespace Belvato.Tests
                 List<string> 含(string a, string b) => 单式.Where(n => n.Contains(a) && n.Contains(b) && n != "013" && n != "103").ToList();
                 Assert.Equal("135", 控件<Control>(窗口, "编辑框_胆组").Text);
                 Assert.Equal(new[] { ("13", 含("1", "3").Count.ToString()), ("15", 含("1", "5").Count.ToString()), ("35", 含("3", "5").Count.ToString()) }, 行);
-                Assert.Equal(string.Join(" ", 含("1", "3")), File.ReadAllText(Path.Combine(目录, "13.txt")));
-                Assert.Equal(string.Join(" ", 含("3", "5")), File.ReadAllText(Path.Combine(目录, "35.txt")));
+                Assert.Equal(string.Join(" ", 含("1", "3")), 首次[0]);
+                Assert.Equal(string.Join(" ", 含("3", "5")), 首次[1]);
+                Assert.Equal("", File.ReadAllText(Path.Combine(目录, "13.txt")));
             }
             finally { Directory.Delete(目录, true); }
         }

@@ -492,8 +492,8 @@ namespace Belvato.Alone
                 MessageBox.Show("请先【组合号码】再操作", "无法预览");
                 return;
             }
-            // Only the first group is checked to confirm that numbers have been generated.
-            if (生成数据[0].Value.Count == 0)
+            // Numbers have been generated when any group holds some.
+            if (生成数据.All(组合 => 组合.Value.Count == 0))
             {
                 MessageBox.Show("请先【生成号码】再操作", "无法预览");
                 return;
@@ -516,7 +516,7 @@ namespace Belvato.Alone
                 MessageBox.Show("请先【组合号码】再操作", "导出失败");
                 return;
             }
-            if (生成数据[0].Value.Count == 0)
+            if (生成数据.All(组合 => 组合.Value.Count == 0))
             {
                 MessageBox.Show("请先【生成号码】再操作", "导出失败");
                 return;
