@@ -672,6 +672,7 @@ namespace Belvato.Tests
             var 监控 = 控件<Button>(窗口, "按钮_监控");
             var 信息 = 属性<System.Collections.IList>(窗口, "盈亏信息");
             string 读到 = null, 盈利 = null, 亏损 = null, 句柄 = null, 目标句柄 = null;
+            List<string> 系数消息 = null;
             int 导入条数 = -1;
             依次运行(窗口, 30000,
                 做(() => { 窗口.Location = new System.Drawing.Point(0, 0); 目标窗口.Show(); 目标.Text = "120.5"; }),
@@ -701,6 +702,12 @@ namespace Belvato.Tests
                     盈利 = 控件<TextBox>(窗口, "编辑框_最大盈利").Text;
                     亏损 = 控件<TextBox>(窗口, "编辑框_最大亏损").Text;
                     句柄 = 控件<TextBox>(窗口, "编辑框_盈亏句柄").Text;
+                    // a coefficient row with a cell left empty is a parameter error, and monitoring does not start
+                    控件<CheckBox>(窗口, "选择框_修改系数").Checked = true;
+                    控件<TextBox>(窗口, "编辑框_系数句柄").Text = 目标句柄;
+                    控件<DataGridView>(窗口, "表格_系数").Rows.Add(null, "1", "10", "1", null, "1");
+                    系数消息 = 应答消息框(() => 点击(监控));
+                    Assert.Equal("开始监控", 监控.Text);
                     // export, then drop the file on a fresh window's grid
                     foreach (var 旧 in Directory.CreateDirectory(环境配置.临时目录 + "盈亏统计").GetFiles()) 旧.Delete();
                     点击(控件<ToolStripMenuItem>(窗口, "子菜单_盈亏表格_导出数据"));
@@ -721,6 +728,7 @@ namespace Belvato.Tests
             Assert.Equal("120.50", 盈利);
             Assert.Equal("-30.00", 亏损);
             Assert.Equal(3, 导入条数);
+            Assert.Equal(new[] { "参数错误：系数表格第1层参数存在错误，请检查值" }, 系数消息);
         }
         #endregion
 
@@ -827,6 +835,9 @@ namespace Belvato.Tests
                             控件<TextBox>(窗口, "编辑框_次数").Text = "两";
                             点击(开始);
                         });
+                        // a header double-clicked in the empty table (row -1, as Windows reports it) opens nothing
+                        typeof(窗口_网址测速).GetMethod("表格_测速_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(窗口, new object[] { null, new DataGridViewCellEventArgs(0, -1) });
                     }),
                     // no run was started, so the button can start one (and the window closes)
                     () => 开始.Text == "开始测速" && 开始.Enabled);

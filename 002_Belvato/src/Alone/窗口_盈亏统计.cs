@@ -153,11 +153,11 @@ namespace Belvato.Alone
                 for (int i = 0; i < 条目; i++)
                 {
                     var 层数 = i + 1;
-                    var 层 = new 盈亏系数(表格_系数.Rows[i].Cells[1].Value.ToString(),
-                                         表格_系数.Rows[i].Cells[2].Value.ToString(),
-                                         表格_系数.Rows[i].Cells[3].Value.ToString(),
-                                         表格_系数.Rows[i].Cells[4].Value.ToString(),
-                                         表格_系数.Rows[i].Cells[5].Value.ToString());
+                    var 层 = new 盈亏系数(Convert.ToString(表格_系数.Rows[i].Cells[1].Value),
+                                         Convert.ToString(表格_系数.Rows[i].Cells[2].Value),
+                                         Convert.ToString(表格_系数.Rows[i].Cells[3].Value),
+                                         Convert.ToString(表格_系数.Rows[i].Cells[4].Value),
+                                         Convert.ToString(表格_系数.Rows[i].Cells[5].Value));
                     if (层.目标系数 == "ERROR")
                     {
                         MessageBox.Show($"系数表格第{层数}层参数存在错误，请检查值", "参数错误");

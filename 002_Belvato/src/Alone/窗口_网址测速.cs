@@ -464,9 +464,14 @@ namespace Belvato.Alone
 
         private void 表格_测速_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Reads the hidden sixth column, so PING rows open the full line from the file, not
-            // the extracted host.
-            程序.打开进程(表格_测速.CurrentRow.Cells[5].Value.ToString(), "");
+            // A header's double-click has no row and opens nothing.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            // Reads the hidden sixth column of the row clicked, so PING rows open the full line
+            // from the file, not the extracted host.
+            程序.打开进程(表格_测速.Rows[e.RowIndex].Cells[5].Value.ToString(), "");
         }
 
 
