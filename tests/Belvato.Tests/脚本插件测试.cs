@@ -387,6 +387,24 @@ namespace Belvato.Tests
             }
         }
 
+        [Fact]
+        public void 中奖率脚本在无开奖的彩种推荐对码()
+        {
+            // 10008 on a lottery type with no draws yet: both rates are 0, so the 对码 of its own numbers
+            var 插件 = 公共.加载插件<脚本插件>(常量.脚本插件_类的名称("10008"), true);
+            插件.主程属性 = 公共.主程属性;
+            插件.彩种类型 = 19999;
+            插件.初始化值(目录);
+            File.WriteAllText(目录 + "默认.xml", 用例们["10008"].方案(this));
+            插件.加载方案配置(目录 + "默认.xml");
+            插件.脚本参数.大底号码 = 插件.脚本参数.排除号码 = "";
+            插件.脚本参数.开奖位置 = new 开奖位置(false, false, true, true, true);
+            Assert.True(插件.验证脚本参数(out var 原因), 原因);
+            Assert.Equal("", 插件.异步初始化值());
+            插件.执行脚本代码(out var 文本, out _);
+            同集(自选号码.Select(对码), 拆(文本));
+        }
+
         [Theory]
         [InlineData("10007"), InlineData("10011"), InlineData("10021")]
         public void 号码目录在载入无目录的方案后回到提示并存为空(string 标记)

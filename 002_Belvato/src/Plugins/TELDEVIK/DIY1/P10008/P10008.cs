@@ -519,7 +519,8 @@ namespace Belvato.Plugins.TELDEVIK.DIY1.P10008
                     命中次数++;
                 }
             }
-            return (decimal)命中次数 / 统计期数 * 100m;
+            // No draws yet: no period to count, a rate of 0.
+            return 统计期数 == 0 ? 0m : (decimal)命中次数 / 统计期数 * 100m;
         }
         #endregion
 
