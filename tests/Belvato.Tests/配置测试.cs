@@ -166,6 +166,27 @@ namespace Belvato.Tests
         }
 
         [Fact]
+        public void 表格项中从未勾过的选择框读回为未勾()
+        {
+            var 文件 = Path.Combine(Path.GetTempPath(), "表格项-" + Guid.NewGuid().ToString("N") + ".xml");
+            DataGridView 表格()
+            {
+                var 表 = new DataGridView { AllowUserToAddRows = false };
+                表.Columns.Add("名称", "名称");
+                表.Columns.Add(new DataGridViewCheckBoxColumn());
+                return 表;
+            }
+            var 写 = 表格();
+            写.Rows.Add("甲", true);
+            写.Rows.Add("乙");
+            new 配置项(文件).写表格项("数据", 写);
+            var 读 = 表格();
+            Assert.True(new 配置项(文件).读表格项("数据", 读));
+            Assert.Equal(new object[] { true, null }, 读.Rows.Cast<DataGridViewRow>().Select(行 => 行.Cells[1].Value));
+            File.Delete(文件);
+        }
+
+        [Fact]
         public void 监控彩种的彩种表格重启后由启动页读出()
         {
             var 文件 = 环境配置.配置目录 + @"监控彩种\10000.xml";

@@ -372,7 +372,8 @@ namespace Belvato.Core.Base
                 {
                     if (表格.Columns[j] is DataGridViewCheckBoxColumn)
                     {
-                        行值[j] = bool.Parse(表格数据[i][j]);
+                        // A box never set was written as empty text and stays unset.
+                        行值[j] = 表格数据[i][j] == string.Empty ? null : (object)bool.Parse(表格数据[i][j]);
                     }
                     else
                     {
